@@ -1,0 +1,13 @@
+namespace TalvoNix.ServiceProviders.Api
+{
+    public class CostItemRef : BusinessObjectRef
+    {
+        #region Constructors
+
+        public CostItemRef()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+namespace TalvoNix.ServiceProviders.Api {
+    /// <summary>
+    /// Reference type for geographic areas.
+    /// </summary>
+    public class GeographicAreaRef : BusinessObjectRef {
+    }
+}

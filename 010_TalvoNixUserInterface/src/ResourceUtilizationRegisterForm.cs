@@ -1,0 +1,72 @@
+using System.Windows.Forms;
+using BalloonWindow;
+using TalvoNix.UserInterface;
+using CommonCollections;
+using DevExpress.XtraEditors.Repository;
+using TalvoNix.ApplicationInterface;
+using TalvoNix.ApplicationUtility;
+using TalvoNix.BusinessRules;
+using TalvoNix.BusinessLogic;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using TalvoNix.Cache;
+using DevExpress.Utils.Drawing;
+
+namespace TalvoNix.UserInterface;
+
+/// <summary>
+/// Picker list of resources, shown in a single grid above the OK and Cancel buttons.
+/// </summary>
+public class ResourceUtilizationRegisterForm : SelectionRegister
+{
+    protected GridControlEx gridResources;
+
+    private System.ComponentModel.IContainer components;
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && this.components != null)
+        {
+            this.components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    private void InitializeComponent()
+    {
+        this.components = new System.ComponentModel.Container();
+        System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(TalvoNix.UserInterface.ResourceUtilizationRegisterForm));
+        this.gridResources = new TalvoNix.UserInterface.GridControlEx();
+        this.pnlButtons.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)this.gridResources).BeginInit();
+        ((System.Windows.Forms.Control)this).SuspendLayout();
+        componentResourceManager.ApplyResources(this.btnCancel, "btnCancel");
+        componentResourceManager.ApplyResources(this.btnOk, "btnOk");
+        componentResourceManager.ApplyResources(this.pnlButtons, "pnlButtons");
+        this.gridResources.AllowDrop = true;
+        componentResourceManager.ApplyResources(this.gridResources, "gridResources");
+        this.gridResources.Name = "gridResources";
+        componentResourceManager.ApplyResources(this, "$this");
+        ((System.Windows.Forms.Control)this).Controls.Add(this.gridResources);
+        ((System.Windows.Forms.Control)this).Name = "ResourceUtilizationRegisterForm";
+        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.gridResources, 0);
+        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.pnlButtons, 0);
+        this.pnlButtons.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize)this.gridResources).EndInit();
+        ((System.Windows.Forms.Control)this).ResumeLayout(false);
+        ((System.Windows.Forms.Control)this).PerformLayout();
+    }
+
+    public ResourceUtilizationRegisterForm()
+    {
+        this.InitializeComponent();
+        // This runs after InitializeComponent, so the designer grid already exists. Because the
+        // grid is passed by ref, it may be replaced.
+        Utility.AddGridControl("Resources", this, ref this.gridResources);
+    }
+}
