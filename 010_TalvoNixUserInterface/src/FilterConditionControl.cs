@@ -87,7 +87,7 @@ namespace TalvoNix.UserInterface
 			ArrayList comboBoxItems = new ArrayList(booleanOperators);
 			cboCombine.Items.AddRange(comboBoxItems.ToArray());
 			cboCombine.SelectedIndexChanged += cboCombine_SelectedIndexChanged;
-			cboCombine.SelectedItem = Condition.BooleanType.AND;
+			cboCombine.SelectedItem = Condition.BooleanType.And;
 
 			// Initialize items for column selection.
 			ArrayList columnPropertyValueItems = new ArrayList();
@@ -124,7 +124,7 @@ namespace TalvoNix.UserInterface
 				{
 					// Null tests are not offered here, and operators with an empty name are
 					// skipped.
-					if (operatorType == Condition.OperatorType.NullValue || operatorType == Condition.OperatorType.NotNullValue)
+					if (operatorType == Condition.OperatorType.IsNull || operatorType == Condition.OperatorType.IsNotNull)
 					{
 						continue;
 					}
@@ -135,7 +135,7 @@ namespace TalvoNix.UserInterface
 				}
 				cboOperator.Items.AddRange(operatorItems.ToArray());
 				cboOperator.SelectedIndexChanged += cboOperator_SelectedIndexChanged;
-				cboOperator.SelectedItem = Condition.OperatorNames[Condition.OperatorType.Equals];
+				cboOperator.SelectedItem = Condition.OperatorNames[Condition.OperatorType.Equal];
 
 				// Initialize items for value selection.
 				cboValue.SelectedIndexChanged += HandleValueChanged;
@@ -218,7 +218,7 @@ namespace TalvoNix.UserInterface
 			{
 				BooleanOp = (Condition.BooleanType) cboCombine.SelectedItem,
 				FieldName = ((PropertyDescriptorComboBoxItem) cboColumn.SelectedItem).FieldName,
-				OpType = (cboOperator.SelectedItem == null) ? Condition.OperatorType.Equals : Condition.Operators[(string) cboOperator.SelectedItem],
+				OpType = (cboOperator.SelectedItem == null) ? Condition.OperatorType.Equal : Condition.Operators[(string) cboOperator.SelectedItem],
 				FilterValue = GetFilterValue()
 			};
 		}
@@ -267,7 +267,7 @@ namespace TalvoNix.UserInterface
 			((HDBaseForm) FindForm()).SetControlEnabled(cboCombine, !isFirst);
 			if (isFirst)
 			{
-				cboCombine.SelectedItem = Condition.BooleanType.AND;
+				cboCombine.SelectedItem = Condition.BooleanType.And;
 			}
 	
 			btnRemove.Enabled = enableRemove;
@@ -345,7 +345,7 @@ namespace TalvoNix.UserInterface
 		private void cboOperator_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Disable value for operators that take no values.
-			Condition.OperatorType operatorType = (cboOperator.SelectedItem == null) ? Condition.OperatorType.Equals : Condition.Operators[(string) cboOperator.SelectedItem];
+			Condition.OperatorType operatorType = (cboOperator.SelectedItem == null) ? Condition.OperatorType.Equal : Condition.Operators[(string) cboOperator.SelectedItem];
 			// These operators take no value, so the value is cleared and the box disabled.
 			if (operatorType == Condition.OperatorType.EmptyString || operatorType == Condition.OperatorType.NotEmptyString)
 			{

@@ -263,7 +263,7 @@ namespace TalvoNix.UserInterface
                     case "Contains":
                         if (notOperator)
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.DoesNotContain, booleanType, firstFilterValueString);
+                            filter.AddCondition(columnName, Condition.OperatorType.NotContains, booleanType, firstFilterValueString);
                         }
                         else
                         {
@@ -281,24 +281,24 @@ namespace TalvoNix.UserInterface
                         }
                         break;
                     case "IsNull":
-                        // IsNull and IsNullOrEmpty produce the same Empty or NotEmpty conditions.
+                        // IsNull and IsNullOrEmpty produce the same IsNull or IsNotNull conditions.
                         if (notOperator)
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.NotEmpty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNotNull, booleanType, null);
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.Empty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNull, booleanType, null);
                         }
                         break;
                     case "IsNullOrEmpty":
                         if (notOperator)
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.NotEmpty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNotNull, booleanType, null);
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.Empty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNull, booleanType, null);
                         }
                         break;
                     case "Greater":
@@ -435,15 +435,15 @@ namespace TalvoNix.UserInterface
 
                     case "DateLess":
                         // If the value did not become a DateTime, for example because the input
-                        // was empty, the condition turns into Empty. The Greater variants below
-                        // turn into NotEmpty instead.
+                        // was empty, the condition turns into IsNull. The Greater variants below
+                        // turn into IsNotNull instead.
                         if (firstFilterValue is DateTime)
                         {
                             filter.AddCondition(columnName, Condition.OperatorType.Less, Condition.BooleanType.Or, firstFilterValue);
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.Empty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNull, booleanType, null);
                         }
                         break;
 
@@ -454,7 +454,7 @@ namespace TalvoNix.UserInterface
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.Empty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNull, booleanType, null);
                         }
                         break;
 
@@ -465,7 +465,7 @@ namespace TalvoNix.UserInterface
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.NotEmpty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNotNull, booleanType, null);
                         }
                         break;
 
@@ -476,7 +476,7 @@ namespace TalvoNix.UserInterface
                         }
                         else
                         {
-                            filter.AddCondition(columnName, Condition.OperatorType.NotEmpty, booleanType, null);
+                            filter.AddCondition(columnName, Condition.OperatorType.IsNotNull, booleanType, null);
                         }
                         break;
 

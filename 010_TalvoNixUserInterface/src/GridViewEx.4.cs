@@ -41,10 +41,10 @@ namespace TalvoNix.UserInterface
 
 			switch (operatorName)
 			{
-				// For In, the value is read as a month number from "1" to "12", e.g. 3 gives
+				// For Month, the value is read as a month number from "1" to "12", e.g. 3 gives
 				// "IsMarch(col)". Any other value falls through to the empty string, and a null
 				// value throws.
-				case Condition.OperatorType.In:
+				case Condition.OperatorType.Month:
 					switch (filterValue.ToString())
 					{
 						case "1":
@@ -91,13 +91,13 @@ namespace TalvoNix.UserInterface
 					return string.Format(" {0}([{1}], '{2}')", FunctionOperatorType.Contains, columnName, filterValue);
 				case Condition.OperatorType.NotContains:
 					return string.Format(" NOT {0}([{1}], '{2}')", FunctionOperatorType.Contains, columnName, filterValue);
-				case Condition.OperatorType.LessThan:
+				case Condition.OperatorType.Less:
 					return string.Format("[{0}] < {1}{2}{3}", columnName, type, filterValue, type);
-				case Condition.OperatorType.LessThanOrEqual:
+				case Condition.OperatorType.LessOrEqual:
 					return string.Format("[{0}] <= {1}{2}{3}", columnName, type, filterValue, type);
-				case Condition.OperatorType.GreaterThan:
+				case Condition.OperatorType.Greater:
 					return string.Format("[{0}] > {1}{2}{3}", columnName, type, filterValue, type);
-				case Condition.OperatorType.GreaterThanOrEqual:
+				case Condition.OperatorType.GreaterOrEqual:
 					return string.Format("[{0}] >= {1}{2}{3}", columnName, type, filterValue, type);
 				case Condition.OperatorType.Equal:
 					return string.Format("[{0}] = {1}{2}{3}", columnName, type, filterValue, type);

@@ -43,6 +43,11 @@ namespace TalvoNix.UtilityServices.Configuration
             Write(Level.Error, message + Environment.NewLine + exception);
         }
 
+        public static void Log(Level level, Exception exception)
+        {
+            Write(level, exception?.ToString());
+        }
+
         public static void Log(Level level, string message)
         {
             Write(level, message);

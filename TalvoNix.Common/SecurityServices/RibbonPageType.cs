@@ -1,0 +1,10 @@
+namespace TalvoNix.SecurityServices
+{
+	/// <summary>What a page of the main ribbon holds.</summary>
+	public enum RibbonPageType
+	{
+		Standard,
+		/// <summary>The commands of the library (reference data shared by all jobs).</summary>
+		Library,
+	}
+}
