@@ -2,9 +2,7 @@ using System;
 
 using TalvoNix.SecurityServices;
 
-using Core=Sollavex.Localizable.UtilityServices.Core;
 using TalvoNix.UtilityServices.Configuration;
-using TalvoNix.RegistryAccess;
 
 namespace TalvoNix.UserInterface
 {

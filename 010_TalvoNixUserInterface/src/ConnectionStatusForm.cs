@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TalvoNix.CommonStrings;
 using TalvoNix.UtilityServices.Configuration;
 
-using Core=Sollavex.Localizable.UtilityServices.Core;
 
 namespace TalvoNix.UserInterface
 {

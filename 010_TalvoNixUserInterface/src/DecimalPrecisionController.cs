@@ -209,7 +209,7 @@ namespace TalvoNix.UserInterface
 					// With precision 2, this yields "{0:C2}".
 					formatString = "{{0:C{0}}}";
 				}
-				else if (format == FieldFormat.NumberFormat)
+				else if (format == FieldFormat.StandardFormat)
 				{
 					formatString = "N{0}";
 				}

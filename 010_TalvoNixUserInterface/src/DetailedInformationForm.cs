@@ -5,7 +5,6 @@ namespace TalvoNix.UserInterface
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using TalvoNix.Internal.Localization;
 	using CommonStrings;
 
 	/// <summary>

@@ -11,16 +11,11 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Printing;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSplashScreen;
 
-using TalvoNix.DataAccess.Foundation;
-using TalvoNix.UserInterface.Configuration;
-using TalvoNix.UserInterface.Forms;
 using System.Security.Policy;
 
 using Helpers = DevExpress.Data.Helpers;

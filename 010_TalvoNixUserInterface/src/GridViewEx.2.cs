@@ -18,12 +18,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TalvoNix.DataAccess;
-using TalvoNix.UserInterface.Controls;
-using TalvoNix.UserInterface.Forms;
-using TalvoNix.UserInterface.Forms.Administration;
-using TalvoNix.UserInterface.Forms.Reports;
-using TalvoNix.UserInterface.Settings;
-using TalvoNix.UtilityServices.Hierarchies;
 using TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.UserInterface
@@ -33,7 +27,7 @@ namespace TalvoNix.UserInterface
 	/// </summary>
 	public partial class GridViewEx : GridView, ICaptionProvider
 	{
-		private void HandleFilterEditorPopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+		private void HandleFilterEditorPopupMenuShowing(object sender, DevExpress.XtraEditors.Filtering.PopupMenuShowingEventArgs e)
 		{
 			if (e.MenuType == FilterControlMenuType.Group)
 			{

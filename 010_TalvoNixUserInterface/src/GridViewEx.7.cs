@@ -13,14 +13,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ListControls;
-using DevExpress.XtraEditors.Customization;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid.Customization;
 using TalvoNix.DataAccess;
 using TalvoNix.UtilityServices.Configuration;
-using TalvoNix.Presentation;
 using DevExpress.Utils.Text;
 
 namespace TalvoNix.UserInterface

@@ -31,7 +31,6 @@ namespace TalvoNix.UserInterface
 {
     using System.Linq;
 
-    using TalvoNix.SecurityServices.Exceptions;
 
     using UserInterface;
 

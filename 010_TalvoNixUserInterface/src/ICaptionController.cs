@@ -1,4 +1,3 @@
-using TalvoNix.Managers;
 
 namespace TalvoNix.UserInterface
 {

@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.Utils.Svg;
+using SvgImage = DevExpress.Utils.Svg.SvgImage;
 using TalvoNix.CommonStrings;
 using TalvoNix.UtilityServices.Configuration;
 
@@ -257,9 +258,9 @@ namespace TalvoNix.UserInterface
                     node.Color = colorServer;
                 }
 
-                if (node.StopColor != SvgPaintServer.None)
+                if (node is SvgGradientStop stop && stop.StopColor != SvgPaintServer.None)
                 {
-                    node.StopColor = colorServer;
+                    stop.StopColor = colorServer;
                 }
 
                 if (node.Stroke != SvgPaintServer.None)

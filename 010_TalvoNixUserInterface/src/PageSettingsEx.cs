@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 
-using TalvoNix.UserInterface.Configuration;
 
 namespace TalvoNix.UserInterface
 {

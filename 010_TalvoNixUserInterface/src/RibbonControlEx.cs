@@ -19,7 +19,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface.Drawing;
-using TalvoNix.UserInterface.SkinRemodeler;
 using TalvoNix.UtilityServices.Configuration;
 using DevExpress.Utils.Drawing;
 using DevExpress.Skins;

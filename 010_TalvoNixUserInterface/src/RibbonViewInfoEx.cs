@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
-using DevExpress.XtraBars.Painters;
 using System.Drawing.Imaging;
 using DevExpress.Skins;
 using DevExpress.Utils.Drawing;

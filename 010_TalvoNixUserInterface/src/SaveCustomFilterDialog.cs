@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using TalvoNix.DataAccess;
-using TalvoNix.UtilityServices.ExtensionMethods;
 
 namespace TalvoNix.UserInterface
 {

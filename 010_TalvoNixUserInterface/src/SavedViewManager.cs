@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 
-using BalloonWindow;
 using DevExpress.XtraEditors.Repository;
 
 using TalvoNix.UtilityServices.Configuration;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using TalneRia.PPDM.Meta;
 using DevExpress.Utils;
 
 namespace TalvoNix.UserInterface

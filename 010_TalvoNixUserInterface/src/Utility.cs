@@ -32,7 +32,7 @@ namespace TalvoNix.UserInterface
 	using Microsoft.WindowsAPICodePack.Dialogs;
 
 	using TalvoNix.ActiveDirectoryServices;
-	using TalvoNix.CommonStrings.Tokens;
+	using static TalvoNix.CommonStrings.Tokens;
 	using TalvoNix.DataAccess;
 	using TalvoNix.SecurityServices;
 	using TalvoNix.UtilityServices.Configuration;

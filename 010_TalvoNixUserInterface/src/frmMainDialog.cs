@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using TalvoNix.Controls;
 
 namespace TalvoNix.UserInterface
 {

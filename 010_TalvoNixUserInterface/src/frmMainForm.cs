@@ -15,6 +15,7 @@ namespace TalvoNix.UserInterface
 {
 	public class frmMainForm : HDBaseForm
 	{
+		private const int WM_NCACTIVATE = 0x0086;
 
 		#region Public Methods
 

@@ -1,0 +1,1002 @@
+// Stand-in for DevExpress.XtraGrid, DevExpress.XtraGrid.Columns, DevExpress.XtraGrid.Views.Base and
+// DevExpress.XtraGrid.Views.Grid (DevExpress WinForms): the grid. A GridControl shows the rows of its
+// main view in a DataGridView (virtual mode): the view's visible columns, each cell's display text
+// (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
+// selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
+// a right click raises PopupMenuShowing. The view reads its rows through its data controller, filters
+// them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
+// focused row and the selection, calculates the footer summaries and saves and restores its layout
+// (column order, widths, sorting, filter) as XML.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.Utils.Controls;
+using DevExpress.Utils.Drawing;
+using DevExpress.Utils.Menu;
+using DevExpress.Utils.Serializing;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+	public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+
+	public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+
+	public enum ColumnFilterMode { Value, DisplayText }
+
+	public enum SummaryItemTypeEx { None }
+
+	/// <summary>A summary shown under a column (or in group rows).</summary>
+	public class GridSummaryItem : SummaryItem
+	{
+		public GridSummaryItem()
+		{
+		}
+
+		public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+			: base(summaryType, fieldName)
+		{
+			DisplayFormat = displayFormat;
+		}
+
+		public string DisplayFormat { get; set; }
+		public IFormatProvider Format { get; set; }
+
+		/// <summary>The summary value written with DisplayFormat.</summary>
+		public string GetDisplayText(object value, bool isFooter)
+		{
+			if (value == null) return string.Empty;
+			if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value, CultureInfo.CurrentCulture);
+			try
+			{
+				return string.Format(Format ?? CultureInfo.CurrentCulture, DisplayFormat, value);
+			}
+			catch (FormatException)
+			{
+				return Convert.ToString(value, CultureInfo.CurrentCulture);
+			}
+		}
+	}
+
+	public class GridColumnSummaryItem : GridSummaryItem
+	{
+		public GridColumnSummaryItem()
+		{
+		}
+
+		public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+			: base(summaryType, fieldName, displayFormat)
+		{
+		}
+
+		public GridColumn Column { get; internal set; }
+		public override string FieldName { get => base.FieldName ?? Column?.FieldName; set => base.FieldName = value; }
+	}
+
+	public class GridGroupSummaryItem : GridSummaryItem
+	{
+		public GridColumn ShowInGroupColumnFooter { get; set; }
+	}
+
+	public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
+	{
+		public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+		{
+			var item = new GridGroupSummaryItem { SummaryType = summaryType, FieldName = fieldName, ShowInGroupColumnFooter = showInGroupColumnFooter, DisplayFormat = displayFormat };
+			Add(item);
+			return item;
+		}
+	}
+
+	public class ViewOperationEventArgs : EventArgs
+	{
+		public ViewOperationEventArgs(BaseView view)
+		{
+			View = view;
+		}
+
+		public BaseView View { get; }
+	}
+
+	public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
+	public class GridDataColumnSortInfo
+	{
+		public GridDataColumnSortInfo(GridColumn column)
+		{
+			Column = column;
+		}
+
+		public GridColumn Column { get; }
+		public bool AllowImageGroup => false;
+		public FormatInfo GetColumnGroupFormat() => Column.GroupFormat;
+		public string GetGroupDisplayText(object value, string displayText) => displayText ?? Convert.ToString(value, CultureInfo.CurrentCulture);
+		public object UpdateGroupDisplayValue(object value) => value;
+	}
+
+	/// <summary>The sort and group settings of a view's columns.</summary>
+	public class GridSortData
+	{
+		private readonly Views.Grid.GridView mView;
+
+		public GridSortData(Views.Grid.GridView view)
+		{
+			mView = view;
+		}
+
+		/// <summary>The sort of a column that is sorted or grouped, else null.</summary>
+		public GridDataColumnSortInfo GetSortInfo(GridColumn column) => column != null && (column.SortOrder != Data.ColumnSortOrder.None || column.GroupIndex >= 0) ? new GridDataColumnSortInfo(column) : null;
+	}
+
+	public class ViewCollection : List<BaseView>
+	{
+	}
+
+	public class GridLevelNode
+	{
+		public string RelationName { get; set; }
+		public BaseView LevelTemplate { get; set; }
+		public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
+	}
+
+	/// <summary>A grid: shows the rows of its main view in a DataGridView.</summary>
+	public partial class GridControl : UserControl, ISupportInitialize
+	{
+		public const int InvalidRowHandle = DataControllerBase.InvalidRow;
+		public const int NewItemRowHandle = DataControllerBase.NewItemRow;
+		public const int AutoFilterRowHandle = int.MinValue + 2;
+
+		private readonly DataGridView mGrid;
+		private BaseView mMainView;
+		private object mDataSource;
+		private string mDataMember = string.Empty;
+		private int mLockUpdate;
+		private bool mSyncing;
+		private bool mInitializing;
+
+		public GridControl()
+		{
+			mGrid = new DataGridView
+			{
+				Dock = DockStyle.Fill,
+				VirtualMode = true,
+				AllowUserToAddRows = false,
+				AllowUserToDeleteRows = false,
+				AllowUserToResizeRows = false,
+				RowHeadersVisible = false,
+				SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+				AutoGenerateColumns = false,
+				BackgroundColor = SystemColors.Window,
+				BorderStyle = BorderStyle.None,
+				EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+			};
+			mGrid.CellValueNeeded += HandleCellValueNeeded;
+			mGrid.CellValuePushed += HandleCellValuePushed;
+			mGrid.CellFormatting += HandleCellFormatting;
+			mGrid.CurrentCellChanged += HandleCurrentCellChanged;
+			mGrid.SelectionChanged += HandleSelectionChanged;
+			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
+			mGrid.MouseUp += HandleMouseUp;
+			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(e);
+			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(e);
+			mGrid.KeyDown += (s, e) => MainViewGrid?.RaiseKeyDown(e);
+			mGrid.DoubleClick += (s, e) => MainViewGrid?.RaiseDoubleClick(e);
+			mGrid.Click += (s, e) => MainViewGrid?.RaiseClick(e);
+			mGrid.ColumnWidthChanged += (s, e) => { if (!mSyncing && e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
+			mGrid.ColumnDisplayIndexChanged += HandleColumnDisplayIndexChanged;
+			mGrid.DataError += (s, e) => e.ThrowException = false;
+			Controls.Add(mGrid);
+			Views = new ViewCollection();
+			RepositoryItems = new RepositoryItemCollection();
+		}
+
+		/// <summary>The DataGridView that shows the rows.</summary>
+		protected DataGridView Display => mGrid;
+
+		private GridView MainViewGrid => mMainView as GridView;
+
+		public BaseView MainView
+		{
+			get
+			{
+				if (mMainView == null && !DesignMode)
+				{
+					MainView = CreateDefaultView();
+				}
+				return mMainView;
+			}
+			set
+			{
+				if (mMainView == value) return;
+				mMainView = value;
+				if (value != null)
+				{
+					value.SetGridControl(this);
+					if (!Views.Contains(value)) Views.Add(value);
+					if (mDataSource != null) value.SetDataSource(BindingContext, mDataSource, mDataMember);
+				}
+				RefreshDisplay();
+			}
+		}
+
+		public BaseView DefaultView => MainView;
+		public BaseView FocusedView { get; set; }
+		public ViewCollection Views { get; }
+		public bool IsFocused => ContainsFocus;
+
+		/// <summary>Raised when a detail view is opened and when it is closed; the stand-in shows no detail views, so it raises neither.</summary>
+		public event ViewOperationEventHandler ViewRegistered { add { } remove { } }
+		public event ViewOperationEventHandler ViewRemoved { add { } remove { } }
+		public GridLevelNode LevelTree { get; } = new GridLevelNode();
+		public RepositoryItemCollection RepositoryItems { get; }
+		public PersistentRepository ExternalRepository { get; set; }
+		public bool UseEmbeddedNavigator { get; set; }
+		public ToolTipController ToolTipController { get; set; }
+		public Utils.Menu.DXPopupMenu MenuManager { get; set; }
+		public UserLookAndFeelHolder LookAndFeel { get; } = new UserLookAndFeelHolder();
+
+		public class UserLookAndFeelHolder : LookAndFeel.UserLookAndFeel
+		{
+			public UserLookAndFeelHolder() : base(null)
+			{
+			}
+		}
+
+		protected virtual BaseView CreateDefaultView() => new GridView(this);
+
+		public object DataSource
+		{
+			get { return mDataSource; }
+			set
+			{
+				mDataSource = value;
+				if (mInitializing) return;
+				MainView?.SetDataSource(BindingContext, value, mDataMember);
+				RefreshDisplay();
+			}
+		}
+
+		public string DataMember
+		{
+			get { return mDataMember; }
+			set
+			{
+				mDataMember = value ?? string.Empty;
+				if (!mInitializing && mDataSource != null) DataSource = mDataSource;
+			}
+		}
+
+		public void BeginInit() => mInitializing = true;
+
+		public void EndInit()
+		{
+			mInitializing = false;
+			if (mDataSource != null) DataSource = mDataSource;
+		}
+
+		public void ForceInitialize()
+		{
+			var view = MainView;
+			if (view != null && mDataSource != null && view.DataController.ListSource == null) DataSource = mDataSource;
+		}
+
+		public virtual void BeginUpdate() => mLockUpdate++;
+
+		public virtual void EndUpdate()
+		{
+			if (mLockUpdate > 0 && --mLockUpdate == 0) RefreshDisplay();
+		}
+
+		public bool IsUpdateLocked => mLockUpdate > 0;
+
+		public void RefreshDataSource()
+		{
+			MainView?.DataController.DoRefresh();
+			RefreshDisplay();
+		}
+
+		public BaseView GetViewAt(Point point) => mMainView;
+
+		public void ShowPrintPreview()
+		{
+		}
+
+		public void ShowRibbonPrintPreview()
+		{
+		}
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			if (mDataSource != null && !mInitializing && mMainView != null) mMainView.SetDataSource(BindingContext, mDataSource, mDataMember);
+		}
+
+		#region Display
+
+		/// <summary>Shows the main view's visible columns and rows again.</summary>
+		public void RefreshDisplay()
+		{
+			if (mLockUpdate > 0 || mSyncing) return;
+			var view = MainViewGrid;
+			mSyncing = true;
+			try
+			{
+				if (view == null)
+				{
+					mGrid.RowCount = 0;
+					mGrid.Columns.Clear();
+					return;
+				}
+				var columns = view.VisibleColumns.ToList();
+				bool same = mGrid.Columns.Count == columns.Count && columns.Select((c, i) => mGrid.Columns[i].Tag == c).All(b => b);
+				if (!same)
+				{
+					mGrid.Rows.Clear();
+					mGrid.Columns.Clear();
+					foreach (var column in columns)
+					{
+						var gridColumn = new DataGridViewTextBoxColumn
+						{
+							Tag = column,
+							Name = column.Name ?? column.FieldName,
+							SortMode = DataGridViewColumnSortMode.Programmatic,
+						};
+						mGrid.Columns.Add(gridColumn);
+					}
+				}
+				for (int i = 0; i < columns.Count; i++)
+				{
+					var column = columns[i];
+					var gridColumn = mGrid.Columns[i];
+					gridColumn.HeaderText = column.GetCaption();
+					gridColumn.Width = Math.Max(gridColumn.MinimumWidth, column.Width);
+					gridColumn.ReadOnly = !view.OptionsBehavior.Editable || column.ReadOnly || !column.OptionsColumn.AllowEdit;
+					gridColumn.Frozen = column.Fixed == FixedStyle.Left;
+					gridColumn.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending
+						: column.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+				}
+				mGrid.ReadOnly = !view.OptionsBehavior.Editable;
+				mGrid.MultiSelect = view.OptionsSelection.MultiSelect;
+				mGrid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
+				int rowCount = view.RowCount;
+				if (mGrid.RowCount != rowCount)
+				{
+					mGrid.RowCount = rowCount;
+				}
+				mGrid.Invalidate();
+				SyncFocus(view);
+			}
+			finally
+			{
+				mSyncing = false;
+			}
+		}
+
+		private void SyncFocus(GridView view)
+		{
+			int index = view.GetVisibleIndex(view.FocusedRowHandle);
+			if (index >= 0 && index < mGrid.RowCount && mGrid.ColumnCount > 0)
+			{
+				int columnIndex = view.FocusedColumn == null ? -1 : view.VisibleColumns.IndexOf(view.FocusedColumn);
+				var cell = mGrid.Rows[index].Cells[columnIndex >= 0 ? columnIndex : Math.Max(0, mGrid.CurrentCell?.ColumnIndex ?? 0)];
+				if (mGrid.CurrentCell != cell && cell.Visible) mGrid.CurrentCell = cell;
+			}
+			else if (mGrid.RowCount == 0)
+			{
+				mGrid.CurrentCell = null;
+			}
+		}
+
+		private GridColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < mGrid.ColumnCount ? mGrid.Columns[columnIndex].Tag as GridColumn : null;
+
+		private void HandleCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(e.ColumnIndex);
+			if (view == null || column == null) return;
+			e.Value = view.GetRowCellDisplayText(view.GetVisibleRowHandle(e.RowIndex), column);
+		}
+
+		private void HandleCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(e.ColumnIndex);
+			if (view == null || column == null) return;
+			int handle = view.GetVisibleRowHandle(e.RowIndex);
+			object value = e.Value;
+			if (value is string && column.ColumnType != typeof(string) && column.ColumnType != typeof(object))
+			{
+				value = ParseCellText((string)value, column);
+			}
+			view.SetRowCellValue(handle, column, value);
+		}
+
+		private static object ParseCellText(string text, GridColumn column)
+		{
+			if (string.IsNullOrWhiteSpace(text)) return null;
+			Type type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
+			try
+			{
+				if (type == typeof(Guid)) return new Guid(text);
+				if (type.IsEnum) return Enum.Parse(type, text, true);
+				return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
+			}
+			catch (Exception error) when (error is FormatException || error is InvalidCastException || error is OverflowException || error is ArgumentException)
+			{
+				return column.View.GetRowCellValue(column.View.FocusedRowHandle, column);
+			}
+		}
+
+		private void HandleCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(e.ColumnIndex);
+			if (view == null || column == null || e.RowIndex < 0) return;
+			var appearance = view.GetRowCellAppearance(view.GetVisibleRowHandle(e.RowIndex), column);
+			if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
+			if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
+			if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;
+			if (appearance.TextOptions.HAlignment == HorzAlignment.Far) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+			else if (appearance.TextOptions.HAlignment == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+		}
+
+		private void HandleCurrentCellChanged(object sender, EventArgs e)
+		{
+			var view = MainViewGrid;
+			if (view == null || mSyncing || mGrid.CurrentCell == null) return;
+			mSyncing = true;
+			try
+			{
+				view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
+				var column = ColumnAt(mGrid.CurrentCell.ColumnIndex);
+				if (column != null) view.FocusedColumn = column;
+			}
+			finally
+			{
+				mSyncing = false;
+			}
+		}
+
+		private void HandleSelectionChanged(object sender, EventArgs e)
+		{
+			var view = MainViewGrid;
+			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect) return;
+			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
+			view.SetSelection(rows);
+		}
+
+		private void HandleColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(e.ColumnIndex);
+			if (view == null || column == null || e.Button != MouseButtons.Left) return;
+			if (!view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+			view.SortByMouse(column, (ModifierKeys & Keys.Control) == Keys.Control, (ModifierKeys & Keys.Shift) == Keys.Shift);
+		}
+
+		private void HandleColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
+		{
+			if (mSyncing || !(e.Column.Tag is GridColumn)) return;
+			var column = (GridColumn)e.Column.Tag;
+			mSyncing = true;
+			try
+			{
+				column.VisibleIndex = e.Column.DisplayIndex;
+			}
+			finally
+			{
+				mSyncing = false;
+			}
+		}
+
+		private void HandleMouseUp(object sender, MouseEventArgs e)
+		{
+			var view = MainViewGrid;
+			if (view == null) return;
+			view.RaiseMouseUp(e);
+			if (e.Button == MouseButtons.Right)
+			{
+				var hit = mGrid.HitTest(e.X, e.Y);
+				var menuType = hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : hit.Type == DataGridViewHitTestType.Cell ? GridMenuType.Row : GridMenuType.User;
+				if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0) view.FocusedRowHandle = view.GetVisibleRowHandle(hit.RowIndex);
+				view.ShowPopupMenu(menuType, ColumnAt(hit.ColumnIndex), e.Location);
+			}
+		}
+
+		internal Rectangle GetCellBounds(int visibleIndex, GridColumn column)
+		{
+			int columnIndex = mGrid.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
+			if (visibleIndex < 0 || visibleIndex >= mGrid.RowCount || columnIndex < 0) return Rectangle.Empty;
+			return mGrid.GetCellDisplayRectangle(columnIndex, visibleIndex, false);
+		}
+
+		internal DataGridView.HitTestInfo HitTest(Point point) => mGrid.HitTest(point.X, point.Y);
+
+		internal GridColumn GetColumnByDisplayIndex(int columnIndex) => ColumnAt(columnIndex);
+
+		internal int FirstDisplayedRowIndex
+		{
+			get { return mGrid.FirstDisplayedScrollingRowIndex; }
+			set { if (value >= 0 && value < mGrid.RowCount) mGrid.FirstDisplayedScrollingRowIndex = value; }
+		}
+
+		internal int HorizontalScrollOffset
+		{
+			get { return mGrid.HorizontalScrollingOffset; }
+			set { mGrid.HorizontalScrollingOffset = Math.Max(0, value); }
+		}
+
+		internal bool BeginDisplayEdit() => mGrid.CurrentCell != null && mGrid.BeginEdit(true);
+		internal bool EndDisplayEdit() => mGrid.EndEdit();
+		internal void CancelDisplayEdit() => mGrid.CancelEdit();
+		internal bool IsDisplayEditing => mGrid.IsCurrentCellInEditMode;
+		internal Control DisplayEditingControl => mGrid.EditingControl;
+
+		#endregion
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				foreach (var view in Views.ToList()) view.Dispose();
+				Views.Clear();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+	public enum FixedStyle { None, Left, Right }
+
+	public enum ColumnFilterType { None, Value, Custom, AutoFilter }
+
+	public enum FilterPopupMode { Default, List, CheckedList, Date, DateSmart, DateAlt, Excel }
+
+	public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith, DoesNotContain, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual }
+
+	public enum ExcelFilterDefaultTab { Default, Values, Filters }
+
+	/// <summary>The filter of one column: the criteria and the text shown for it.</summary>
+	[Serializable]
+	public class ColumnFilterInfo
+	{
+		public static readonly ColumnFilterInfo Empty = new ColumnFilterInfo();
+
+		public ColumnFilterInfo()
+		{
+			Type = ColumnFilterType.None;
+		}
+
+		public ColumnFilterInfo(CriteriaOperator filterCriteria) : this(ColumnFilterType.Custom, null, filterCriteria, null)
+		{
+		}
+
+		public ColumnFilterInfo(ColumnFilterType type, object value, CriteriaOperator filterCriteria, string displayText)
+		{
+			Type = type;
+			Value = value;
+			FilterCriteria = filterCriteria;
+			DisplayText = displayText;
+		}
+
+		public ColumnFilterType Type { get; }
+		public object Value { get; }
+		public CriteriaOperator FilterCriteria { get; }
+		public string DisplayText { get; }
+		public string FilterString => CriteriaOperator.ToString(FilterCriteria) ?? string.Empty;
+	}
+
+	public class OptionsColumn : BaseOptions
+	{
+		private bool mAllowEdit = true, mAllowFocus = true, mAllowMove = true, mAllowSize = true, mReadOnly, mFixedWidth, mShowCaption = true, mShowInCustomizationForm = true, mAllowIncrementalSearch = true;
+		private DefaultBoolean mAllowGroup = DefaultBoolean.Default, mAllowSort = DefaultBoolean.Default, mAllowMerge = DefaultBoolean.Default;
+
+		public bool AllowEdit { get => mAllowEdit; set => Set(ref mAllowEdit, value, nameof(AllowEdit)); }
+		public bool AllowFocus { get => mAllowFocus; set => Set(ref mAllowFocus, value, nameof(AllowFocus)); }
+		public bool AllowMove { get => mAllowMove; set => Set(ref mAllowMove, value, nameof(AllowMove)); }
+		public bool AllowSize { get => mAllowSize; set => Set(ref mAllowSize, value, nameof(AllowSize)); }
+		public bool ReadOnly { get => mReadOnly; set => Set(ref mReadOnly, value, nameof(ReadOnly)); }
+		public bool FixedWidth { get => mFixedWidth; set => Set(ref mFixedWidth, value, nameof(FixedWidth)); }
+		public bool ShowCaption { get => mShowCaption; set => Set(ref mShowCaption, value, nameof(ShowCaption)); }
+		public bool ShowInCustomizationForm { get => mShowInCustomizationForm; set => Set(ref mShowInCustomizationForm, value, nameof(ShowInCustomizationForm)); }
+		public bool AllowIncrementalSearch { get => mAllowIncrementalSearch; set => Set(ref mAllowIncrementalSearch, value, nameof(AllowIncrementalSearch)); }
+		public DefaultBoolean AllowGroup { get => mAllowGroup; set => Set(ref mAllowGroup, value, nameof(AllowGroup)); }
+		public DefaultBoolean AllowSort { get => mAllowSort; set => Set(ref mAllowSort, value, nameof(AllowSort)); }
+		public DefaultBoolean AllowMerge { get => mAllowMerge; set => Set(ref mAllowMerge, value, nameof(AllowMerge)); }
+		public bool ShowInExpressionEditor { get; set; } = true;
+		public bool TabStop { get; set; } = true;
+	}
+
+	public class OptionsColumnFilter : BaseOptions
+	{
+		private bool mAllowFilter = true, mAllowAutoFilter = true, mImmediateUpdateAutoFilter = true;
+		private AutoFilterCondition mAutoFilterCondition;
+		private FilterPopupMode mFilterPopupMode;
+
+		public OptionsColumnFilter()
+		{
+		}
+
+		public OptionsColumnFilter(GridColumn column)
+		{
+			Column = column;
+		}
+
+		public GridColumn Column { get; }
+		public bool AllowFilter { get => mAllowFilter; set => Set(ref mAllowFilter, value, nameof(AllowFilter)); }
+		public bool AllowAutoFilter { get => mAllowAutoFilter; set => Set(ref mAllowAutoFilter, value, nameof(AllowAutoFilter)); }
+		public bool ImmediateUpdateAutoFilter { get => mImmediateUpdateAutoFilter; set => Set(ref mImmediateUpdateAutoFilter, value, nameof(ImmediateUpdateAutoFilter)); }
+		public AutoFilterCondition AutoFilterCondition { get => mAutoFilterCondition; set => Set(ref mAutoFilterCondition, value, nameof(AutoFilterCondition)); }
+		public FilterPopupMode FilterPopupMode { get => mFilterPopupMode; set => Set(ref mFilterPopupMode, value, nameof(FilterPopupMode)); }
+		public ExcelFilterDefaultTab PopupExcelFilterDefaultTab { get; set; }
+		public DefaultBoolean ShowBlanksFilterItems { get; set; }
+		public DefaultBoolean ImmediateUpdatePopupDateFilterOnCheck { get; set; }
+		public XtraEditors.Filtering.ExcelFilterDateTimeValuesTabFilterType PopupExcelFilterDateTimeValuesTabFilterType { get; set; }
+		public bool AllowFilterModeChanging { get; set; }
+	}
+
+	/// <summary>A column of a grid view: a field of the rows, its caption, place, width, sorting, filter and summary.</summary>
+	public class GridColumn : Component
+	{
+		private string mFieldName = string.Empty;
+		private string mCaption;
+		private bool mVisible;
+		private int mVisibleIndex = -1;
+		private int mWidth = 75;
+		private ColumnSortOrder mSortOrder;
+		private int mSortIndex = -1;
+		private int mGroupIndex = -1;
+		private FixedStyle mFixed;
+		private ColumnFilterInfo mFilterInfo = ColumnFilterInfo.Empty;
+		private RepositoryItem mColumnEdit;
+		private GridColumnSummaryItem mSummaryItem;
+
+		public GridColumn()
+		{
+			OptionsColumn = new OptionsColumn();
+			OptionsFilter = new OptionsColumnFilter(this);
+			OptionsColumn.Changed += (s, e) => View?.OnColumnOptionChanged(this);
+		}
+
+		public ColumnView View { get; internal set; }
+		public string Name { get; set; }
+		public object Tag { get; set; }
+		public string ToolTip { get; set; }
+		public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
+		public int ColumnHandle => View?.DataController.Columns[mFieldName]?.Index ?? -1;
+		public OptionsColumn OptionsColumn { get; }
+		public OptionsColumnFilter OptionsFilter { get; }
+		public FormatInfo DisplayFormat { get; } = new FormatInfo();
+		public FormatInfo GroupFormat { get; } = new FormatInfo();
+		public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+		public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+		public ColumnFilterMode FilterMode { get; set; }
+		public ColumnSortMode SortMode { get; set; }
+		public ColumnGroupInterval GroupInterval { get; set; }
+		public UnboundColumnType UnboundType { get; set; }
+		public string UnboundExpression { get; set; }
+		public string CustomizationCaption { get; set; }
+		public int MinWidth { get; set; } = 20;
+		public int MaxWidth { get; set; }
+
+		public string FieldName
+		{
+			get { return mFieldName; }
+			set
+			{
+				mFieldName = value ?? string.Empty;
+				View?.OnColumnChanged(this);
+			}
+		}
+
+		public string Caption
+		{
+			get { return mCaption ?? string.Empty; }
+			set
+			{
+				mCaption = value;
+				View?.OnColumnChanged(this);
+			}
+		}
+
+		/// <summary>The caption, or the field name split into words when there is none.</summary>
+		public string GetCaption()
+		{
+			if (!string.IsNullOrEmpty(mCaption)) return mCaption;
+			string displayName = View?.DataController.Columns[mFieldName]?.Caption;
+			return !string.IsNullOrEmpty(displayName) && displayName != mFieldName ? displayName : SplitWords(mFieldName);
+		}
+
+		private static string SplitWords(string name) => System.Text.RegularExpressions.Regex.Replace(name ?? string.Empty, "(?<=[a-z])(?=[A-Z])", " ");
+
+		public bool Visible
+		{
+			get { return mVisible; }
+			set
+			{
+				if (value == mVisible) return;
+				mVisible = value;
+				if (View != null) View.OnColumnVisibleChanged(this);
+				else mVisibleIndex = value ? Math.Max(mVisibleIndex, 0) : -1;
+			}
+		}
+
+		public int VisibleIndex
+		{
+			get { return mVisible ? mVisibleIndex : -1; }
+			set
+			{
+				if (View != null) View.SetColumnVisibleIndexInternal(this, value);
+				else
+				{
+					mVisibleIndex = value;
+					mVisible = value >= 0;
+				}
+			}
+		}
+
+		internal void SetVisibleIndexCore(int index)
+		{
+			mVisibleIndex = index;
+			mVisible = index >= 0;
+		}
+
+		public int Width
+		{
+			get { return mWidth; }
+			set
+			{
+				if (View != null) View.SetColumnWidthInternal(this, value);
+				else mWidth = value;
+			}
+		}
+
+		internal void SetWidthCore(int width) => mWidth = Math.Max(MinWidth, width);
+
+		public ColumnSortOrder SortOrder
+		{
+			get { return mSortOrder; }
+			set
+			{
+				if (value == mSortOrder) return;
+				mSortOrder = value;
+				if (value == ColumnSortOrder.None) mSortIndex = -1;
+				else if (mSortIndex < 0) mSortIndex = View?.SortedColumns.Count ?? 0;
+				View?.OnColumnSortChanged(this);
+			}
+		}
+
+		public int SortIndex
+		{
+			get { return mSortIndex; }
+			set
+			{
+				mSortIndex = value;
+				if (value < 0) mSortOrder = ColumnSortOrder.None;
+				else if (mSortOrder == ColumnSortOrder.None) mSortOrder = ColumnSortOrder.Ascending;
+				View?.OnColumnSortChanged(this);
+			}
+		}
+
+		/// <summary>The grouping level; the stand-in view shows no group rows, so grouping sorts instead.</summary>
+		public int GroupIndex
+		{
+			get { return mGroupIndex; }
+			set
+			{
+				mGroupIndex = value;
+				View?.OnColumnChanged(this);
+			}
+		}
+
+		public void UnGroup() => GroupIndex = -1;
+
+		public FixedStyle Fixed
+		{
+			get { return mFixed; }
+			set
+			{
+				if (View is GridView) ((GridView)View).SetColumnFixedStyleInternal(this, value);
+				else mFixed = value;
+			}
+		}
+
+		internal void SetFixedCore(FixedStyle value) => mFixed = value;
+
+		public ColumnFilterInfo FilterInfo
+		{
+			get { return mFilterInfo; }
+			set
+			{
+				mFilterInfo = value ?? ColumnFilterInfo.Empty;
+				View?.OnColumnFilterChanged(this);
+			}
+		}
+
+		internal void SetFilterInfoCore(ColumnFilterInfo value) => mFilterInfo = value ?? ColumnFilterInfo.Empty;
+
+		public void ClearFilter() => FilterInfo = ColumnFilterInfo.Empty;
+
+		public RepositoryItem ColumnEdit
+		{
+			get { return mColumnEdit; }
+			set
+			{
+				mColumnEdit = value;
+				View?.OnColumnChanged(this);
+			}
+		}
+
+		public string ColumnEditName => mColumnEdit?.Name ?? string.Empty;
+
+		/// <summary>The editor of the cells: ColumnEdit, else one for the column's type.</summary>
+		public RepositoryItem RealColumnEdit => mColumnEdit ?? View?.GetDefaultRepositoryItem(this);
+
+		public GridColumnSummaryItem SummaryItem
+		{
+			get
+			{
+				if (mSummaryItem == null) mSummaryItem = new GridColumnSummaryItem { Column = this, SummaryType = SummaryItemType.None };
+				return mSummaryItem;
+			}
+		}
+
+		public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
+
+		public Type ColumnType => View?.DataController.Columns[mFieldName]?.Type ?? (UnboundType == UnboundColumnType.Bound ? typeof(object) : typeof(object));
+
+		public bool ReadOnly => OptionsColumn.ReadOnly || (View?.DataController.Columns[mFieldName]?.ReadOnly ?? false);
+
+		public bool CanShowInCustomizationForm => OptionsColumn.ShowInCustomizationForm;
+
+		public void Resize(int newWidth) => Width = newWidth;
+
+		/// <summary>The width that fits the caption and the widest cell text.</summary>
+		public int GetBestWidth()
+		{
+			using (var bitmap = new Bitmap(1, 1))
+			using (var g = Graphics.FromImage(bitmap))
+			{
+				Font font = AppearanceCell.Font;
+				float width = g.MeasureString(GetCaption(), AppearanceHeader.Font).Width + 20;
+				var view = View;
+				if (view != null)
+				{
+					int rows = Math.Min(view.RowCount, 1000);
+					for (int i = 0; i < rows; i++)
+					{
+						width = Math.Max(width, g.MeasureString(view.GetRowCellDisplayText(view.GetVisibleRowHandle(i), this), font).Width + 8);
+					}
+				}
+				return Math.Max(MinWidth, (int)Math.Ceiling(width));
+			}
+		}
+
+		public void BestFit() => Width = GetBestWidth();
+
+		public override string ToString() => GetCaption();
+	}
+
+	public class GridSummaryItemCollection : List<GridSummaryItem>
+	{
+	}
+
+	public class GridColumnCollection : IEnumerable<GridColumn>
+	{
+		private readonly List<GridColumn> mColumns = new List<GridColumn>();
+
+		internal GridColumnCollection(ColumnView view)
+		{
+			View = view;
+		}
+
+		public ColumnView View { get; }
+		public int Count => mColumns.Count;
+		public GridColumn this[int index] => index >= 0 && index < mColumns.Count ? mColumns[index] : null;
+		public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+
+		public GridColumn ColumnByFieldName(string fieldName) => mColumns.FirstOrDefault(c => c.FieldName == fieldName);
+		public GridColumn ColumnByName(string columnName) => mColumns.FirstOrDefault(c => c.Name == columnName);
+
+		public GridColumn Add()
+		{
+			var column = View.CreateColumn();
+			Add(column);
+			return column;
+		}
+
+		public int Add(GridColumn column)
+		{
+			if (mColumns.Contains(column)) return mColumns.IndexOf(column);
+			column.View = View;
+			mColumns.Add(column);
+			if (column.Visible && column.VisibleIndex < 0) column.SetVisibleIndexCore(View.VisibleColumns.Count);
+			View.OnColumnAdded(column);
+			return mColumns.Count - 1;
+		}
+
+		public void AddRange(GridColumn[] columns)
+		{
+			foreach (var column in columns) Add(column);
+		}
+
+		public GridColumn AddField(string fieldName)
+		{
+			var column = View.CreateColumn();
+			column.FieldName = fieldName;
+			Add(column);
+			return column;
+		}
+
+		public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, null);
+
+		public GridColumn AddVisible(string fieldName, string caption)
+		{
+			var column = AddField(fieldName);
+			if (caption != null) column.Caption = caption;
+			column.Visible = true;
+			return column;
+		}
+
+		public void Insert(int index, GridColumn column)
+		{
+			column.View = View;
+			mColumns.Insert(Math.Max(0, Math.Min(index, mColumns.Count)), column);
+			View.OnColumnAdded(column);
+		}
+
+		public void Remove(GridColumn column)
+		{
+			if (!mColumns.Remove(column)) return;
+			View.OnColumnRemoved(column);
+			column.View = null;
+		}
+
+		public void RemoveAt(int index) => Remove(mColumns[index]);
+
+		public void Clear()
+		{
+			foreach (var column in mColumns.ToList()) Remove(column);
+		}
+
+		public int IndexOf(GridColumn column) => mColumns.IndexOf(column);
+		public bool Contains(GridColumn column) => mColumns.Contains(column);
+		public IEnumerator<GridColumn> GetEnumerator() => mColumns.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+
+	public class GridColumnReadOnlyCollection : IEnumerable<GridColumn>
+	{
+		private readonly List<GridColumn> mColumns;
+
+		internal GridColumnReadOnlyCollection(IEnumerable<GridColumn> columns)
+		{
+			mColumns = columns.ToList();
+		}
+
+		public int Count => mColumns.Count;
+		public GridColumn this[int index] => index >= 0 && index < mColumns.Count ? mColumns[index] : null;
+		public GridColumn this[string fieldName] => mColumns.FirstOrDefault(c => c.FieldName == fieldName);
+		public int IndexOf(GridColumn column) => mColumns.IndexOf(column);
+		public bool Contains(GridColumn column) => mColumns.Contains(column);
+		public IEnumerator<GridColumn> GetEnumerator() => mColumns.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+}
