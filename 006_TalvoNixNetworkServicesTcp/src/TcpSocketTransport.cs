@@ -283,6 +283,7 @@ namespace TalvoNix.NetworkServices.Tcp
 
                 // Open and cache the socket.
                 this.mSocket = new Socket(endPoint.Address.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+                Interlocked.Increment(ref mListenerCount);
                 this.mSocket.Bind(endPoint);
                 // A backlog of int.MaxValue lets the OS pick its maximum backlog. The accept loop
                 // starts before the receive keep-alive thread so that accepted clients are
@@ -511,14 +512,13 @@ namespace TalvoNix.NetworkServices.Tcp
                             }
                         }
 
-                        // The keep-alive threads are static and shared. Stopping them here ends
-                        // heartbeats or checks for every transport of that type, not just this
-                        // one.
-                        if (this.mConnectionType == ConnectionType.ClientToServer)
+                        // The keep-alive threads are static and shared, so they stop only with
+                        // the last client transport (heartbeats) or the last listener (checks).
+                        if (this.mConnectionType == ConnectionType.ClientToServer && !mConnections.Exists(c => c.mConnectionType == ConnectionType.ClientToServer))
                         {
                             StopKeepAliveSendThread();
                         }
-                        if (this.mConnectionType == ConnectionType.Listener)
+                        if (this.mConnectionType == ConnectionType.Listener && Interlocked.Decrement(ref mListenerCount) == 0)
                         {
                             StopKeepAliveReceiveThread();
                         }
@@ -950,6 +950,7 @@ namespace TalvoNix.NetworkServices.Tcp
         //   (for the servers) Keep Alive heartbeats
         private static Thread mKeepAliveSendThread = null;
         private static Thread mKeepAliveReceiveThread = null;
+        private static int mListenerCount;
 
         /// <summary>
         /// Starts the thread that does Keep Alive pulse sending if Keep Alive is not already on.
