@@ -147,7 +147,7 @@ public static class Extensions
                 memoryStream.Seek(0, SeekOrigin.Begin);
             }
 
-            using (var sr = new StreamReader(memoryStream))
+            using (var sr = new StreamReader(new MemoryStream(memoryStream.ToArray())))
             {
                 return sr.ReadToEnd();
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace TalvoNix.HDDataProvider.Tester;
+namespace TalvoNix.UserInterface;
 
 public class WaitCursor : IDisposable
 {
