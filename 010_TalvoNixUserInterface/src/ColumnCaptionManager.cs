@@ -105,7 +105,7 @@ namespace TalvoNix.UserInterface
 
         public static bool SaveCustomCaption(string key, string text, bool canBeDeleted)
         {
-            object textObj = text ?? typeof(string);
+            object textObj = (object)text ?? typeof(string);
             bool result = (bool)DataAccessManager.RequestDatabaseWork(typeof(ColumnCaptionManager), "SaveCustomCaptionWork", key, textObj, canBeDeleted);
 
             // The cache is updated only if already loaded; otherwise the next load reads the saved

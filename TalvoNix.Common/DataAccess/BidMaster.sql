@@ -12,9 +12,9 @@ CREATE TABLE GridLayouts (
     LayoutStream image NULL,
     DetailLayoutStream image NULL,
     DetailLayoutStream1 image NULL,
-    IsPredefined bit NOT NULL DEFAULT 0,
-    IsLocked bit NOT NULL DEFAULT 0,
-    IsReport bit NOT NULL DEFAULT 0,
+    IsPredefined bit NULL DEFAULT 0,
+    IsLocked bit NULL DEFAULT 0,
+    IsReport bit NULL DEFAULT 0,
     PageSettingsStream image NULL,
     ActiveFilterCriteria nvarchar(max) NULL,
     PRIMARY KEY (UserName, TableName, ControlName, ViewName)
