@@ -215,18 +215,26 @@ namespace SqlServer
             using (SqliteCommand command = mConnection.CreateCommand())
             {
                 command.CommandText = sql;
-                command.ExecuteNonQuery();
+                try
+                {
+                    command.ExecuteNonQuery();
+                }
+                catch (SqliteException e)
+                {
+                    throw SqlError.From(e, Database);
+                }
             }
         }
 
         public void Begin(IResultSink sink)
         {
-            if (mTransactionCount++ == 0)
+            if (mTransactionCount == 0)
             {
                 Raw("BEGIN IMMEDIATE");
                 Transaction = System.Threading.Interlocked.Increment(ref sLastTransaction);
                 sink?.TransactionStarted(Transaction);
             }
+            mTransactionCount++;
         }
 
         public void Commit(IResultSink sink)

@@ -68,6 +68,11 @@ namespace SqlServer
             catch (SocketException)
             {
             }
+            catch (Exception e)
+            {
+                // A request this stand-in cannot read ends the connection, not the server.
+                Console.Error.WriteLine("connection " + mSpid + ": " + e);
+            }
             finally
             {
                 mSession?.Dispose();
@@ -283,9 +288,9 @@ namespace SqlServer
                         throw new SqlError(40000, $"Transaction manager request {request} is not supported.");
                 }
             }
-            catch (SqlError e)
+            catch (Exception e) when (!(e is IOException))
             {
-                Error(e);
+                Error(e as SqlError ?? new SqlError(50000, e.Message));
                 mResponse.Done(DoneToken, TdsWriter.DoneError, 0, 0);
                 return;
             }
@@ -300,9 +305,9 @@ namespace SqlServer
                 mSession.Execute(sql, parameters, this);
                 return true;
             }
-            catch (SqlError e)
+            catch (Exception e) when (!(e is IOException))
             {
-                Error(e);
+                Error(e as SqlError ?? new SqlError(50000, e.Message));
                 mResponse.Done(mDoneToken, TdsWriter.DoneError | TdsWriter.DoneMore, 0, -1);
                 return false;
             }
