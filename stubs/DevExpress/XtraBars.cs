@@ -915,14 +915,17 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
 
 	public class RibbonItemViewInfo
 	{
-		public RibbonItemViewInfo(BarItemLink owner)
+		public RibbonItemViewInfo(object owner, BarItemLink link)
 		{
 			Owner = owner;
+			Link = link;
 		}
 
-		public BarItemLink Owner { get; }
+		/// <summary>The view info the item is shown in (a page group, the quick access toolbar, the page header).</summary>
+		public object Owner { get; }
+		public BarItemLink Link { get; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public bool Enabled => Owner?.Item.Enabled ?? true;
+		public bool Enabled => Link?.Item.Enabled ?? true;
 	}
 
 	public class RibbonItemViewInfoCalculator
