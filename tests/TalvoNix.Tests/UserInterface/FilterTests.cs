@@ -1,0 +1,50 @@
+using System.Reflection;
+using DevExpress.Data.Filtering;
+using TalvoNix.DataAccess;
+using TalvoNix.Tests.Data;
+using TalvoNix.UserInterface;
+using Xunit;
+
+namespace TalvoNix.Tests.UserInterface
+{
+    public class FilterTests
+    {
+        private static Filter OrThenAnd(Filter.CustomFilterVersion version)
+        {
+            var filter = new Filter();
+            // Filters saved before the version was stored read back as V1 (their image has no version field).
+            typeof(Filter).GetField("mVersion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(filter, version);
+            filter.AddCondition("Trade", Condition.OperatorType.Equal, Condition.BooleanType.And, "Concrete");
+            filter.AddCondition("Trade", Condition.OperatorType.Equal, Condition.BooleanType.Or, "Steel");
+            filter.AddCondition("Quantity", Condition.OperatorType.Greater, Condition.BooleanType.And, 10);
+            return filter;
+        }
+
+        [Fact]
+        public void SavedCustomFilterIsLoadedBackWithItsConditions()
+        {
+            TestDatabase.Connect();
+            string name = TestDatabase.Unique("Filter");
+            Filter saved = OrThenAnd(Filter.CustomFilterVersion.V2);
+
+            Utility.SaveFilter(saved, name, "Items");
+            Filter loaded = Utility.LoadFilter(name, "Items");
+
+            Assert.NotNull(loaded);
+            Assert.True(Filter.SameFilter(saved, loaded));
+            Assert.Equal(Filter.CustomFilterVersion.V2, loaded.Version);
+            Assert.Null(Utility.LoadFilter(name, "Other"));
+        }
+
+        [Fact]
+        public void OldFilterGroupsEverythingBeforeAnAnd()
+        {
+            // V1 filters read left to right: (Concrete Or Steel) And Quantity > 10.
+            Assert.Equal(CriteriaOperator.Parse("([Trade] = 'Concrete' Or [Trade] = 'Steel') And [Quantity] > 10"),
+                GridViewEx.ConvertFilterToCriteriaOperator(OrThenAnd(Filter.CustomFilterVersion.V1)));
+            // Newer filters let And bind first.
+            Assert.Equal(CriteriaOperator.Parse("[Trade] = 'Concrete' Or ([Trade] = 'Steel' And [Quantity] > 10)"),
+                GridViewEx.ConvertFilterToCriteriaOperator(OrThenAnd(Filter.CustomFilterVersion.V2)));
+        }
+    }
+}
