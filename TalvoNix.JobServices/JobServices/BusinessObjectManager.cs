@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>Knows every initialised factory, and which jobs are being upgraded while they load.</summary>
+	public class BusinessObjectManager
+	{
+		private static readonly BusinessObjectManager mInstance = new BusinessObjectManager();
+		private readonly List<BusinessObjectFactory> mFactories = new List<BusinessObjectFactory>();
+		private readonly HashSet<string> mUpgradingJobs = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+		private BusinessObjectManager()
+		{
+		}
+
+		public static BusinessObjectManager Instance
+		{
+			get { return mInstance; }
+		}
+
+		internal void Register(BusinessObjectFactory factory)
+		{
+			lock (mFactories)
+			{
+				if (!mFactories.Contains(factory))
+				{
+					mFactories.Add(factory);
+				}
+			}
+		}
+
+		/// <summary>The initialised factories, in the order they were initialised.</summary>
+		public BusinessObjectFactory[] GetAllFactories()
+		{
+			lock (mFactories)
+			{
+				return mFactories.ToArray();
+			}
+		}
+
+		/// <summary>The factory of the given table.</summary>
+		public BusinessObjectFactory GetFactory(string tableName)
+		{
+			return GetAllFactories().FirstOrDefault(f => string.Equals(f.TableName, tableName, StringComparison.OrdinalIgnoreCase));
+		}
+
+		/// <summary>The factory of the given full type name.</summary>
+		public BusinessObjectFactory GetFactoryByTypeName(string typeName)
+		{
+			return GetAllFactories().FirstOrDefault(f => f.GetType().FullName == typeName);
+		}
+
+		/// <summary>Whether the job's data is being brought up from an older version as it loads.</summary>
+		public bool IsJobUpgrading(string jobCode)
+		{
+			lock (mUpgradingJobs)
+			{
+				return jobCode != null && mUpgradingJobs.Contains(jobCode);
+			}
+		}
+
+		internal void SetJobUpgrading(string jobCode, bool isUpgrading)
+		{
+			lock (mUpgradingJobs)
+			{
+				if (isUpgrading)
+				{
+					mUpgradingJobs.Add(jobCode);
+				}
+				else
+				{
+					mUpgradingJobs.Remove(jobCode);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace TalvoNix.JobServices
+{
+	/// <summary>Where a proposed column value comes from.</summary>
+	public enum InputSource
+	{
+		Code,
+		UI,
+		GuiList,
+		Import,
+	}
+}

@@ -1,0 +1,4 @@
+namespace TalvoNix.JobServices
+{
+	public delegate void JobEventHandler(Job job);
+}

@@ -1,0 +1,34 @@
+using System;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>A per-unit value (a price or cost per unit of measure), tied to the object it belongs to.</summary>
+	[Serializable]
+	public class UnitQuantity : Quantity
+	{
+		public UnitQuantity(BusinessObject parentObject, double storedValue)
+			: base(parentObject, storedValue)
+		{
+		}
+
+		public UnitQuantity(BusinessObject parentObject, double storedValue, ViewDependentValueType valueType)
+			: base(parentObject, storedValue, valueType)
+		{
+		}
+
+		public UnitQuantity(BusinessObject parentObject, Quantity source)
+			: base(parentObject, source)
+		{
+		}
+
+		public override object Clone()
+		{
+			return new UnitQuantity(ParentObject, StoredValue, ValueType);
+		}
+
+		public override Quantity Clone(BusinessObject parentObject, bool keepValueType)
+		{
+			return new UnitQuantity(parentObject, StoredValue, keepValueType ? ValueType : ViewDependentValueType.DefaultValue);
+		}
+	}
+}
