@@ -70,6 +70,17 @@ namespace TalvoNix.UserInterface
 		Precision4=23,
 		/// <summary>Decimal Floating 8, Floating 4.</summary>
 		Precision5=24,
+		// The names part 008 gives the same precisions: Format0..3 and Zero/One/Two follow the
+		// numbering above, the others name what the column holds.
+		Format0=CostSummaryPrecision, Zero=CostSummaryPrecision, Cost=CostSummaryPrecision, Grand=CostSummaryPrecision,
+		AsBuiltCost=CostSummaryPrecision, CommittedCost=CostSummaryPrecision, ForecastCost=CostSummaryPrecision,
+		CommitmentVariance=CostSummaryPrecision, CommitmentForecastVariance=CostSummaryPrecision,
+		Currency=CostSummaryPrecision, UserCurrency=CostSummaryPrecision,
+		Format1=UnitCostPrecision, One=UnitCostPrecision, Price=UnitCostPrecision, ForeignCurrency=UnitCostPrecision, CurrencyUnitCost=UnitCostPrecision,
+		Format2=QuantityPrecision, Two=QuantityPrecision, DecimalPrecision2=QuantityPrecision, Quantity=QuantityPrecision,
+		Format3=ShortPercentPrecision, DecimalPrecision3=ShortPercentPrecision, Percent=ShortPercentPrecision, Percentage=ShortPercentPrecision,
+		VariancePercent=ShortPercentPrecision, Tax=ShortPercentPrecision,
+		Integer=IntegerPrecision, None=IntegerPrecision,
 	}
 
 	/// <summary>Formatting types available for UI presentation of fields.</summary>
@@ -83,6 +94,11 @@ namespace TalvoNix.UserInterface
 		PercentFormat,
 		///<summary>Indicates fixed formatting.</summary>
 		FixedPointFormat,
+		// The names part 008 gives the same formats.
+		Format0=StandardFormat, Generic=StandardFormat, Normal=StandardFormat, None=StandardFormat, FormatNone=StandardFormat, Quantity=StandardFormat,
+		Format1=CurrencyFormat, Currency=CurrencyFormat, Money=CurrencyFormat, Cost=CurrencyFormat,
+		Format2=PercentFormat, Percent=PercentFormat, Percentage=PercentFormat, FormatPercent=PercentFormat,
+		Format3=FixedPointFormat, IntegerComma=FixedPointFormat,
 	}
 
 	/// <summary>The default child form type that a dynamic configuration view can display.</summary>
