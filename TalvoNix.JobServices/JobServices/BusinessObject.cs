@@ -15,7 +15,7 @@ namespace TalvoNix.JobServices
 	/// DatabaseColumn attribute.
 	/// </summary>
 	[Serializable]
-	public abstract class BusinessObject : IComparable
+	public abstract partial class BusinessObject : IComparable
 	{
 		public delegate void BusinessObjectUpdatedEventHandler(BusinessObjectUpdatedEventArgs args);
 		public delegate void BusinessObjectDeletedEventHandler(BusinessObjectDeletedEventArgs args);
@@ -255,7 +255,7 @@ namespace TalvoNix.JobServices
 			get { return mColumnValues; }
 		}
 
-		protected object GetColumnValue(string columnName)
+		public object GetColumnValue(string columnName)
 		{
 			return mColumnValues[mFactory.GetColumnIndex(columnName)];
 		}
@@ -264,6 +264,18 @@ namespace TalvoNix.JobServices
 		{
 			object value = GetColumnValue(columnName);
 			return value == null || value is DBNull ? string.Empty : value.ToString();
+		}
+
+		public Guid GetColumnGuid(int columnIndex)
+		{
+			object value = mColumnValues[columnIndex];
+			return value is Guid ? (Guid)value : Guid.Empty;
+		}
+
+		public bool GetColumnBool(int columnIndex)
+		{
+			object value = mColumnValues[columnIndex];
+			return value is bool && (bool)value;
 		}
 
 		public Guid GetColumnGuid(string columnName)
@@ -333,6 +345,11 @@ namespace TalvoNix.JobServices
 			{
 				throw new ArgumentException(string.Format("{0} has no column {1}.", mFactory, columnName), "columnName");
 			}
+			if (value is Quantity && ((Quantity)value).ParentObject == null)
+			{
+				// A quantity made from a plain number belongs to the object it is set on.
+				value = ((Quantity)value).Clone(this, true);
+			}
 			object newValue = BusinessObjectFactory.NormalizeValue(info, value);
 			object oldValue = mColumnValues[info.mColumnIndex];
 			if (Equals(oldValue, newValue))
@@ -371,7 +388,7 @@ namespace TalvoNix.JobServices
 		}
 
 		/// <summary>The stored form of a GUID: no value for Guid.Empty.</summary>
-		public static object ConvertGuid(Guid value)
+		public object ConvertGuid(Guid value)
 		{
 			return value == Guid.Empty ? (object)DBNull.Value : value;
 		}
@@ -381,7 +398,7 @@ namespace TalvoNix.JobServices
 			return Math.Abs(value) < 1e-9;
 		}
 
-		public bool IsZero(UnitQuantity value)
+		public static bool IsZero(Quantity value)
 		{
 			return value == null || IsZero(value.StoredValue);
 		}
@@ -694,6 +711,18 @@ namespace TalvoNix.JobServices
 			get { return CurrencyUID; }
 		}
 
+		/// <summary>The unit of measure the object's quantities are shown in.</summary>
+		public TalvoNix.UnitConversionServices.UnitOfMeasure DisplayedUnitOfMeasure
+		{
+			get { return TalvoNix.UnitConversionServices.UnitOfMeasureFactory.GetFactory().GetUnitOfMeasure(mJob, UnitOfMeasureUID); }
+		}
+
+		/// <summary>The stored form of a total cost shown in the view.</summary>
+		public double GetStoredTotalCostValue(double displayedValue)
+		{
+			return displayedValue;
+		}
+
 		public virtual bool IsOkToAskWhenChangingCurrency
 		{
 			get { return true; }
@@ -813,6 +842,11 @@ namespace TalvoNix.JobServices
 		#endregion
 
 		#region Copies
+
+		public BusinessObject GetLikeInstance(Job job)
+		{
+			return GetLikeInstance(job, null);
+		}
 
 		/// <summary>The object in the given job that stands for this one, or null.</summary>
 		public virtual BusinessObject GetLikeInstance(Job job, BusinessObject parent)

@@ -1,14 +1,15 @@
-using System;
-
 namespace TalvoNix.JobServices
 {
-	public class BusinessObjectCreatedEventArgs : EventArgs
+	public class BusinessObjectCreatedEventArgs : BusinessObjectEventArgs
 	{
 		public BusinessObjectCreatedEventArgs(BusinessObject createdObject)
+			: base(createdObject)
 		{
-			CreatedObject = createdObject;
 		}
 
-		public BusinessObject CreatedObject { get; private set; }
+		public BusinessObject CreatedObject
+		{
+			get { return AffectedBusinessObject; }
+		}
 	}
 }

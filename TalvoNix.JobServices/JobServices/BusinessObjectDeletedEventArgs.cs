@@ -1,14 +1,15 @@
-using System;
-
 namespace TalvoNix.JobServices
 {
-	public class BusinessObjectDeletedEventArgs : EventArgs
+	public class BusinessObjectDeletedEventArgs : BusinessObjectEventArgs
 	{
 		public BusinessObjectDeletedEventArgs(BusinessObject deletedObject)
+			: base(deletedObject)
 		{
-			DeletedObject = deletedObject;
 		}
 
-		public BusinessObject DeletedObject { get; private set; }
+		public BusinessObject DeletedObject
+		{
+			get { return AffectedBusinessObject; }
+		}
 	}
 }

@@ -151,6 +151,8 @@ namespace TalvoNix.JobServices
 		#region Fields
 
 		public static readonly ArrayList mEmptyArrayList = ArrayList.ReadOnly(new ArrayList());
+		/// <summary>Orders objects by UID.</summary>
+		public readonly IComparer mUidComparer = BusinessObjectFieldComparer.UidComparer;
 		public const string ColNameUID = BusinessObject.ColNameUID;
 
 		[ThreadStatic]
@@ -988,6 +990,12 @@ namespace TalvoNix.JobServices
 			}
 			PostInsertBusinessObjects(inserted.OfType<BusinessObject>().ToList());
 			return inserted;
+		}
+
+		/// <summary>Inserts the objects the way a user's paste or drop does, with no answers given beforehand.</summary>
+		protected ArrayList InsertBusinessObjects(Job job, ArrayList parentObjects, ArrayList objects, InsertActionFlags action, bool isUndoable)
+		{
+			return InsertObjects(job, parentObjects, objects, action, new Hashtable());
 		}
 
 		protected virtual bool PreInsertBusinessObjects(Job job, ArrayList parentObjects, ArrayList objects, InsertActionFlags action, Hashtable userResponses)

@@ -10,7 +10,7 @@ namespace TalvoNix.JobServices
 		private static readonly BusinessObjectFieldComparer mUidComparer = new BusinessObjectFieldComparer(new string[] { BusinessObject.ColNameUID });
 		private readonly string[] mColumnNames;
 
-		public BusinessObjectFieldComparer(string[] columnNames)
+		public BusinessObjectFieldComparer(params string[] columnNames)
 		{
 			mColumnNames = columnNames;
 		}

@@ -52,6 +52,24 @@ namespace TalvoNix.JobServices
 			return GetAllFactories().FirstOrDefault(f => f.GetType().FullName == typeName);
 		}
 
+		/// <summary>
+		/// The program's way of asking the user a yes-or-no question, set by its start: the response
+		/// code (for a remembered answer), the message, the object it is about, whether only OK is
+		/// offered, whether the answer may be remembered, whether it is a warning.
+		/// </summary>
+		public Func<string, string, BusinessObject, bool, bool, bool, bool> ConfirmationPrompt { get; set; }
+
+		/// <summary>Asks the user; where no user can be asked, the answer is yes.</summary>
+		public bool GetConfirmationFromUser(string responseCode, string message, BusinessObject businessObject, bool isOkOnly, bool allowRemember, bool isWarning = false)
+		{
+			Func<string, string, BusinessObject, bool, bool, bool, bool> prompt = ConfirmationPrompt;
+			if (prompt == null || !UIHelper.IsUserInteractionAllowed)
+			{
+				return true;
+			}
+			return prompt(responseCode, message, businessObject, isOkOnly, allowRemember, isWarning);
+		}
+
 		/// <summary>Whether the job's data is being brought up from an older version as it loads.</summary>
 		public bool IsJobUpgrading(string jobCode)
 		{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace TalvoNix.JobServices
 {
 	/// <summary>The columns of one object that changed, with their first old and last new values.</summary>
-	public class BusinessObjectUpdatedEventArgs : EventArgs
+	public class BusinessObjectUpdatedEventArgs : BusinessObjectEventArgs
 	{
 		/// <summary>One changed column.</summary>
 		public class Column
@@ -29,11 +29,14 @@ namespace TalvoNix.JobServices
 		private readonly Dictionary<string, Column> mColumns = new Dictionary<string, Column>();
 
 		public BusinessObjectUpdatedEventArgs(BusinessObject updatedObject)
+			: base(updatedObject)
 		{
-			UpdatedObject = updatedObject;
 		}
 
-		public BusinessObject UpdatedObject { get; private set; }
+		public BusinessObject UpdatedObject
+		{
+			get { return AffectedBusinessObject; }
+		}
 
 		internal void AddChange(string columnName, object oldValue, object newValue)
 		{

@@ -123,6 +123,9 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		/// <summary>The text look-up lists show for no value.</summary>
+		public string LookupNullString { get; set; }
+
 		/// <summary>The caption shown for the column.</summary>
 		public string Caption
 		{

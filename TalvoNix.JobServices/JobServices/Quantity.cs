@@ -81,6 +81,12 @@ namespace TalvoNix.JobServices
 			return new Quantity(parentObject, mStoredValue, keepValueType ? mValueType : ViewDependentValueType.DefaultValue);
 		}
 
+		/// <summary>Quantities take part in arithmetic as their stored values.</summary>
+		public static implicit operator double(Quantity quantity)
+		{
+			return quantity == null ? 0 : quantity.StoredValue;
+		}
+
 		public override bool Equals(object obj)
 		{
 			Quantity other = obj as Quantity;

@@ -21,6 +21,12 @@ namespace TalvoNix.JobServices
 		{
 		}
 
+		/// <summary>A number used as a per-unit value; it belongs to the object it is set on.</summary>
+		public static implicit operator UnitQuantity(double storedValue)
+		{
+			return new UnitQuantity(null, storedValue);
+		}
+
 		public override object Clone()
 		{
 			return new UnitQuantity(ParentObject, StoredValue, ValueType);

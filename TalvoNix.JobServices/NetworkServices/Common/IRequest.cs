@@ -8,5 +8,9 @@ namespace TalvoNix.NetworkServices.Common
 		Guid UID { get; }
 		object Data { get; set; }
 		Guid[] JobsRequired { get; set; }
+		/// <summary>When the request was made, in universal time.</summary>
+		DateTime Time { get; }
+		/// <summary>When the request was made, in the local time of the user who made it.</summary>
+		DateTime LocalTime { get; }
 	}
 }

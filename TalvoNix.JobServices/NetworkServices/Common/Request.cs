@@ -7,6 +7,7 @@ namespace TalvoNix.NetworkServices.Common
 	public class Request : IRequest
 	{
 		private readonly Guid mUID = Guid.NewGuid();
+		private readonly DateTime mTime = DateTime.UtcNow;
 
 		public Guid UID
 		{
@@ -16,5 +17,15 @@ namespace TalvoNix.NetworkServices.Common
 		public object Data { get; set; }
 
 		public Guid[] JobsRequired { get; set; }
+
+		public DateTime Time
+		{
+			get { return mTime; }
+		}
+
+		public DateTime LocalTime
+		{
+			get { return mTime.ToLocalTime(); }
+		}
 	}
 }

@@ -1,0 +1,75 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using TalvoNix.JobServices;
+
+namespace TalvoNix.CostItemServices
+{
+	/// <summary>Makes and finds the cost items.</summary>
+	public class CostItemFactory : BusinessObjectFactory
+	{
+		private static readonly CostItemFactory mInstance = new CostItemFactory();
+
+		public static void Initialize()
+		{
+			mInstance.Init(new CostItem(), "CostItems");
+		}
+
+		private CostItemFactory()
+		{
+		}
+
+		public static CostItemFactory GetFactory()
+		{
+			return mInstance;
+		}
+
+		public CostItem GetCostItem(Job job, Guid uid)
+		{
+			return (CostItem)GetBusinessObject(job, uid);
+		}
+
+		/// <summary>The cost item at the top of the job's tree.</summary>
+		public CostItem GetRootCostItem(Job job)
+		{
+			return (CostItem)GetBusinessObjects(job, "ParentUID", Guid.Empty).Cast<CostItem>().FirstOrDefault();
+		}
+
+		/// <summary>Whether the list holds a cost item together with one of its superiors.</summary>
+		public bool HasBothParentAndChildCostItems(List<CostItem> costItems)
+		{
+			return costItems.Any(c => costItems.Any(other => other != c && other.IsAncestorOf(c)));
+		}
+
+		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
+		{
+			return new CostItem(job, columnValues, this);
+		}
+
+		protected override BusinessObject CreateDefaultBusinessObject(Job job)
+		{
+			return CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+		}
+
+		private class CreateCommand : CreateBusinessObjectCommand
+		{
+			private readonly Job mJob;
+
+			public CreateCommand(Job job)
+			{
+				mJob = job;
+			}
+
+			public override bool IsAlwaysCreateNew
+			{
+				get { return true; }
+			}
+
+			public override BusinessObject NewBusinessObject(BusinessObjectFactory factory)
+			{
+				return new CostItem(mJob, (CostItemFactory)factory);
+			}
+		}
+	}
+}

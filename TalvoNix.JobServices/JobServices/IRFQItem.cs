@@ -1,0 +1,6 @@
+namespace TalvoNix.JobServices
+{
+	public interface IRFQItem
+	{
+	}
+}

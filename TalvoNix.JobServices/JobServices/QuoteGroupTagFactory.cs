@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using TalvoNix.JobServices;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>Makes and finds the quote groups.</summary>
+	public class QuoteGroupTagFactory : BusinessObjectFactory
+	{
+		private static readonly QuoteGroupTagFactory mInstance = new QuoteGroupTagFactory();
+
+		public static void Initialize()
+		{
+			mInstance.Init(new QuoteGroupTag(), "QuoteGroupTags");
+		}
+
+		private QuoteGroupTagFactory()
+		{
+		}
+
+		public static QuoteGroupTagFactory GetFactory()
+		{
+			return mInstance;
+		}
+
+		public QuoteGroupTag GetQuoteGroupTag(Job job, Guid uid)
+		{
+			return (QuoteGroupTag)GetBusinessObject(job, uid);
+		}
+
+		public QuoteGroupTag GetQuoteGroupTag(Job job, string description)
+		{
+			return (QuoteGroupTag)GetBusinessObject(job, "Description", description);
+		}
+
+		/// <summary>Marks the quote groups of the quote's items as having a quote changed now.</summary>
+		public void SetQuoteGroupTagsQuoteLastChanged(Job job, IQuote quote)
+		{
+			ArrayList uids = new ArrayList();
+			foreach (QuoteGroupTag tag in quote.QuoteGroupTags)
+			{
+				uids.Add(tag.UID);
+			}
+			SetQuoteGroupTagsQuoteLastChanged(job, uids, BusinessObjectFactory.CurrentRequest == null ? DateTime.UtcNow : BusinessObjectFactory.CurrentRequest.Time);
+		}
+
+		/// <summary>Marks the quote groups as having a quote changed at the time.</summary>
+		public void SetQuoteGroupTagsQuoteLastChanged(Job job, ArrayList quoteGroupUids, DateTime time)
+		{
+			using (new BatchHelper(job, this))
+			{
+				foreach (Guid uid in quoteGroupUids)
+				{
+					QuoteGroupTag tag = GetQuoteGroupTag(job, uid);
+					if (tag != null)
+					{
+						tag.QuoteLastChanged = time;
+					}
+				}
+			}
+		}
+
+		/// <summary>Marks the quote groups reviewed (now) or not reviewed.</summary>
+		public void SetQuoteGroupTagReviewStatus(Job job, ArrayList quoteGroups, bool isReviewed)
+		{
+			using (new BatchHelper(job, this))
+			{
+				foreach (QuoteGroupTag tag in quoteGroups)
+				{
+					tag.IsReviewed = isReviewed;
+					tag.LastReviewed = isReviewed ? DateTime.UtcNow : BusinessObject.EmptyDateTime;
+				}
+			}
+		}
+
+		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
+		{
+			return new QuoteGroupTag(job, columnValues, this);
+		}
+
+		protected override BusinessObject CreateDefaultBusinessObject(Job job)
+		{
+			return CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+		}
+
+		private class CreateCommand : CreateBusinessObjectCommand
+		{
+			private readonly Job mJob;
+
+			public CreateCommand(Job job)
+			{
+				mJob = job;
+			}
+
+			public override bool IsAlwaysCreateNew
+			{
+				get { return true; }
+			}
+
+			public override BusinessObject NewBusinessObject(BusinessObjectFactory factory)
+			{
+				return new QuoteGroupTag(mJob, (QuoteGroupTagFactory)factory);
+			}
+		}
+	}
+}
