@@ -15,7 +15,6 @@ using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices;
 using Action = TalvoNix.SecurityServices.Action;
-using Security = TalvoNix.SecurityServices.Security;
 
 namespace TalvoNix.QuoteServices {
 	/// <summary>

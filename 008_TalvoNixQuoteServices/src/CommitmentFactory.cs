@@ -235,7 +235,7 @@ namespace TalvoNix.QuoteServices
 			{
 				CommitmentDetail detail = CommitmentDetailFactory.GetFactory().CreateCommitmentDetail(job, commitment);
 				detail.SetQuoteItem(item);
-				detail.CommitMethodId = (int)CommitmentMethod.Quote;
+				detail.CommitMethodId = (int)CommitMethod.All;
 				details.Add(detail);
 			}
 			return (details);

@@ -8,7 +8,6 @@ using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.NetworkServices.Common;
-using TalvoNix.PayItemServices.Sum;
 using TalvoNix.QuoteServices.GUI;
 using TalvoNix.ResourceServices;
 using TalvoNix.UnitConversionServices;
@@ -931,7 +930,7 @@ namespace TalvoNix.QuoteServices
 				if (mProperties[columnIndex].Name == "Description")
 				{
 					string desc = UIContent.ResourceManager.GetString("CompareAwardTotalText_" + totalsRowType.ToString("G"));
-					if (totalsRowType == CompareAwardTotalsRowType.SubTotal)
+					if (totalsRowType == CompareAwardTotalsRowType.AwardedTotal)
 					{
 						// The subtotal caption shows the awarded total of all real quotes (plug
 						// and detail excluded) in the job's display currency.

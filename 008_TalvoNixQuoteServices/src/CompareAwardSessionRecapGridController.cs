@@ -19,7 +19,6 @@ using DevExpress.XtraEditors.Controls;
 
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
-using TalvoNix.ProjectWareSecurity;
 using TalvoNix.ResourceServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UnitConversionServices;

@@ -16,7 +16,7 @@ using TalvoNix.PayItemServices;
 
 namespace TalvoNix.QuoteServices
 {
-    public class QuoteFactory : TalvoNix.ResourceServices.ContactUserFactory, TalvoNix.JobServices.IRefreshableFactory
+    public class QuoteFactory : TalvoNix.ResourceServices.ContactUserFactory, IRefreshableFactory
     {
         #region Public Static Methods
 

@@ -348,9 +348,9 @@ namespace TalvoNix.QuoteServices
             {
                 bool IsItemVisible(IQuoteable item)
                 {
-                    // Under PotentialQuote, an item with no quotes counts as visible only when
+                    // Under Unquoted, an item with no quotes counts as visible only when
                     // zeros are shown.
-                    bool ignored = (mOwner.ShowItems == QuoteItemVisibility.PotentialQuote && !item.HasQuotes);
+                    bool ignored = (mOwner.ShowItems == QuoteItemVisibility.Unquoted && !item.HasQuotes);
                     bool hasQuotes = ignored && mOwner.ShowZeros;
 
                     if (item is Resource)

@@ -29,6 +29,11 @@ namespace TalvoNix.QuoteServices
 		protected const string QuoteUseQuoteGroupUtilizedOnlyResponseCode = "QuoteUseQuoteGroupUtilizedOnly";
 		#endregion
 
+		protected const string ColNameQuoteUID = "QuoteUID";
+		protected const string ColNameItemUID = "ItemUID";
+		protected const string ColNamePackageUID = "PackageUID";
+		protected const string ColNameQuoteGroupUID = "QuoteGroupUID";
+
 		private BusinessObjectFactory.BusinessObjectsChangedEventHandler mBusinessObjectsChangedHandler;
 
 		#region Base Class Implementations

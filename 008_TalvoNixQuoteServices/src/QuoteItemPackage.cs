@@ -14,14 +14,10 @@ using TalvoNix.JobServices.GUI;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices;
 using TalvoNix.UtilityServices.Configuration;
-using TalvoNix.ApplicationFramework;
 
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
-using TalvoNix.ProjectParameterServices;
 using TalvoNix.UnitConversionServices;
-using TalvoNix.NetworkServicesBidBuildCommon;
-using TalvoNix.QuantityServices;
 using TalvoNix.QuoteServices.GUI;
 
 namespace TalvoNix.QuoteServices

@@ -13,9 +13,7 @@ using TalvoNix.UtilityServices;
 using TalvoNix.UtilityServices.Configuration;
 using TalvoNix.UserInterface;
 using TalvoNix.ResourceServices;
-using TalvoNix.ProjectParameterServices;
 using TalvoNix.UnitConversionServices;
-using TalvoNix.NetworkServicesBidBuildCommon;
 using TalvoNix.QuoteServices.GUI;
 
 namespace TalvoNix.QuoteServices

@@ -6,7 +6,6 @@ using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.JobServices.GUI;
 using TalvoNix.SecurityServices;
-using TalvoNix.UtilityServices.GUI;
 
 namespace TalvoNix.QuoteServices
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using TalvoNix.JobServices;
 
-using TalvoNix.QuantityServices ;
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.UnitConversionServices;

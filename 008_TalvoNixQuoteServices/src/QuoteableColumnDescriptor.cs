@@ -2,7 +2,7 @@ namespace TalvoNix.QuoteServices
 {
 	using System;
 	using TalvoNix.JobServices;
-	using TalvoNix.JobServices.BusinessObjectFactory;
+	using static TalvoNix.JobServices.BusinessObjectFactory;
 
 
 	/// <summary>

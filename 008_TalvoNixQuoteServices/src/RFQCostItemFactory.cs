@@ -4,6 +4,7 @@ using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices;
+using Configuration = TalvoNix.UtilityServices.Configuration;
 using TalvoNix.DataAccess;
 using System.Data;
 

@@ -8,6 +8,7 @@ using TalvoNix.JobServices;
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.UtilityServices;
+using Configuration = TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.QuoteServices
 {

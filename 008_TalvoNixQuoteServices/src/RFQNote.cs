@@ -51,7 +51,7 @@ namespace TalvoNix.QuoteServices
     }
 
     [DatabaseColumn("ParentUID", SqlDbType.UniqueIdentifier, 16,
-              FactoryName = "TalvoNix.QuoteServices.QuoteFactory", IsOwner = true)]
+              FactoryName = "TalvoNix.QuoteServices.RFQFactory", IsOwner = true)]
     public override Guid ParentUID
     {
       get

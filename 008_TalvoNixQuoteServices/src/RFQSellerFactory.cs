@@ -6,7 +6,6 @@ using TalvoNix.UserInterface;
 using TalvoNix.ResourceServices;
 using TalvoNix.SecurityServices;
 using TalvoNix.DataAccess;
-using TalvoNix.DataAccess.BusinessObjectDataAccess;
 using TalvoNix.QuoteServices.GUI;
 using TalvoNix.UtilityServices.Configuration;
 using System.Linq;

@@ -168,7 +168,7 @@ namespace TalvoNix.QuoteServices.GUI
 			if (!e.IsEmptySelection)
 			{
 				Quote[] quotes = e.SelectedObjects.Cast<Quote>().ToArray();
-				CommitmentCreator creator = new CommitmentCreator(e.Job);
+				CommitmentCreator creator = new CommitmentCreator(e.Job, e.ParentForm);
 
 				creator.CreateFromQuotes(quotes);
 			}
