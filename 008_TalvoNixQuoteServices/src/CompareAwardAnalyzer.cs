@@ -156,7 +156,7 @@ namespace TalvoNix.QuoteServices
 				// the action.
 				if (userResponse == null || userResponse.Length == 0 || !userResponse[0])
 				{
-					using (HDYesNoForm dlg = new HDYesNoForm(ConfirmationOptions.YesNoContinue, ConfirmationCode.Yes, msg.ToString(), UIContent.Attention))
+					using (HDYesNoForm dlg = new HDYesNoForm(ConfirmationOptions.YesNoCancel | ConfirmationOptions.AskIfRemember, ConfirmationCode.Yes, msg.ToString(), UIContent.Attention))
 					{
 						dlg.ShowDialog();
 

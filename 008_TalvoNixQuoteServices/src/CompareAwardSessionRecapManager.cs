@@ -798,7 +798,7 @@ namespace TalvoNix.QuoteServices
                 case SubstituteType.Plug:
                     return UIContent.Plug;
                 case SubstituteType.Detail:
-                    return UIContent.Detail;
+                    return UIContent.CostSourceDetail;
                 case SubstituteType.Awarded:
                 case SubstituteType.LowestSplittableQuote:
                     return subsInfo.Quote?.Description ?? CompareAwardDataController.NoValueDesignator;

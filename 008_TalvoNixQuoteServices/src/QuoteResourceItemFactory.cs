@@ -94,8 +94,8 @@ namespace TalvoNix.QuoteServices
                 if (bareTemplateResponse == null || bareTemplateResponse.Length == 0 || !bareTemplateResponse[0])  // if the user responsed that we shouldn't use just the utilized resource, then don't ask a question
                 {
                     // Present the user with the utilization filter choice
-                    using (HDYesNoForm confirmForm = new HDYesNoForm(ConfirmationOptions.DisplayYes | ConfirmationOptions.DisplayNo,
-                                                         ConfirmationCode.QuoteUtilizationFilter,
+                    using (HDYesNoForm confirmForm = new HDYesNoForm(ConfirmationOptions.AskIfRemember,
+                                                         ConfirmationCode.Yes,
                                                          UIContent.QuoteItemFactoryPromptAddUtilizedResources,
                                                          UIContent.Attention))
                     {

@@ -104,7 +104,7 @@ namespace TalvoNix.QuoteServices.GUI
             switch (type)
             {
                 case SubstituteType.Detail:
-                    return UIContent.Detail;
+                    return UIContent.CostSourceDetail;
                 case SubstituteType.Plug:
                     return UIContent.Plug;
                 case SubstituteType.LowestSplittableQuote:
