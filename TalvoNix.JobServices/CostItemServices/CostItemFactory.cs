@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 
 namespace TalvoNix.CostItemServices
 {
 	/// <summary>Makes and finds the cost items.</summary>
-	public class CostItemFactory : BusinessObjectFactory
+	public class CostItemFactory : BusinessObjectFactory, IQuoteableFactory
 	{
 		private static readonly CostItemFactory mInstance = new CostItemFactory();
 
@@ -40,6 +41,23 @@ namespace TalvoNix.CostItemServices
 		public bool HasBothParentAndChildCostItems(List<CostItem> costItems)
 		{
 			return costItems.Any(c => costItems.Any(other => other != c && other.IsAncestorOf(c)));
+		}
+
+		/// <summary>A new filter that passes the objects quotes can be asked for.</summary>
+		public Filter QuoteableFilter
+		{
+			get
+			{
+				Filter filter = new Filter();
+				filter.AddCondition("IsQuoteable", Condition.OperatorType.Equal, true);
+				return filter;
+			}
+		}
+
+		/// <summary>A new filter that passes the quote groups; every quote group can hold these objects.</summary>
+		public Filter QuoteGroupFilter
+		{
+			get { return new Filter(); }
 		}
 
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)

@@ -1,4 +1,5 @@
 using System;
+using TalvoNix.DataAccess;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -23,9 +24,6 @@ namespace TalvoNix.JobServices
 		public const string ColNameUID = "UID";
 		public static readonly string ColNameCurrencyUID = "CurrencyUID";
 		public static readonly string PropNameIsSuspendedInQuotes = "IsSuspendedInQuotes";
-
-		/// <summary>The value a date column holds when it has no date.</summary>
-		public static readonly DateTime EmptyDateTime = DateTime.MinValue;
 
 		[NonSerialized]
 		protected Job mJob;
@@ -92,7 +90,7 @@ namespace TalvoNix.JobServices
 		{
 			foreach (ColumnInfo info in mFactory.ColumnInfos)
 			{
-				if (info.Attribute.IsDateDefaultNow && EmptyDateTime.Equals(mColumnValues[info.mColumnIndex]))
+				if (info.Attribute.IsDateDefaultNow && DataAccessManager.EmptyDateTime.Equals(mColumnValues[info.mColumnIndex]))
 				{
 					mColumnValues[info.mColumnIndex] = DateTime.Now;
 				}
@@ -305,7 +303,7 @@ namespace TalvoNix.JobServices
 		public DateTime GetColumnDateTime(string columnName)
 		{
 			object value = GetColumnValue(columnName);
-			return value is DateTime ? (DateTime)value : EmptyDateTime;
+			return value is DateTime ? (DateTime)value : DataAccessManager.EmptyDateTime;
 		}
 
 		/// <summary>A quantity column's value, tied to this object for the view's unit of measure.</summary>
@@ -447,7 +445,7 @@ namespace TalvoNix.JobServices
 			if (value is DateTime)
 			{
 				DateTime date = (DateTime)value;
-				if (EmptyDateTime.Equals(date))
+				if (DataAccessManager.EmptyDateTime.Equals(date))
 				{
 					return string.Empty;
 				}

@@ -1,4 +1,5 @@
 using System;
+using TalvoNix.DataAccess;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -498,7 +499,7 @@ namespace TalvoNix.JobServices
 			{
 				if (type == typeof(DateTime))
 				{
-					return BusinessObject.EmptyDateTime;
+					return DataAccessManager.EmptyDateTime;
 				}
 				return type.IsValueType ? Activator.CreateInstance(type) : (object)DBNull.Value;
 			}
@@ -1513,6 +1514,59 @@ namespace TalvoNix.JobServices
 			return table;
 		}
 
+		/// <summary>
+		/// The rows read from the database in the factory's table, each stored column with its own
+		/// type (a GUID kept as text becomes a Guid); columns the factory no longer has are kept as
+		/// they are, for an upgrade to read.
+		/// </summary>
+		internal DataTable ToTypedTable(DataTable loaded)
+		{
+			DataTable table = CreateTable();
+			if (loaded == null)
+			{
+				return table;
+			}
+			foreach (DataColumn column in loaded.Columns)
+			{
+				if (!table.Columns.Contains(column.ColumnName))
+				{
+					table.Columns.Add(column.ColumnName, typeof(object));
+				}
+			}
+			table.PrimaryKey = null;
+			foreach (DataRow row in loaded.Rows)
+			{
+				DataRow typed = table.NewRow();
+				foreach (DataColumn column in loaded.Columns)
+				{
+					DataColumn target = table.Columns[column.ColumnName];
+					object value = row[column];
+					typed[target] = value == null || value is DBNull || target.DataType == typeof(object) ? value ?? DBNull.Value : ToColumnType(value, target.DataType);
+				}
+				table.Rows.Add(typed);
+			}
+			table.PrimaryKey = new DataColumn[] { table.Columns[ColNameUID] };
+			table.AcceptChanges();
+			return table;
+		}
+
+		private static object ToColumnType(object value, Type type)
+		{
+			if (type.IsInstanceOfType(value))
+			{
+				return value;
+			}
+			if (type == typeof(Guid))
+			{
+				return value is byte[] ? new Guid((byte[])value) : new Guid(Convert.ToString(value, CultureInfo.InvariantCulture));
+			}
+			if (type == typeof(bool) && value is string)
+			{
+				return (string)value == "1" || bool.Parse((string)value);
+			}
+			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+		}
+
 		/// <summary>Lets the factory bring rows saved by an older version up to date.</summary>
 		protected virtual void UpgradeData(Job job, string originalVersionNumber, bool isInternalRelease, DataTable table)
 		{
@@ -1598,7 +1652,7 @@ namespace TalvoNix.JobServices
 
 		private static object ToStoredValue(ColumnInfo info, object value)
 		{
-			if (value == null || (value is Guid && (Guid)value == Guid.Empty) || (value is DateTime && BusinessObject.EmptyDateTime.Equals(value)))
+			if (value == null || (value is Guid && (Guid)value == Guid.Empty) || (value is DateTime && DataAccessManager.EmptyDateTime.Equals(value)))
 			{
 				return DBNull.Value;
 			}

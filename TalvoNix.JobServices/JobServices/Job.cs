@@ -1,4 +1,5 @@
 using System;
+using TalvoNix.DataAccess;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -263,13 +264,14 @@ namespace TalvoNix.JobServices
 				{
 					Close();
 				}
+				BusinessObjectFactory[] factories = JobFactory.GetDataFactories();
 				string version;
-				DataSet data = JobDatabase.Load(Code, out version) ?? new DataSet(Code);
+				DataSet stored = JobDatabase.Load(Code, factories.Select(f => f.TableName).Concat(new[] { mFactory.TableName }), out version);
 				mOriginalVersionNumber = version ?? BidBuildVersion.CurrentVersion;
 				bool isUpgrading = BidBuildVersion.IsVersionOlder(mOriginalVersionNumber, BidBuildVersion.CurrentVersion);
 				mIsReadOnly = readOnly;
 
-				DataTable properties = data.Tables[JobFactory.GetFactory().TableName];
+				DataTable properties = stored == null ? null : stored.Tables[mFactory.TableName];
 				if (properties != null && properties.Rows.Count > 0)
 				{
 					foreach (ColumnInfo info in mFactory.ColumnInfos)
@@ -281,13 +283,12 @@ namespace TalvoNix.JobServices
 					}
 				}
 
-				BusinessObjectFactory[] factories = JobFactory.GetDataFactories();
+				// Every factory's table is in one DataSet, with the columns typed as the factory
+				// keeps them, so an upgrade can read the other tables.
+				DataSet data = new DataSet(Code);
 				foreach (BusinessObjectFactory factory in factories)
 				{
-					if (!data.Tables.Contains(factory.TableName))
-					{
-						data.Tables.Add(factory.CreateTable());
-					}
+					data.Tables.Add(factory.ToTypedTable(stored == null ? null : stored.Tables[factory.TableName]));
 				}
 				BusinessObjectManager.Instance.SetJobUpgrading(Code, isUpgrading);
 				try
@@ -355,7 +356,7 @@ namespace TalvoNix.JobServices
 					if (info.IsStored)
 					{
 						object value = mColumnValues[info.mColumnIndex];
-						row[info.mColumnName] = value == null || (value is Guid && (Guid)value == Guid.Empty) || (value is DateTime && EmptyDateTime.Equals(value)) ? DBNull.Value : value;
+						row[info.mColumnName] = value == null || (value is Guid && (Guid)value == Guid.Empty) || (value is DateTime && DataAccessManager.EmptyDateTime.Equals(value)) ? DBNull.Value : value;
 					}
 				}
 				properties.Rows.Add(row);
@@ -403,7 +404,7 @@ namespace TalvoNix.JobServices
 		public void DeleteFromGuiDirect()
 		{
 			Close();
-			JobDatabase.Delete(Code);
+			JobDatabase.Delete(Code, JobFactory.GetDataFactories().Select(f => f.TableName).Concat(new[] { mFactory.TableName }));
 			JobFactory.GetFactory().Forget(this);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using TalvoNix.DataAccess;
 using System.Collections;
 using TalvoNix.JobServices;
 
@@ -68,7 +69,7 @@ namespace TalvoNix.JobServices
 				foreach (QuoteGroupTag tag in quoteGroups)
 				{
 					tag.IsReviewed = isReviewed;
-					tag.LastReviewed = isReviewed ? DateTime.UtcNow : BusinessObject.EmptyDateTime;
+					tag.LastReviewed = isReviewed ? DateTime.UtcNow : DataAccessManager.EmptyDateTime;
 				}
 			}
 		}

@@ -486,6 +486,7 @@ namespace TalvoNix.JobServices
 			get { return "Quantity"; }
 		}
 
+		[DatabaseColumn("IsQuoteable", SqlDbType.Bit, 1, IsDatabaseColumn = false, IsReadOnly = true)]
 		public virtual bool IsQuoteable
 		{
 			get { return QuoteGroupUID != Guid.Empty && !IsSuspendedInQuotes; }

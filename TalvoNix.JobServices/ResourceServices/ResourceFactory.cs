@@ -1,11 +1,12 @@
 using System;
 using System.Collections;
+using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 
 namespace TalvoNix.ResourceServices
 {
 	/// <summary>Makes and finds the resources.</summary>
-	public class ResourceFactory : BusinessObjectFactory
+	public class ResourceFactory : BusinessObjectFactory, IQuoteableFactory
 	{
 		private static readonly ResourceFactory mInstance = new ResourceFactory();
 
@@ -26,6 +27,23 @@ namespace TalvoNix.ResourceServices
 		public Resource GetResource(Job job, Guid uid)
 		{
 			return (Resource)GetBusinessObject(job, uid);
+		}
+
+		/// <summary>A new filter that passes the objects quotes can be asked for.</summary>
+		public Filter QuoteableFilter
+		{
+			get
+			{
+				Filter filter = new Filter();
+				filter.AddCondition("IsQuoteable", Condition.OperatorType.Equal, true);
+				return filter;
+			}
+		}
+
+		/// <summary>A new filter that passes the quote groups; every quote group can hold these objects.</summary>
+		public Filter QuoteGroupFilter
+		{
+			get { return new Filter(); }
 		}
 
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)

@@ -1,0 +1,28 @@
+namespace TalvoNix.QuoteServices
+{
+	/// <summary>
+	/// Initialises the quote factories, which bind them to their tables and hook them to the job
+	/// factory's events. The program's start calls this after JobServicesInitializer.Initialize.
+	/// </summary>
+	public static class QuoteServicesInitializer
+	{
+		public static void Initialize()
+		{
+			QuoteIgnoreReasonFactory.Initialize();
+			QuoteFactory.Initialize();
+			QuoteNoteFactory.Initialize();
+			QuoteCostItemFactory.Initialize();
+			QuoteResourceItemFactory.Initialize();
+			QuoteScopeItemFactory.Initialize();
+			QuoteItemPackageFactory.Initialize();
+			RFQFactory.Initialize();
+			RFQNoteFactory.Initialize();
+			RFQCostItemFactory.Initialize();
+			RFQResourceFactory.Initialize();
+			RFQSellerFactory.Initialize();
+			RFQAttachmentFactory.Initialize();
+			CommitmentFactory.Initialize();
+			CommitmentDetailFactory.Initialize();
+		}
+	}
+}
