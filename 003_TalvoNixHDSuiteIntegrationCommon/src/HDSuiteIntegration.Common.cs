@@ -250,7 +250,7 @@ public class MethodNames
 
 	public static string ServerMethodNameDownloadInvoices => "DownloadInvoicesFromEbill";
 
-	public static string ServerMethodNameGetHDSuiteLoggerURL => "GetProjectSuiteLoggerURL";
+	public static string ServerMethodNameGetHDSuiteLoggerURL => "GetHDSuiteLoggerURL";
 
 	public static string ServerMethodNameGetProjectSuiteAuthenticationVariables => "GetProjectSuiteAuthenticationVariables";
 
@@ -288,6 +288,7 @@ public static class RequestManager
 		catch (Exception ex)
 		{
 			LogManager.Log(ex);
+			callback?.Invoke(null, ex);
 		}
 	}
 

@@ -1747,6 +1747,7 @@ namespace TalvoNix.JobServices
 		public static IServerProxy ServerProxy
 		{
 			get { return BusinessObjectRequestProcessor.ServerProxy; }
+			set { BusinessObjectRequestProcessor.ServerProxy = value; }
 		}
 
 		public static void LockBusinessObjectThread()

@@ -186,6 +186,22 @@ namespace TalvoNix.JobServices
 			{
 				get { return mClientUID; }
 			}
+
+			/// <summary>Without a server no consumer is connected.</summary>
+			public int CheckForConnectedConsumers(string requestType)
+			{
+				return 0;
+			}
+
+			public void BeginSend(Request request, bool sendLarge, object state, AsyncResponseEventHandler callback)
+			{
+				Send(request, sendLarge);
+			}
+
+			public object Send(Request request, bool sendLarge)
+			{
+				throw new ApplicationException("No application server is connected to answer the request " + request.RequestType + ".");
+			}
 		}
 	}
 }

@@ -1,7 +1,11 @@
+using System;
 using TalvoNix.CostItemServices;
+using TalvoNix.NetworkServices.Common;
+using TalvoNix.NetworkServices.Transports.Common;
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.UnitConversionServices;
+using TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.JobServices
 {
@@ -13,6 +17,11 @@ namespace TalvoNix.JobServices
 	{
 		public static void Initialize()
 		{
+			// With an application server set, requests go to it; without one, they stay in this program.
+			if (!string.IsNullOrEmpty(AppConfiguration.ApplicationServer))
+			{
+				BusinessObjectFactory.ServerProxy = new TcpServerProxy(Guid.NewGuid(), new ConnectionString(AppConfiguration.ApplicationServer));
+			}
 			CurrencyFactory.Initialize();
 			MeasurementTypeFactory.Initialize();
 			UnitOfMeasureFactory.Initialize();

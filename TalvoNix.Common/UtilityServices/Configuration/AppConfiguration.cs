@@ -66,6 +66,15 @@ namespace TalvoNix.UtilityServices.Configuration
 			get { return ReadSetting("SupportPhoneNumber", string.Empty); }
 		}
 
+		/// <summary>
+		/// Where the application server listens, as a connection string ("host=127.0.0.1;port=8000"), or empty when
+		/// the program runs without one.
+		/// </summary>
+		public static string ApplicationServer
+		{
+			get { return ReadSetting("ApplicationServer", string.Empty); }
+		}
+
 		/// <summary>The folder the program runs from, ending with a separator.</summary>
 		public string InstallPath
 		{
