@@ -3,7 +3,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using CommonStrings;
 using System.ComponentModel;
 
 namespace TalvoNix.UserInterface

@@ -4,7 +4,6 @@ namespace TalvoNix.UserInterface
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using TalvoNix.Configuration;
 
 	/// <summary>
 	/// Edit form for one resource record. Red asterisk labels mark ID, name and resource code as

@@ -3,7 +3,6 @@ namespace TalvoNix.UserInterface
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using TalvoNix.Configuration;
 
 	/// <summary>
 	/// Picker with one grid per tab for employees, machines and groups; OK, Cancel and the button

@@ -11,8 +11,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using TalvoNix.DataAccess;
-using TalvoNix.DataAccess.ProjectChanges;
-using TalvoNix.Libraries;
 
 namespace TalvoNix.UserInterface
 {

@@ -1,5 +1,4 @@
 using System;
-using DataAccess;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,15 +1,12 @@
 using System.Drawing;
 using System.ComponentModel;
 
-using DataAccess;
 
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 
 namespace TalvoNix.UserInterface
 {

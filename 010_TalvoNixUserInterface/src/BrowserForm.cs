@@ -5,14 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 
-using Controller.ActiveDirectory;
-using Controller.Utility;
-using Controller.Administration;
-using Controller.GridPortal;
-using Controller.LinkView;
-using DataAccess;
 
-using TalvoNix.UserInterface.NavBar;
 
 
 namespace TalvoNix.UserInterface
@@ -69,7 +62,7 @@ namespace TalvoNix.UserInterface
             this.btnShowJobComparison = new System.Windows.Forms.Button();
             this.btnResolveDuplicates = new System.Windows.Forms.Button();
             this.btnShowColumnComparison = new System.Windows.Forms.Button();
-            this.mFolderView = new Controller.LinkView.ExplorerTreeView();
+            this.mFolderView = new ExplorerTreeView();
             this.pnlContents = new System.Windows.Forms.Panel();
             this.pnlGrid = new System.Windows.Forms.Panel();
             this.pnlView.SuspendLayout();
@@ -127,7 +120,7 @@ namespace TalvoNix.UserInterface
             // 
             // mFolderView
             // 
-            this.mFolderView.CheckBoxTypes = Controller.LinkView.ExplorerTreeView.CheckBoxType.None;
+            this.mFolderView.CheckBoxTypes = ExplorerTreeView.CheckBoxType.None;
             resources.ApplyResources(this.mFolderView, "mFolderView");
             this.mFolderView.HideSelection = false;
             this.mFolderView.Name = "mFolderView";

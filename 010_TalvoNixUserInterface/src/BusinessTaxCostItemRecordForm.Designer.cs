@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using TalvoNix.UtilityServices.Configuration;
-using UIContent = TalvoNix.UserInterface.Resources.CommonStrings;
 
 namespace TalvoNix.UserInterface
 {

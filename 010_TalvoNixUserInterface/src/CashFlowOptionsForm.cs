@@ -4,11 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TalvoNix.DomainModel;
-using TalvoNix.DataAccess.XmlPersistence;
-using TalvoNix.CommonLogging;
-using TalvoNix.BusinessRules;
-using TalvoNix.Configuration;
 
 namespace TalvoNix.UserInterface
 {

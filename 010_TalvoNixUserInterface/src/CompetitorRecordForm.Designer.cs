@@ -6,13 +6,9 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using TalvoNix.DataAccess.DataTableConverters;
-using TalvoNix.DataAccess.ObjectManagers;
 using TalvoNix.SecurityServices;
 using TalvoNix.UtilityServices.Configuration;
-using TalvoNix.Sollavex;
 
-using Core = Sollavex.Localizable.UtilityServices.Core;
 
 namespace TalvoNix.UserInterface
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using DataAccess;
-using TalvoNix.Controller;
 using System.Drawing;
 using DevExpress.XtraEditors;
 

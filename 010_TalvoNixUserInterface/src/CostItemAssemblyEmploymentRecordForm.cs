@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -14,12 +13,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Export;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraSpreadsheet.Commands;
 
 #endregion Using Directives
 

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Common.UserInterface;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
-using Common.Data;
-using Common.Data.TypedDatasets;
 using DevExpress.XtraLayout;
 using TalvoNix.UserInterface;
 using Assert = System.Diagnostics.Debug;

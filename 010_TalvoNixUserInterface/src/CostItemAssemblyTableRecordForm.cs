@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TalvoNix.UserInterface.UACAccess;
 
 namespace TalvoNix.UserInterface {
 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BalloonWindow;
-using DataAccess;
 using DevExpress.XtraBars.Docking;
 using SvgImageCollection = DevExpress.Utils.SvgImageCollection;
 

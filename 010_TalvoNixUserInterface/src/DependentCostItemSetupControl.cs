@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TalvoNix.UserInterface.Controls;
-using TalvoNix.UserInterface.Lookup;
 
 namespace TalvoNix.UserInterface
 {

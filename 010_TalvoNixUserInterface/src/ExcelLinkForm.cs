@@ -29,10 +29,9 @@ namespace TalvoNix.UserInterface
         private void HandleVisualStyleChanged (object sender, EventArgs e)
         {
             Icon = Utility.GetIconAsIs("Excel.svg");
-            // Both arrows use the same 46x16 size scaled to DPI so the two buttons stay matched at
-            // any scaling.
-            btnUpdateExcel.Image = ImageUtility.GetImage("UpdateWorkbookFromCurrentJob.svg", new Size(46, 16), scaleToDpi: true);
-            btnUpdateTalvoNix.Image = ImageUtility.GetImage("UpdateCurrentJobFromWorkbook.svg", new Size(46, 16), scaleToDpi: true);
+            // Both arrows use the same 46x16 size so the two buttons stay matched.
+            btnUpdateExcel.Image = ImageUtility.GetImage("UpdateWorkbookFromCurrentJob.svg", new Size(46, 16));
+            btnUpdateTalvoNix.Image = ImageUtility.GetImage("UpdateCurrentJobFromWorkbook.svg", new Size(46, 16));
         }
 
         protected override void Dispose(bool disposing)

@@ -60,11 +60,11 @@ namespace TalvoNix.UserInterface
 
 		private const string DockingLayoutName = "DxSavedForecastItemLayout";
 		private const string DefaultDockingLayoutName = "DefaultDxSavedForecastItemLayout";
-		protected Controls.EmploymentSetupControl mEmploymentSetupControl;
-		protected Controls.ProductionControl mProductionControl;
-		protected Controls.ForecastItemSetupControl mSetupControl;
-		protected Controls.CostTreeControl mResourceCostBreakdownControl;
-		protected Controls.CostItemManHourFactorControl mFactorControl;
+		protected EmploymentSetupControl mEmploymentSetupControl;
+		protected ProductionControl mProductionControl;
+		protected ForecastItemSetupControl mSetupControl;
+		protected CostTreeControl mResourceCostBreakdownControl;
+		protected CostItemManHourFactorControl mFactorControl;
 
 		#region Tab and Panel Names
 
@@ -84,11 +84,11 @@ namespace TalvoNix.UserInterface
 
 			// The dock panel controls are created before InitializeComponent so they exist when
 			// the docking section later in the constructor adds them to panels.
-			mEmploymentSetupControl = new Controls.EmploymentSetupControl();
-			mProductionControl = new Controls.ProductionControl();
-			mSetupControl = new Controls.ForecastItemSetupControl();
-			mResourceCostBreakdownControl = new Controls.CostTreeControl();
-			mFactorControl = new Controls.CostItemManHourFactorControl();
+			mEmploymentSetupControl = new EmploymentSetupControl();
+			mProductionControl = new ProductionControl();
+			mSetupControl = new ForecastItemSetupControl();
+			mResourceCostBreakdownControl = new CostTreeControl();
+			mFactorControl = new CostItemManHourFactorControl();
 
 			#endregion
 

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using TalvoNix.DataAccess;
-using TalvoNix.UserInterface.Controls;
-using TalvoNix.DataAccess.FieldBehavior;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.ComponentModel;
 
 using TalvoNix.DataAccess;
-using TalvoNix.Configuration;
-using TalvoNix.UserInterface.PublicObjects;
 
 #endregion
 

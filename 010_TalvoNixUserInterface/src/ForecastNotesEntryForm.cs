@@ -9,11 +9,8 @@ namespace TalvoNix.UserInterface
 
 	using DevExpress.XtraLayout;
 
-	using TalvoNix.Configuration;
 	using TalvoNix.DataAccess;
 
-	using TalvoNix.UserInterface.PublicObjects;
-	using TalvoNix.UserInterface.XmlConfiguration;
 
 	#endregion
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TalvoNix;
-using TalvoNix.BusinessRules;
 using TalvoNix.DataAccess;
-using TalvoNix.Controls;
 
 namespace TalvoNix.UserInterface
 {
@@ -60,9 +58,9 @@ namespace TalvoNix.UserInterface
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JobProgressForm));
-			this.tabs = new TalvoNix.TabControlEx();
-			this.tabAccounts = new TalvoNix.TabPageEx();
-			this.tabCostItems = new TalvoNix.TabPageEx();
+			this.tabs = new TalvoNix.UserInterface.TabControlEx();
+			this.tabAccounts = new TalvoNix.UserInterface.TabPageEx();
+			this.tabCostItems = new TalvoNix.UserInterface.TabPageEx();
 			this.panelAsBuiltDateRange = new System.Windows.Forms.Panel();
 			this.lblAsBuiltDateRange = new System.Windows.Forms.Label();
 			this.lblActualDateRange = new System.Windows.Forms.Label();

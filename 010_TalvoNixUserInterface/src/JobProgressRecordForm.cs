@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TalvoNix;
-using TalvoNix.BusinessRules;
 using TalvoNix.DataAccess;
-using TalvoNix.Controls;
 
 namespace TalvoNix.UserInterface
 {
@@ -82,25 +80,25 @@ namespace TalvoNix.UserInterface
 			this.btnCancel = new System.Windows.Forms.Button();
 			this.btnOK = new System.Windows.Forms.Button();
 			this.splitMain = new System.Windows.Forms.SplitContainer();
-			this.tabControl = new TalvoNix.TabControlEx();
-			this.tpCurrentStatus = new TalvoNix.TabPageEx();
-			this.mProgressStatusControl = new TalvoNix.JobProgressStatusControl();
-			this.tpProductionDetails = new TalvoNix.TabPageEx();
-			this.mProductionDetailsControl = new TalvoNix.ProductionDetailsControl();
-			this.tpManHourDetails = new TalvoNix.TabPageEx();
-			this.mManHourDetailsControl = new TalvoNix.HourDetailsControl();
-			this.tpEquipHourDetails = new TalvoNix.TabPageEx();
-			this.mEquipHourDetailsControl = new TalvoNix.HourDetailsControl();
-			this.tpTotalCostDetails = new TalvoNix.TabPageEx();
-			this.mTotalCostDetailsControl = new TalvoNix.CostTreeControl();
-			this.tpUnitCostDetails = new TalvoNix.TabPageEx();
-			this.mUnitCostDetailsControl = new TalvoNix.CostTreeControl();
-			this.tpForecastSummary = new TalvoNix.TabPageEx();
-			this.mForecastCostSummaryControl = new TalvoNix.CostTreeControl();
-			this.tpForecastDetails = new TalvoNix.TabPageEx();
-			this.mForecastDetailsControl = new TalvoNix.ForecastDetailsControl();
+			this.tabControl = new TalvoNix.UserInterface.TabControlEx();
+			this.tpCurrentStatus = new TalvoNix.UserInterface.TabPageEx();
+			this.mProgressStatusControl = new TalvoNix.UserInterface.JobProgressStatusControl();
+			this.tpProductionDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mProductionDetailsControl = new TalvoNix.UserInterface.ProductionDetailsControl();
+			this.tpManHourDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mManHourDetailsControl = new TalvoNix.UserInterface.HourDetailsControl();
+			this.tpEquipHourDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mEquipHourDetailsControl = new TalvoNix.UserInterface.HourDetailsControl();
+			this.tpTotalCostDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mTotalCostDetailsControl = new TalvoNix.UserInterface.CostTreeControl();
+			this.tpUnitCostDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mUnitCostDetailsControl = new TalvoNix.UserInterface.CostTreeControl();
+			this.tpForecastSummary = new TalvoNix.UserInterface.TabPageEx();
+			this.mForecastCostSummaryControl = new TalvoNix.UserInterface.CostTreeControl();
+			this.tpForecastDetails = new TalvoNix.UserInterface.TabPageEx();
+			this.mForecastDetailsControl = new TalvoNix.UserInterface.ForecastDetailsControl();
 			this.tlpForm = new System.Windows.Forms.TableLayoutPanel();
-			this.mCostItemHeaderControl = new TalvoNix.CostItemHeaderControl();
+			this.mCostItemHeaderControl = new TalvoNix.UserInterface.CostItemHeaderControl();
 			this.pnlPercentComplete = new System.Windows.Forms.Panel();
 			this.lblQtyCompleted = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();

@@ -1,4 +1,3 @@
-using TalvoNix.General.Localization;
 namespace TalvoNix.UserInterface {
     public class JobProgressStatusControl : PanelEx
     {

@@ -1,16 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
-using HD.BalloonWindow;
-using HD.BusinessRule.Feature;
-using HD.BusinessRule.OperatingBudget;
-using HD.BusinessRule.Project;
-using HD.Data.DataAccessManager;
-using HD.Data.Preferences;
-using HD.ImportExport;
-using HD.Utilities;
 
 
 namespace TalvoNix.UserInterface

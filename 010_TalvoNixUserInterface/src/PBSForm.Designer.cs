@@ -7,11 +7,9 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using TalvoNix.PriceBuildUp.Utility;
 using System.Drawing.Drawing2D;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using Pbs.UserInterface;
 
 namespace TalvoNix.UserInterface
 {
@@ -50,7 +48,7 @@ namespace TalvoNix.UserInterface
             this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.repositoryItemCostEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.repositoryItemPercentEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.treeListEx1 = new Pbs.UserInterface.TreeListEx();
+            this.treeListEx1 = new TalvoNix.UserInterface.TreeListEx();
             this.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.treeListEx1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
@@ -86,7 +84,6 @@ namespace TalvoNix.UserInterface
             this.repositoryItemCostEdit.AutoHeight = false;
             this.repositoryItemCostEdit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.repositoryItemCostEdit.Name = "repositoryItemCostEdit";
-            this.repositoryItemPercentEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             // 
             // repositoryItemPercentEdit
             // 

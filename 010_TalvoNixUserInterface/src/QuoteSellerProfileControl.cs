@@ -1,4 +1,3 @@
-using TalvoNix.BaseComponents;
 using System.Windows.Forms;
 
 namespace TalvoNix.UserInterface
@@ -49,19 +48,19 @@ namespace TalvoNix.UserInterface
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(QuoteSellerProfileControl));
             this.tlpSellersProfile = new System.Windows.Forms.TableLayoutPanel();
             this.grpAddressNotes = new System.Windows.Forms.GroupBox();
-            this.txtAddressNotes = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtAddressNotes = new TalvoNix.UserInterface.TextBoxEx();
             this.grpSettings = new System.Windows.Forms.GroupBox();
             this.tlpSetupManagementSettings = new System.Windows.Forms.TableLayoutPanel();
             this.chkTempMobile = new System.Windows.Forms.CheckBox();
-            this.txtTempFax = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtTempFax = new TalvoNix.UserInterface.TextBoxEx();
             this.chkTempContact = new System.Windows.Forms.CheckBox();
-            this.txtTempPhone = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtTempPhone = new TalvoNix.UserInterface.TextBoxEx();
             this.chkTempFax = new System.Windows.Forms.CheckBox();
-            this.txtTempEmail = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtTempEmail = new TalvoNix.UserInterface.TextBoxEx();
             this.chkTempEmail = new System.Windows.Forms.CheckBox();
-            this.txtTempContact = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtTempContact = new TalvoNix.UserInterface.TextBoxEx();
             this.chkTempPhone = new System.Windows.Forms.CheckBox();
-            this.txtTempMobile = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtTempMobile = new TalvoNix.UserInterface.TextBoxEx();
             this.tlpSellersProfile.SuspendLayout();
             this.grpAddressNotes.SuspendLayout();
             this.grpSettings.SuspendLayout();

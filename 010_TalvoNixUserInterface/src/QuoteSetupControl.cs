@@ -1,4 +1,3 @@
-using TalvoNix.BaseComponents;
 using System.Windows.Forms;
 
 namespace TalvoNix.UserInterface
@@ -122,7 +121,7 @@ namespace TalvoNix.UserInterface
             this.lblSetupQuoteOriginTitle = new System.Windows.Forms.Label();
             this.lblSetupQuoteOrigin = new System.Windows.Forms.Label();
             this.grpNotes = new System.Windows.Forms.GroupBox();
-            this.txtQuoteNotes = new TalvoNix.BaseComponents.TextBoxEx();
+            this.txtQuoteNotes = new TalvoNix.UserInterface.TextBoxEx();
             this.tlpSetup.SuspendLayout();
             this.gpTags.SuspendLayout();
             this.tlpSetupTags.SuspendLayout();

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using BalloonWindow;
-using TalvoNix.Cache;
 using TalvoNix.UserInterface;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

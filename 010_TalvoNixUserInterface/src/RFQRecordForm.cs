@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Layout;
-using TalvoNix.Properties;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout;
-using TalvoNix.Controls;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace TalvoNix.UserInterface

@@ -1,10 +1,7 @@
 #nullable disable
 using DevExpress.XtraEditors;
 using TalvoNix.DataAccess;
-using TalvoNix.DataAccess.Resources;
-using TalvoNix.DataAccess.Settings;
 using TalvoNix.SecurityServices;
-using TalvoNix.UserInterface.InputForms;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

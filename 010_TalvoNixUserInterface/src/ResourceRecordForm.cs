@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using TalvoNix.Globalization;
 
 namespace TalvoNix.UserInterface
 {

@@ -1,13 +1,6 @@
 using System;
 using System.Windows.Forms;
-using BalloonWindow;
-using TalvoNix.ApplicationInterface;
-using TalvoNix.ApplicationUtility;
-using TalvoNix.BusinessLogic;
-using TalvoNix.BusinessRules;
-using TalvoNix.Cache;
 using TalvoNix.DataAccess;
-using CommonCollections;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking;
 

@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using BalloonWindow;
 using TalvoNix.UserInterface;
-using CommonCollections;
 using DevExpress.XtraEditors.Repository;
-using TalvoNix.ApplicationInterface;
-using TalvoNix.ApplicationUtility;
-using TalvoNix.BusinessRules;
-using TalvoNix.BusinessLogic;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -14,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using TalvoNix.Cache;
 using DevExpress.Utils.Drawing;
 
 namespace TalvoNix.UserInterface;

@@ -180,12 +180,10 @@ namespace TalvoNix.UserInterface
       // lkupRollUp
       // 
       resources.ApplyResources(this.lkupRollUp, "lkupRollUp");
-      this.lkupRollUp.MenuManager = this.MenuControlEx;
       this.lkupRollUp.Name = "lkupRollUp";
       this.lkupRollUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("lkupRollUp.Properties.Buttons"))))});
       this.lkupRollUp.Properties.UseCtrlScroll = true;
-      this.lkupRollUp.ToolTipController = this.tipController;
       // 
       // txtCode
       // 

@@ -1,5 +1,5 @@
 using System;using System.Collections.Generic;using System.Drawing;using System.Text;using System.Windows.Forms;using DevExpress.XtraEditors;using System.Diagnostics;
-using DevExpress.XtraEditors.ViewInfo;using DevExpress.Utils;using DevExpress.XtraEditors.Registrator;using DevExpress.XtraLayout;using DevExpress.XtraTab;using TalvoNix.Setup;namespace TalvoNix.UserInterface {public partial class UnitOfMeasureRecordForm:HDBaseForm {
+using DevExpress.XtraEditors.ViewInfo;using DevExpress.Utils;using DevExpress.XtraEditors.Registrator;using DevExpress.XtraLayout;using DevExpress.XtraTab;namespace TalvoNix.UserInterface {public partial class UnitOfMeasureRecordForm:HDBaseForm {
 #region Component Designer generated code
 /// <summary>
 /// Designer-generated fields and disposal. The lookup editors are declared here but created only in

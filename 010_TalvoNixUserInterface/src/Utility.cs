@@ -1229,7 +1229,7 @@ namespace TalvoNix.UserInterface
 
 		public static void SaveGridLayout(string viewName, string tableName, GridControlEx grid, bool isPrintView)
 		{
-			SaveGridLayout(viewName, tableName, grid, isPrintView, false);  // default IsLocked to false
+			SaveGridLayout(viewName, tableName, grid, false, isPrintView);  // default IsLocked to false
 		}
 
 		public static void SaveGridLayout(string viewName, string tableName, GridControlEx grid, bool isLocked, bool isPrintView)

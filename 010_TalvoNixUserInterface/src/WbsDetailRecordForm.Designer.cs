@@ -26,15 +26,15 @@ namespace TalvoNix.UserInterface
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WbsDetailRecordForm));
-            this.mRibbon = new DevExpress.XtraBars.Ribbon.RibbonControlEx();
+            this.mRibbon = new TalvoNix.UserInterface.RibbonControlEx();
             this.tlpCodeDescQuant = new System.Windows.Forms.TableLayoutPanel();
             this.lblRollUp = new System.Windows.Forms.Label();
-            this.lkupQuantityRollUp = new DevExpress.XtraEditors.LookUpEditEx();
+            this.lkupQuantityRollUp = new TalvoNix.UserInterface.LookUpEditEx();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblUM = new System.Windows.Forms.Label();
-            this.lkupUM = new DevExpress.XtraEditors.LookUpEditEx();
-            this.lkupCurrency = new DevExpress.XtraEditors.LookUpEditEx();
+            this.lkupUM = new TalvoNix.UserInterface.LookUpEditEx();
+            this.lkupCurrency = new TalvoNix.UserInterface.LookUpEditEx();
             this.txtQuantity = new TextBoxEx();            
             this.lblQuantity = new System.Windows.Forms.Label();
             this.lblCurrency = new System.Windows.Forms.Label();

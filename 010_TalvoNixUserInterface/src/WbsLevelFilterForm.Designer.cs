@@ -13,7 +13,7 @@ namespace TalvoNix.UserInterface
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Label lblLevel;
         private System.Windows.Forms.TableLayoutPanel tlpWbsLevelFilter;
-        private DevExpress.XtraBars.Ribbon.RibbonControlEx mRibbon;
+        private TalvoNix.UserInterface.RibbonControlEx mRibbon;
         private System.ComponentModel.Container components = null;
 
         public WbsLevelFilterForm()
@@ -43,7 +43,7 @@ namespace TalvoNix.UserInterface
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WbsLevelFilterForm));
-            this.mRibbon = new DevExpress.XtraBars.Ribbon.RibbonControlEx();
+            this.mRibbon = new TalvoNix.UserInterface.RibbonControlEx();
             this.lblDescription = new System.Windows.Forms.Label();
             this.txtLevel = new TextBoxEx(); ;
             this.btnOK = new System.Windows.Forms.Button();

@@ -96,6 +96,7 @@ namespace TalvoNix.UserInterface
             {
                 Utility.SaveDockingLayout(mDockManager, DockingLayoutName);
             }
+            base.OnClosing(e);
         }
         #endregion
     }

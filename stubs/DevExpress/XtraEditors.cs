@@ -1447,6 +1447,7 @@ namespace DevExpress.XtraEditors.Repository
 
 	public class RepositoryItemDateEdit : RepositoryItemPopupBase
 	{
+		public bool ShowToday { get; set; } = true;
 		public VistaTimeProperties VistaTimeProperties { get; } = new VistaTimeProperties();
 		public VistaTimeProperties CalendarTimeProperties { get; } = new VistaTimeProperties();
 		public DefaultBoolean AllowNullInput { get; set; }

@@ -65,8 +65,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
 		public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
 		public bool ShowGroupedColumns { get; set; }
-		public bool ShowHorizontalLines { get; set; } = true;
-		public bool ShowVerticalLines { get; set; } = true;
+		public DefaultBoolean ShowHorizontalLines { get; set; }
+		public DefaultBoolean ShowVerticalLines { get; set; }
+		public bool ShowGroupExpandCollapseButtons { get; set; } = true;
 		public DefaultBoolean ShowHorzLines { get; set; }
 		public DefaultBoolean ShowVertLines { get; set; }
 		public bool ShowDetailButtons { get; set; } = true;

@@ -265,7 +265,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 		protected virtual DetailLevel CalcRowCellDetailLevel(int rowHandle, GridColumn column, bool ignoreFocused) => DetailLevel.None;
 		protected virtual GridCellInfo CalcRowCellDrawInfoCore(GridDataRowInfo ri, XtraGrid.Drawing.GridColumnInfoArgs ci, GridCellInfo cell, XtraGrid.Drawing.GridColumnInfoArgs nextColumn, bool calcEditInfo, GridRow nextRow, bool allowCache, Rectangle cellBounds) => cell;
 		protected virtual bool GetShowDetailButtonInCell(GridDataRowInfo ri, XtraGrid.Drawing.GridColumnInfoArgs ci) => false;
-		protected virtual bool GetShowHorizontalLines(int rowHandle, int rowVisibleIndex) => View.OptionsView.ShowHorizontalLines;
+		protected virtual bool GetShowHorizontalLines(int rowHandle, int rowVisibleIndex) => View.OptionsView.ShowHorizontalLines != DefaultBoolean.False;
 		protected virtual GridRowCollection LoadRowsCore(GridRowsLoadInfo e) => new GridRowCollection();
 		protected virtual void UpdateFilterPanelInfo() => FilterPanel.DisplayText = View.FilterPanelText;
 		protected virtual void CalcDataRight()

@@ -1099,6 +1099,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		private bool mEditable = true, mReadOnly;
 
 		public bool Editable { get => mEditable && !mReadOnly; set => Set(ref mEditable, value, nameof(Editable)); }
+		public bool AutoUpdateTotalSummary { get; set; } = true;
+		public bool SmartVertScrollBar { get; set; } = true;
 		public bool ReadOnly { get => mReadOnly; set => Set(ref mReadOnly, value, nameof(ReadOnly)); }
 		public EditorShowMode EditorShowMode { get; set; }
 		public CacheRowValuesMode CacheValuesOnRowUpdating { get; set; }

@@ -657,6 +657,9 @@ namespace DevExpress.XtraTreeList
 		public event BeforeExpandEventHandler BeforeExpand;
 		public event FocusedNodeChangedEventHandler FocusedNodeChanged;
 
+		/// <summary>The height of the column header row; -1 lets the headers size themselves.</summary>
+		public int ColumnPanelRowHeight { get; set; } = -1;
+
 		protected void RaiseFocusedNodeChanged(TreeListNode oldNode, TreeListNode node) => FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(oldNode, node));
 		public event EventHandler FocusedColumnChanged;
 		public event CellValueChangedEventHandler CellValueChanged;
