@@ -471,6 +471,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	public class ColumnView : BaseView
 	{
 		private CriteriaOperator mActiveFilterCriteria;
+		private CriteriaOperator mNonColumnFilterCriteria;
 		private bool mActiveFilterEnabled = true;
 		private string mFindFilterText = string.Empty;
 		private int mFocusedRowHandle = DataControllerBase.InvalidRow;
@@ -618,15 +619,62 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		#region Filter
 
-		/// <summary>The filter of the view: the columns' filters and the find text.</summary>
+		/// <summary>The filter of the view: the columns' filters and what names no single column.</summary>
 		public CriteriaOperator ActiveFilterCriteria
 		{
 			get { return mActiveFilterCriteria; }
 			set
 			{
 				mActiveFilterCriteria = value;
+				AssignColumnFilters(value);
 				ApplyColumnsFilter();
 			}
+		}
+
+		/// <summary>The part of the active filter that is no column's filter.</summary>
+		public CriteriaOperator NonColumnFilterCriteria => mNonColumnFilterCriteria;
+
+		private sealed class PropertyCollector : Data.Filtering.Helpers.ClientCriteriaClonerBase
+		{
+			public readonly HashSet<string> Names = new HashSet<string>();
+
+			public override CriteriaOperator Visit(OperandProperty theOperand)
+			{
+				Names.Add(theOperand.PropertyName);
+				return base.Visit(theOperand);
+			}
+		}
+
+		/// <summary>
+		/// Splits the criteria into the columns' filters: each And'ed part that names one column goes
+		/// to that column's filter; the other parts stay the view's non-column filter.
+		/// </summary>
+		private void AssignColumnFilters(CriteriaOperator criteria)
+		{
+			var parts = new List<CriteriaOperator>();
+			if (criteria is GroupOperator && ((GroupOperator)criteria).OperatorType == GroupOperatorType.And) parts.AddRange(((GroupOperator)criteria).Operands);
+			else if (!ReferenceEquals(criteria, null)) parts.Add(criteria);
+
+			var byColumn = new Dictionary<GridColumn, List<CriteriaOperator>>();
+			var rest = new List<CriteriaOperator>();
+			foreach (var part in parts)
+			{
+				var collector = new PropertyCollector();
+				collector.Process(part);
+				GridColumn column = collector.Names.Count == 1 ? Columns.ColumnByFieldName(collector.Names.First()) : null;
+				if (column == null)
+				{
+					rest.Add(part);
+					continue;
+				}
+				if (!byColumn.TryGetValue(column, out var list)) byColumn[column] = list = new List<CriteriaOperator>();
+				list.Add(part);
+			}
+			foreach (GridColumn column in Columns)
+			{
+				column.SetFilterInfoCore(byColumn.TryGetValue(column, out var list) ? new ColumnFilterInfo(CriteriaOperator.And(list.ToArray())) : ColumnFilterInfo.Empty);
+			}
+			mNonColumnFilterCriteria = CriteriaOperator.And(rest.ToArray());
 		}
 
 		public string ActiveFilterString
@@ -694,7 +742,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		internal virtual void OnColumnFilterChanged(GridColumn column)
 		{
-			mActiveFilterCriteria = CriteriaOperator.And(Columns.Select(c => c.FilterInfo.FilterCriteria).ToArray());
+			mActiveFilterCriteria = CriteriaOperator.And(Columns.Select(c => c.FilterInfo.FilterCriteria).Concat(new[] { mNonColumnFilterCriteria }).ToArray());
 			ApplyColumnsFilter();
 		}
 
