@@ -457,7 +457,7 @@ namespace DevExpress.XtraBars.Ribbon
 	}
 
 	/// <summary>The ribbon (see the file header).</summary>
-	public class RibbonControl : Control
+	public class RibbonControl : Control, ISupportInitialize
 	{
 		private readonly TabControl mTabs = new TabControl { Dock = DockStyle.Fill };
 		private readonly List<RibbonPage> mMergedPages = new List<RibbonPage>();

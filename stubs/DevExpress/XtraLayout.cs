@@ -3,6 +3,7 @@
 // items are laid out in a row from left to right, each at its size within its minimum and maximum.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,8 +25,16 @@ namespace DevExpress.XtraLayout
 		public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
 	}
 
-	public class BaseLayoutItem
+	public class BaseLayoutItem : ISupportInitialize
 	{
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+
 		public string Name { get; set; }
 		public string Text { get; set; }
 		public bool TextVisible { get; set; } = true;
@@ -110,7 +119,7 @@ namespace DevExpress.XtraLayout
 	}
 
 	/// <summary>The layout control (see the file header).</summary>
-	public class LayoutControl : Panel, XtraEditors.IStyleController
+	public class LayoutControl : Panel, XtraEditors.IStyleController, ISupportInitialize
 	{
 		private LayoutControlGroup mRoot;
 		private int mLockUpdate;
@@ -141,6 +150,8 @@ namespace DevExpress.XtraLayout
 		private IEnumerable<BaseLayoutItem> AllItems() => mRoot == null ? Enumerable.Empty<BaseLayoutItem>() : mRoot.Items;
 
 		public void BeginUpdate() => mLockUpdate++;
+		public void BeginInit() => BeginUpdate();
+		public void EndInit() => EndUpdate();
 
 		public void EndUpdate()
 		{

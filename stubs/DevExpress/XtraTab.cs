@@ -71,9 +71,12 @@ namespace DevExpress.XtraTab
 	public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
 	/// <summary>The tab control (see the file header).</summary>
-	public class XtraTabControl : TabControl
+	public class XtraTabControl : TabControl, ISupportInitialize
 	{
 		private XtraTabPage mPreviousPage;
+
+		public void BeginInit() => SuspendLayout();
+		public void EndInit() => ResumeLayout();
 
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public DefaultBoolean ShowTabHeader { get; set; }
