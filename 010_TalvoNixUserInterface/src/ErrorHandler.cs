@@ -119,7 +119,7 @@ namespace TalvoNix.UserInterface
 
             // Without an interactive session no dialog can be shown; the full call is written to
             // the log instead.
-            if (!Environment.UserInteractive)
+            if (!Utility.IsUserInteractive)
             {
                 string logText = $"ErrorHandler.ShowErrorDialog called when UserInteractive is false:{Environment.NewLine}code={code}" +
                     $"{Environment.NewLine}caption={caption}" +

@@ -207,7 +207,7 @@ namespace TalvoNix.UserInterface
         {
             // In a non-interactive process the form is left uninitialized: no components, ribbon,
             // controllers or handlers. Members used later must tolerate that.
-            if (!Environment.UserInteractive)
+            if (!Utility.IsUserInteractive)
             {
                 return;
             }
@@ -483,7 +483,7 @@ namespace TalvoNix.UserInterface
 			// The MDI parent is captured before the non-interactive early return, so
 			// FindMainDialog can fall back to it after the form is detached.
 			mOriginalMdiParent = this.MdiParent;
-            if (!Environment.UserInteractive)
+            if (!Utility.IsUserInteractive)
             {
                 base.OnLoad(e);
                 return;

@@ -12,7 +12,7 @@ namespace TalvoNix.UserInterface
         {
             // In a non-interactive session no controls are built, so both bars and the label stay
             // null.
-            if (!System.Environment.UserInteractive)
+            if (!Utility.IsUserInteractive)
                 return;
             InitializeComponent();
         }

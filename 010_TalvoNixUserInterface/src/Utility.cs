@@ -52,6 +52,15 @@ namespace TalvoNix.UserInterface
             get { return VisualStudioDesignerCheck.IsVisualStudioDesigner; }
         }
 
+        /// <summary>
+        /// True when the program runs in a user's session, where forms can be shown. Mono answers false to
+        /// Environment.UserInteractive whatever the session, so there a display (DISPLAY) stands for it.
+        /// </summary>
+        public static bool IsUserInteractive
+        {
+            get { return Environment.UserInteractive || (Type.GetType("Mono.Runtime") != null && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))); }
+        }
+
         #region RemoveLineFeedCarriageReturn
         public static string RemoveLineFeedCarriageReturn(string s)
 		{
