@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraBars, DevExpress.XtraBars.Ribbon (with its ViewInfo, Customization,
 // Internal and Drawing namespaces), DevExpress.XtraBars.Docking and DevExpress.XtraBars.Customization
 // (DevExpress WinForms). The ribbon shows its pages as tabs, each page's groups as a tool strip with
-// separators and each item as a button; clicking an item raises its ItemClick. A ribbon form docks its
-// ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
+// separators and each item as a button; clicking an item raises its ItemClick. The application button
+// (left of the pages) drops its control down, the backstage view with its commands as a column of
+// buttons. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
 // there until unmerged). The dock manager adds panels to its form's edges (or floating forms) that host
 // controls, and saves and restores which panels are shown where as XML. The customization model is
 // saved and read with the XML serializer. View infos and painters exist for the program's overrides
@@ -460,6 +461,8 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonControl : Control
 	{
 		private readonly TabControl mTabs = new TabControl { Dock = DockStyle.Fill };
+		private readonly Button mApplicationButton = new Button { Dock = DockStyle.Left, Width = 64, Visible = false, FlatStyle = FlatStyle.Flat, BackColor = Color.FromArgb(43, 87, 154), ForeColor = Color.White };
+		private ToolStripDropDown mApplicationMenu;
 		private readonly List<RibbonPage> mMergedPages = new List<RibbonPage>();
 		private RibbonControl mMergedRibbon;
 		private bool mMinimized;
@@ -478,6 +481,23 @@ namespace DevExpress.XtraBars.Ribbon
 			SearchEditItem = new BarButtonItem { Name = "SearchEditItem" };
 			mTabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
 			Controls.Add(mTabs);
+			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
+			Controls.Add(mApplicationButton);
+		}
+
+		/// <summary>Drops the application button's control (the backstage view) down under the button.</summary>
+		private void ShowApplicationMenu()
+		{
+			var control = ApplicationButtonDropDownControl;
+			if (control == null) return;
+			(control as BackstageViewControl)?.RefreshItems();
+			if (mApplicationMenu == null)
+			{
+				mApplicationMenu = new ToolStripDropDown { Padding = Padding.Empty };
+				mApplicationMenu.Items.Add(new ToolStripControlHost(control) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = control.Size });
+			}
+			mApplicationMenu.Items[0].Size = control.Size;
+			mApplicationMenu.Show(mApplicationButton, new Point(0, mApplicationButton.Height));
 		}
 
 		public RibbonBarItems Items { get; }
@@ -574,6 +594,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public void RefreshDisplay()
 		{
 			if (mLockDisplay > 0) return;
+			mApplicationButton.Text = ApplicationButtonText;
+			mApplicationButton.Visible = ShowApplicationButton == DefaultBoolean.True && ApplicationButtonDropDownControl != null;
 			var selected = SelectedPage;
 			mTabs.SuspendLayout();
 			try
@@ -714,13 +736,66 @@ namespace DevExpress.XtraBars.Ribbon
 		public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
 	}
 
-	/// <summary>The File menu of the main ribbon: a panel of commands.</summary>
+	/// <summary>The File menu of the main ribbon: a panel of commands, dropped down by the ribbon's application button.</summary>
 	public class BackstageViewControl : Panel
 	{
 		public Image Image { get; set; }
 		public BackstageViewStyle Style { get; set; }
 		public RibbonControl OwnerControl { get; set; }
-		public List<Control> Items { get; } = new List<Control>();
+		public List<BackstageViewItemBase> Items { get; } = new List<BackstageViewItemBase>();
+
+		/// <summary>Lays the visible button items out as a column of buttons (the menu-only look).</summary>
+		internal void RefreshItems()
+		{
+			Controls.Clear();
+			int y = 0;
+			foreach (var item in Items.OfType<BackstageViewButtonItem>().Where(i => i.Visible))
+			{
+				var button = new Button { Text = item.Caption, Enabled = item.Enabled, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Bounds = new Rectangle(0, y, 180, 30) };
+				button.FlatAppearance.BorderSize = 0;
+				var current = item;
+				button.Click += (s, e) =>
+				{
+					(Parent as ToolStripDropDown)?.Close();
+					current.OnItemClick();
+				};
+				Controls.Add(button);
+				y += button.Height;
+			}
+			Size = new Size(180, Math.Max(y, 30));
+		}
+	}
+
+	public class BackstageViewItemBase : Component
+	{
+		public string Name { get; set; }
+		public string Caption { get; set; }
+		public object Tag { get; set; }
+		public bool Visible { get; set; } = true;
+		public bool Enabled { get; set; } = true;
+	}
+
+	public class BackstageViewItemEventArgs : EventArgs
+	{
+		public BackstageViewItemEventArgs(BackstageViewItemBase item)
+		{
+			Item = item;
+		}
+
+		public BackstageViewItemBase Item { get; }
+	}
+
+	public delegate void BackstageViewItemEventHandler(object sender, BackstageViewItemEventArgs e);
+
+	/// <summary>A command of the backstage view; ItemClick fires when the user clicks it.</summary>
+	public class BackstageViewButtonItem : BackstageViewItemBase
+	{
+		public event BackstageViewItemEventHandler ItemClick;
+
+		internal void OnItemClick()
+		{
+			if (Enabled) ItemClick?.Invoke(this, new BackstageViewItemEventArgs(this));
+		}
 	}
 
 	public class RibbonPageInfo
