@@ -10,7 +10,11 @@ namespace TalvoNix.SecurityServices
 		/// <summary>The name of the ribbon category that holds a form's own actions.</summary>
 		public const string ActionCategoryName = "ActionCategory";
 
-		/// <summary>The pages (<see cref="RibbonPageInfo"/>) of each form type's ribbon.</summary>
+		/// <summary>
+		/// The ribbon layout of each form type: its pages (<see cref="RibbonPageInfo"/>), each followed by the
+		/// top-level actions (<see cref="Action"/>) placed on it. A form type without a layout shows its actions
+		/// on pages of its own in the action category.
+		/// </summary>
 		public static readonly Dictionary<Type, ArrayList> RibbonLayoutInfosByType = new Dictionary<Type, ArrayList>();
 	}
 }

@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Configuration;
+using System.IO;
+using System.Windows.Forms;
+using TalvoNix.DataAccess;
+using TalvoNix.JobServices;
+using TalvoNix.MainInterface.GUI;
+using TalvoNix.SecurityServices;
+using TalvoNix.UserInterface;
+using TalvoNix.UtilityServices.Configuration;
+using Action = TalvoNix.SecurityServices.Action;
+using RibbonPageInfo = TalvoNix.SecurityServices.RibbonPageInfo;
+
+namespace TalvoNix.MainInterface
+{
+	public static class Program
+	{
+		/// <summary>
+		/// Windows Forms needs a single-threaded apartment for clipboard, dialogs and COM controls.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			// Both calls must run before the first window is created.
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.ThreadException += (sender, e) => ErrorHandler.HandleExceptionStatic(e.Exception);
+			Application.Run(Start(ConfigurationManager.ConnectionStrings["BidMaster"].ConnectionString));
+		}
+
+		/// <summary>
+		/// Sets the program going up to its main window: the log, the database server (the BidMaster
+		/// connection string of the settings file), the user's configuration kept there, the main window's
+		/// actions, the business factories and the ribbon customization; then creates the main window.
+		/// </summary>
+		public static frmMainDialog Start(string connectionString)
+		{
+			LogManager.Initialize(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TalvoNix", "Estimate", "Estimate.log"), Level.Info);
+			DataAccessManager.Initialize(connectionString);
+			AppConfiguration.Initialize(new DbAppConfigProvider());
+			RegisterActions();
+			JobServicesInitializer.Initialize();
+			ResultModelCreatorEx.InitStatic();
+			// Removed first, so that a second start in the same process subscribes once.
+			HDBaseForm.GetActionManager -= CreateActionManager;
+			HDBaseForm.GetActionManager += CreateActionManager;
+
+			frmMainDialog mainDialog = new frmMainDialog();
+			GuiThreadInvoker.Initialize(mainDialog);
+			return mainDialog;
+		}
+
+		private static IActionManager CreateActionManager(HDBaseForm form)
+		{
+			return new ActionManager(form);
+		}
+
+		/// <summary>
+		/// The main window's commands (those frmMainForm takes from its action manager), its ribbon (the File
+		/// menu on the application button, the tools on the Tools page) and its security destination.
+		/// </summary>
+		private static void RegisterActions()
+		{
+			Type type = typeof(frmMainDialog);
+			if (RibbonUtil.RibbonLayoutInfosByType.ContainsKey(type))
+			{
+				return;
+			}
+			Action fileMenu = AddAction("FileMenu", null, InterfaceFlags.Menu);
+			AddAction("FileArchive", fileMenu, InterfaceFlags.Menu);
+			AddAction("Exit", fileMenu, InterfaceFlags.Menu);
+			Action blockSelect = AddAction("ToolsBlockSelect", null, InterfaceFlags.Menu | InterfaceFlags.Toolbar);
+			Action windowMenu = AddAction("WindowMenu", null, InterfaceFlags.Menu);
+			Action dataMap = AddAction("HelpDataMap", null, InterfaceFlags.Menu);
+			foreach (string identifier in new[] { "English", "Metric", "Normal", "Alternate" })
+			{
+				AddAction(identifier, null, InterfaceFlags.Menu);
+			}
+			Action accruedCosts = AddAction("AccruedCosts", null, InterfaceFlags.Menu);
+			foreach (string identifier in new[] { "AccruedShow", "AccruedSelectAll", "AccruedUnselectAll" })
+			{
+				AddAction(identifier, accruedCosts, InterfaceFlags.Menu);
+			}
+			for (int category = 1; category <= 10; category++)
+			{
+				AddAction("AccruedCategory" + category, accruedCosts, InterfaceFlags.Menu);
+			}
+
+			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
+			{
+				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
+				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap,
+			};
+			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));
+		}
+
+		/// <summary>A command of the main window, with its caption from DefaultRibbonCaptions.</summary>
+		private static Action AddAction(string identifier, Action parent, InterfaceFlags interfaces)
+		{
+			string caption = DefaultRibbonCaptions.ResourceManager.GetString(typeof(frmMainDialog).Name + "_" + identifier);
+			return ActionRepository.Instance.Add(typeof(frmMainDialog), identifier, parent, interfaces, InterfacePriority.Priority1, caption, null);
+		}
+	}
+}

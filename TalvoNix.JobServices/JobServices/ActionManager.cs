@@ -1,0 +1,400 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using TalvoNix.SecurityServices;
+using TalvoNix.UserInterface;
+using Action = TalvoNix.SecurityServices.Action;
+using RibbonPageInfo = TalvoNix.SecurityServices.RibbonPageInfo;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>
+	/// Builds a form's interface from the actions registered (in <see cref="ActionRepository"/>) for the form
+	/// and its action consumers: menu commands, toolbar buttons and context menu commands, the ribbon (its
+	/// pages as <see cref="RibbonUtil.RibbonLayoutInfosByType"/> lays them out) and the application menu.
+	/// Every interface runs an action through the same command: ribbon and application menu items click the
+	/// menu command (or the toolbar button), so a form handles an action once, on the item it got by id.
+	/// </summary>
+	public class ActionManager : IActionManager
+	{
+		private static readonly InterfaceFlags[] mCommandInterfaces = { InterfaceFlags.Menu, InterfaceFlags.Toolbar, InterfaceFlags.ContextMenu };
+
+		private readonly HDBaseForm mForm;
+		private readonly List<IActionConsumer> mConsumers = new List<IActionConsumer>();
+		private readonly HashSet<Type> mConsumerTypesShown = new HashSet<Type>();
+		private readonly Dictionary<string, Action> mActions = new Dictionary<string, Action>();
+		private readonly Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>> mItems = new Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>>();
+		private readonly Dictionary<string, BarItem> mRibbonItems = new Dictionary<string, BarItem>();
+		private readonly Dictionary<string, BackstageViewButtonItem> mApplicationMenuItems = new Dictionary<string, BackstageViewButtonItem>();
+		private readonly HashSet<string> mKeyTips = new HashSet<string>();
+		private readonly ContextMenuStrip mContextMenu = new ContextMenuStrip();
+		private bool mIsInterfaceCreated;
+		private bool mIsAllowedToUpdateActions = true;
+
+		/// <summary>Raised before an action runs, so that open editors commit their changes first.</summary>
+		public event EventHandler RequestCommitChanges;
+
+		public ActionManager(HDBaseForm form)
+		{
+			mForm = form;
+			foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
+			{
+				mItems[chosenInterface] = new Dictionary<string, ToolStripItem>();
+			}
+			mConsumers.Add(form);
+		}
+
+		/// <summary>The context menu that holds the context menu commands, for the controls that show it.</summary>
+		public ContextMenuStrip ContextMenu
+		{
+			get { return mContextMenu; }
+		}
+
+		public bool IsAllowedToUpdateActions
+		{
+			get { return mIsAllowedToUpdateActions; }
+			set { mIsAllowedToUpdateActions = value; }
+		}
+
+		/// <summary>Adds a consumer; once the interface is created its actions are added to it at once.</summary>
+		public void AddActionConsumer(IActionConsumer consumer)
+		{
+			if (mConsumers.Contains(consumer))
+			{
+				return;
+			}
+			mConsumers.Add(consumer);
+			if (mIsInterfaceCreated)
+			{
+				AddActions(consumer.GetType());
+				UpdateActionAvailability();
+			}
+		}
+
+		public void CreateInterface()
+		{
+			mIsInterfaceCreated = true;
+			foreach (IActionConsumer consumer in mConsumers.ToArray())
+			{
+				AddActions(consumer.GetType());
+			}
+			UpdateActionAvailability();
+		}
+
+		/// <summary>
+		/// Enables and shows each action's items as the consumer that offers it says (the user's security
+		/// role may withhold it too).
+		/// </summary>
+		public void UpdateActionAvailability()
+		{
+			if (!mIsAllowedToUpdateActions)
+			{
+				return;
+			}
+			foreach (Action action in mActions.Values)
+			{
+				IActionConsumer consumer = mConsumers.FirstOrDefault(c => action.ConsumerType.IsInstanceOfType(c));
+				ActionEventArgs e = new ActionEventArgs(action, mForm, null, InterfaceFlags.UserInterface);
+				bool isEnabled = action.GetIsEnabled(consumer, null, mForm.GetType(), e);
+				bool isVisible = consumer == null || (consumer.IsActionAvailable(action) && consumer.IsActionVisible(action, e));
+				foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
+				{
+					ToolStripItem item = GetItem(action.Identifier, chosenInterface);
+					if (item != null)
+					{
+						item.Enabled = isEnabled;
+						item.Visible = isVisible;
+					}
+				}
+				BarItem ribbonItem;
+				if (mRibbonItems.TryGetValue(action.Identifier, out ribbonItem))
+				{
+					ribbonItem.Enabled = isEnabled;
+					ribbonItem.Visibility = isVisible ? BarItemVisibility.Always : BarItemVisibility.Never;
+				}
+				BackstageViewButtonItem applicationMenuItem;
+				if (mApplicationMenuItems.TryGetValue(action.Identifier, out applicationMenuItem))
+				{
+					applicationMenuItem.Enabled = isEnabled;
+					applicationMenuItem.Visible = isVisible;
+				}
+			}
+		}
+
+		public void DoAction(string identifier, InterfaceFlags chosenInterface)
+		{
+			RequestCommitChanges?.Invoke(this, EventArgs.Empty);
+			PerformClick(identifier, chosenInterface);
+		}
+
+		public object GetControl(string identifier, InterfaceFlags chosenInterface)
+		{
+			return GetItem(identifier, chosenInterface);
+		}
+
+		public void PerformClick(string identifier, InterfaceFlags chosenInterface)
+		{
+			GetItem(identifier, chosenInterface)?.PerformClick();
+		}
+
+		public ToolStripItem GetMenuCommand(string id)
+		{
+			return GetItem(id, InterfaceFlags.Menu);
+		}
+
+		public ToolStripItem GetToolBarButton(string id)
+		{
+			return GetItem(id, InterfaceFlags.Toolbar);
+		}
+
+		public ToolStripItem GetContextMenuCommand(string id)
+		{
+			return GetItem(id, InterfaceFlags.ContextMenu);
+		}
+
+		public void SetCheckStatus(string id, bool isChecked)
+		{
+			foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
+			{
+				ToolStripItem item = GetItem(id, chosenInterface);
+				if (item is ToolStripMenuItem)
+				{
+					((ToolStripMenuItem)item).Checked = isChecked;
+				}
+				else if (item is ToolStripButton)
+				{
+					((ToolStripButton)item).Checked = isChecked;
+				}
+			}
+			BarItem ribbonItem;
+			if (mRibbonItems.TryGetValue(id, out ribbonItem) && ribbonItem is BarCheckItem)
+			{
+				((BarCheckItem)ribbonItem).Checked = isChecked;
+			}
+		}
+
+		/// <summary>
+		/// A key tip for the caption that this form has not given out yet: the first of its letters that is
+		/// free, else its first letter and a number.
+		/// </summary>
+		public string GetKeyTip(string caption)
+		{
+			string letters = new string((caption ?? string.Empty).Where(char.IsLetterOrDigit).Select(char.ToUpperInvariant).ToArray());
+			if (letters.Length == 0)
+			{
+				return null;
+			}
+			foreach (char letter in letters)
+			{
+				if (mKeyTips.Add(letter.ToString()))
+				{
+					return letter.ToString();
+				}
+			}
+			for (int number = 1; ; number++)
+			{
+				string keyTip = letters[0] + number.ToString();
+				if (mKeyTips.Add(keyTip))
+				{
+					return keyTip;
+				}
+			}
+		}
+
+		private ToolStripItem GetItem(string identifier, InterfaceFlags chosenInterface)
+		{
+			Dictionary<string, ToolStripItem> items;
+			ToolStripItem item;
+			if (identifier != null && mItems.TryGetValue(chosenInterface, out items) && items.TryGetValue(identifier, out item))
+			{
+				return item;
+			}
+			return null;
+		}
+
+		/// <summary>The interface that the ribbon and the application menu run an action through.</summary>
+		private InterfaceFlags GetCommandInterface(Action action)
+		{
+			return GetItem(action.Identifier, InterfaceFlags.Menu) != null ? InterfaceFlags.Menu : InterfaceFlags.Toolbar;
+		}
+
+		private void AddActions(Type consumerType)
+		{
+			if (!mConsumerTypesShown.Add(consumerType))
+			{
+				return;
+			}
+			ArrayList actions;
+			lock (ActionRepository.Instance.mActionsByType)
+			{
+				actions = (ArrayList)ActionRepository.Instance.mActionsByType[consumerType];
+				actions = actions == null ? null : new ArrayList(actions);
+			}
+			if (actions == null)
+			{
+				return;
+			}
+			AddMenuCommands(mForm.MenuControlEx.Items, actions, InterfaceFlags.Menu);
+			AddMenuCommands(mContextMenu.Items, actions, InterfaceFlags.ContextMenu);
+			AddToolBarButtons(actions);
+			if (mForm.Ribbon != null)
+			{
+				AddToRibbon(consumerType, actions);
+			}
+		}
+
+		/// <summary>The actions offered on the interface, as menu commands with their sub-actions under them.</summary>
+		private void AddMenuCommands(ToolStripItemCollection items, IEnumerable actions, InterfaceFlags chosenInterface)
+		{
+			foreach (Action action in actions)
+			{
+				if ((action.Interfaces & chosenInterface) == 0)
+				{
+					continue;
+				}
+				ToolStripMenuItem item = new ToolStripMenuItem(action.Caption) { Name = action.Identifier, Tag = action };
+				items.Add(item);
+				mItems[chosenInterface][action.Identifier] = item;
+				mActions[action.Identifier] = action;
+				AddMenuCommands(item.DropDownItems, action.Actions, chosenInterface);
+			}
+		}
+
+		/// <summary>The toolbar holds a button for each action (at any depth) offered on it that has no sub-actions.</summary>
+		private void AddToolBarButtons(IEnumerable actions)
+		{
+			foreach (Action action in actions)
+			{
+				if ((action.Interfaces & InterfaceFlags.Toolbar) != 0 && action.Actions.Count == 0)
+				{
+					ToolStripButton button = new ToolStripButton(action.Caption) { Name = action.Identifier, Tag = action };
+					mForm.MainToolBar.Items.Add(button);
+					mItems[InterfaceFlags.Toolbar][action.Identifier] = button;
+					mActions[action.Identifier] = action;
+				}
+				AddToolBarButtons(action.Actions);
+			}
+		}
+
+		/// <summary>
+		/// With a layout, each page of it gets the actions listed after it (an application menu page fills the
+		/// application menu); without one, each top-level action becomes a page of the action category.
+		/// </summary>
+		private void AddToRibbon(Type consumerType, ArrayList actions)
+		{
+			RibbonControl ribbon = mForm.Ribbon;
+			ArrayList layout;
+			if (RibbonUtil.RibbonLayoutInfosByType.TryGetValue(consumerType, out layout))
+			{
+				RibbonPage page = null;
+				bool isApplicationMenu = false;
+				foreach (object info in layout)
+				{
+					RibbonPageInfo pageInfo = info as RibbonPageInfo;
+					if (pageInfo != null)
+					{
+						isApplicationMenu = pageInfo.PageType == RibbonPageType.ApplicationMenu;
+						page = isApplicationMenu ? null : AddPage(ribbon.Pages, pageInfo.ID, pageInfo.Caption);
+					}
+					else if (isApplicationMenu)
+					{
+						AddToApplicationMenu((Action)info);
+					}
+					else if (page != null)
+					{
+						AddToPage(page, (Action)info);
+					}
+				}
+				return;
+			}
+			RibbonPageCategory category = ribbon.PageCategories[RibbonUtil.ActionCategoryName];
+			if (category == null)
+			{
+				category = new RibbonPageCategory { Name = RibbonUtil.ActionCategoryName, Text = mForm.Text };
+				ribbon.PageCategories.Add(category);
+			}
+			foreach (Action action in actions)
+			{
+				if ((action.Interfaces & (InterfaceFlags.Menu | InterfaceFlags.Toolbar)) == 0)
+				{
+					continue;
+				}
+				RibbonPage page = AddPage(category.Pages, action.Identifier, action.Caption);
+				foreach (Action child in action.Actions.Count > 0 ? action.Actions : new ArrayList { action })
+				{
+					AddToPage(page, child);
+				}
+			}
+		}
+
+		private RibbonPage AddPage(RibbonPageCollection pages, string name, string caption)
+		{
+			RibbonPage page = new RibbonPage(caption) { Name = name, KeyTip = GetKeyTip(caption) };
+			pages.Add(page);
+			return page;
+		}
+
+		/// <summary>An action with sub-actions gets a group of their buttons; others join the page's own group.</summary>
+		private void AddToPage(RibbonPage page, Action action)
+		{
+			if (action.Actions.Count > 0)
+			{
+				RibbonPageGroup group = new RibbonPageGroup(action.Caption) { Name = action.Identifier };
+				page.Groups.Add(group);
+				foreach (Action child in action.Actions)
+				{
+					AddRibbonItem(group, child);
+				}
+				return;
+			}
+			RibbonPageGroup pageGroup = page.Groups[page.Name];
+			if (pageGroup == null)
+			{
+				pageGroup = new RibbonPageGroup(page.Text) { Name = page.Name };
+				page.Groups.Add(pageGroup);
+			}
+			AddRibbonItem(pageGroup, action);
+		}
+
+		private void AddRibbonItem(RibbonPageGroup group, Action action)
+		{
+			if ((action.Interfaces & (InterfaceFlags.Menu | InterfaceFlags.Toolbar)) == 0)
+			{
+				return;
+			}
+			RibbonControl ribbon = mForm.Ribbon;
+			BarButtonItem item = new BarButtonItem(ribbon, action.Caption) { Name = action.Identifier, Tag = action, Id = ++ribbon.MaxItemId };
+			if (action.ImageName != null)
+			{
+				item.ImageOptions.Image = Utility.GetImage(action.ImageName);
+			}
+			item.ItemClick += (sender, e) => DoAction(action.Identifier, GetCommandInterface(action));
+			ribbon.Items.Add(item);
+			group.ItemLinks.Add(item);
+			mRibbonItems[action.Identifier] = item;
+			mActions[action.Identifier] = action;
+		}
+
+		/// <summary>The application menu lists the action's sub-actions (or the action itself when it has none).</summary>
+		private void AddToApplicationMenu(Action action)
+		{
+			BackstageViewControl applicationMenu = mForm.Ribbon.ApplicationButtonDropDownControl as BackstageViewControl;
+			if (applicationMenu == null)
+			{
+				return;
+			}
+			foreach (Action command in action.Actions.Count > 0 ? action.Actions : new ArrayList { action })
+			{
+				BackstageViewButtonItem item = new BackstageViewButtonItem { Name = command.Identifier, Caption = command.Caption, Tag = command };
+				item.ItemClick += (sender, e) => DoAction(command.Identifier, GetCommandInterface(command));
+				applicationMenu.Items.Add(item);
+				mApplicationMenuItems[command.Identifier] = item;
+				mActions[command.Identifier] = command;
+			}
+		}
+	}
+}
