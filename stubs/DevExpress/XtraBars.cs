@@ -458,7 +458,7 @@ namespace DevExpress.XtraBars.Ribbon
 	}
 
 	/// <summary>The ribbon (see the file header).</summary>
-	public class RibbonControl : Control
+	public class RibbonControl : Control, ISupportInitialize
 	{
 		private readonly TabControl mTabs = new TabControl { Dock = DockStyle.Fill };
 		private readonly Button mApplicationButton = new Button { Dock = DockStyle.Left, Width = 64, Visible = false, FlatStyle = FlatStyle.Flat, BackColor = Color.FromArgb(43, 87, 154), ForeColor = Color.White };
