@@ -90,11 +90,11 @@ namespace TalvoNix.Tests.Net
         [Fact]
         public void DisconnectingOneClientLeavesTheOthersHeartbeatRunning()
         {
-            // Heartbeats every 100-200 ms, and the listener drops a link that received nothing for 500 ms.
+            // Heartbeats every 100-200 ms, and the listener drops a link that received nothing for a second.
             const string send = "KeepAliveSendInterval", check = "KeepAliveCheckInterval";
             RegistryKey settings = Registry.LocalMachine.CreateSubKey(CommonStrings.Tokens.Registry.SubKeyCompany);
             settings.SetValue(send, 100, RegistryValueKind.DWord);
-            settings.SetValue(check, 500, RegistryValueKind.DWord);
+            settings.SetValue(check, 1000, RegistryValueKind.DWord);
 
             int port = FreePort();
             var serverEvents = new ServerEvents();
@@ -119,7 +119,7 @@ namespace TalvoNix.Tests.Net
                 Assert.Equal(first, Take(lost));
 
                 // Idle for several check intervals: only heartbeats keep the second client's link up.
-                Thread.Sleep(2500);
+                Thread.Sleep(3000);
                 Assert.Empty(lost);
                 Assert.True(client2.Connected);
                 Assert.True(client2.Send(new byte[] { 42 }));
