@@ -23,6 +23,8 @@ namespace TalvoNix.JobServices
 		private static Stack<IRequest> tRequests;
 		[ThreadStatic]
 		private static int tLockDepth;
+		[ThreadStatic]
+		private static Queue<System.Action> tAfterRequest;
 
 		/// <summary>The request being run on this thread, or null.</summary>
 		public static IRequest CurrentRequest
@@ -67,6 +69,28 @@ namespace TalvoNix.JobServices
 		{
 			tLockDepth--;
 			Monitor.Exit(mLock);
+			while (tLockDepth == 0 && tAfterRequest != null && tAfterRequest.Count > 0)
+			{
+				tAfterRequest.Dequeue()();
+			}
+		}
+
+		/// <summary>
+		/// Runs the action where the program's windows may react to changes: at once outside the
+		/// business-object thread, else when the outermost request there has finished.
+		/// </summary>
+		public static void InvokeAfterRequest(System.Action action)
+		{
+			if (tLockDepth == 0)
+			{
+				action();
+				return;
+			}
+			if (tAfterRequest == null)
+			{
+				tAfterRequest = new Queue<System.Action>();
+			}
+			tAfterRequest.Enqueue(action);
 		}
 
 		internal static void AddUndoRequest(Guid requestUid, IRequest undoRequest)

@@ -28,6 +28,7 @@ namespace TalvoNix.JobServices
 		private object mDefaultFilterColumnValue;
 		private string mSort;
 		private bool mIsDisposed;
+		private bool mIsResetPending;
 
 		public event ListChangedEventHandler ListChanged;
 		public event EventHandler<FilterFitEventArgs> FilterFit;
@@ -60,8 +61,20 @@ namespace TalvoNix.JobServices
 
 		public bool IsAlive { get; set; }
 
+		/// <summary>The factory's changes reach the view's listeners once the request that made them has finished.</summary>
 		private void HandleBusinessObjectsChanged(BusinessObjectsChangedEventArgs e)
 		{
+			if (mIsDisposed || mIsResetPending)
+			{
+				return;
+			}
+			mIsResetPending = true;
+			BusinessObjectRequestProcessor.InvokeAfterRequest(ResetAfterChanges);
+		}
+
+		private void ResetAfterChanges()
+		{
+			mIsResetPending = false;
 			if (mIsDisposed)
 			{
 				return;

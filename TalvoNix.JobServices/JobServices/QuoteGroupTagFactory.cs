@@ -37,22 +37,17 @@ namespace TalvoNix.JobServices
 		/// <summary>Marks the quote groups of the quote's items as having a quote changed now.</summary>
 		public void SetQuoteGroupTagsQuoteLastChanged(Job job, IQuote quote)
 		{
-			ArrayList uids = new ArrayList();
-			foreach (QuoteGroupTag tag in quote.QuoteGroupTags)
-			{
-				uids.Add(tag.UID);
-			}
-			SetQuoteGroupTagsQuoteLastChanged(job, uids, BusinessObjectFactory.CurrentRequest == null ? DateTime.UtcNow : BusinessObjectFactory.CurrentRequest.Time);
+			SetQuoteGroupTagsQuoteLastChanged(job, quote.QuoteGroupTags, BusinessObjectFactory.CurrentRequest == null ? DateTime.UtcNow : BusinessObjectFactory.CurrentRequest.Time);
 		}
 
-		/// <summary>Marks the quote groups as having a quote changed at the time.</summary>
-		public void SetQuoteGroupTagsQuoteLastChanged(Job job, ArrayList quoteGroupUids, DateTime time)
+		/// <summary>Marks the quote groups (given as tags or UIDs) as having a quote changed at the time.</summary>
+		public void SetQuoteGroupTagsQuoteLastChanged(Job job, ArrayList quoteGroups, DateTime time)
 		{
 			using (new BatchHelper(job, this))
 			{
-				foreach (Guid uid in quoteGroupUids)
+				foreach (object quoteGroup in quoteGroups)
 				{
-					QuoteGroupTag tag = GetQuoteGroupTag(job, uid);
+					QuoteGroupTag tag = quoteGroup as QuoteGroupTag ?? GetQuoteGroupTag(job, (Guid)quoteGroup);
 					if (tag != null)
 					{
 						tag.QuoteLastChanged = time;
