@@ -17,18 +17,25 @@ namespace TalvoNix.JobServices
 	{
 		private const string VersionTableName = "JobVersion";
 
+		/// <summary>
+		/// Whether the job's database holds its properties. Asked on the BidMaster connection, so a
+		/// job that has no database yet is not a failed login.
+		/// </summary>
 		public static bool Exists(string code)
 		{
-			try
+			using (SqlConnection connection = DataAccessManager.GetBidMasterConnection())
+			using (SqlCommand command = DataAccessManager.CreateSqlCommand("SELECT COUNT(*) FROM " + Quote(code) + ".dbo." + Quote(JobFactory.GetFactory().TableName), connection))
 			{
-				return DataAccessManager.IsTablePresent(code, JobFactory.GetFactory().TableName);
-			}
-			catch (SqlException exception) when (exception.Number == 4060)
-			{
-				// A failed open is remembered by the connection pool for a while; it is forgotten, so
-				// the database can be opened as soon as it is made.
-				SqlConnection.ClearAllPools();
-				return false;
+				try
+				{
+					command.ExecuteScalar();
+					return true;
+				}
+				catch (SqlException exception) when (exception.Number == 911 || exception.Number == 208)
+				{
+					// 911: no such database; 208: no such table in it.
+					return false;
+				}
 			}
 		}
 
@@ -112,17 +119,16 @@ namespace TalvoNix.JobServices
 
 		private static void EnsureDatabase(string code)
 		{
-			try
+			using (SqlConnection connection = DataAccessManager.GetBidMasterConnection())
+			using (SqlCommand command = DataAccessManager.CreateSqlCommand("CREATE DATABASE " + Quote(code), connection))
 			{
-				DataAccessManager.GetConnection(code).Dispose();
-			}
-			catch (SqlException exception) when (exception.Number == 4060)
-			{
-				SqlConnection.ClearAllPools();
-				using (SqlConnection connection = DataAccessManager.GetBidMasterConnection())
-				using (SqlCommand command = DataAccessManager.CreateSqlCommand("CREATE DATABASE " + Quote(code), connection))
+				try
 				{
 					command.ExecuteNonQuery();
+				}
+				catch (SqlException exception) when (exception.Number == 1801)
+				{
+					// The database is there already.
 				}
 			}
 		}
