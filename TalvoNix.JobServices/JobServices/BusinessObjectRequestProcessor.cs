@@ -167,7 +167,9 @@ namespace TalvoNix.JobServices
 				MethodInfo method = current.GetMethods(flags | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == methodName && Accepts(m.GetParameters(), args));
 				if (method != null)
 				{
-					return method.Invoke(method.IsStatic ? null : instance, args);
+					ParameterInfo[] parameters = method.GetParameters();
+					object[] values = args.Select((a, i) => IsNullOfType(a, parameters[i].ParameterType) ? null : a).ToArray();
+					return method.Invoke(method.IsStatic ? null : instance, values);
 				}
 			}
 			PropertyInfo property = type.GetProperty(methodName, flags);
@@ -193,12 +195,19 @@ namespace TalvoNix.JobServices
 				{
 					type = type.GetElementType();
 				}
-				if (args[i] == null ? type.IsValueType && Nullable.GetUnderlyingType(type) == null : !type.IsInstanceOfType(args[i]))
+				if (args[i] == null || IsNullOfType(args[i], type) ? type.IsValueType && Nullable.GetUnderlyingType(type) == null : !type.IsInstanceOfType(args[i]))
 				{
 					return false;
 				}
 			}
 			return true;
+		}
+
+		/// <summary>A Type given for a parameter of that type (not of type Type) stands for a null of it, so a null can pick its overload.</summary>
+		private static bool IsNullOfType(object arg, Type parameterType)
+		{
+			Type type = arg as Type;
+			return type != null && !parameterType.IsInstanceOfType(arg) && parameterType.IsAssignableFrom(type);
 		}
 
 		/// <summary>The program's own end of the server connection while no server is connected.</summary>

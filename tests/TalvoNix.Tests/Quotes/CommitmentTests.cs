@@ -1,0 +1,52 @@
+using System.Collections;
+using System.Linq;
+using TalvoNix.JobServices;
+using TalvoNix.QuoteServices;
+using Xunit;
+
+namespace TalvoNix.Tests.Quotes
+{
+    public class CommitmentTests
+    {
+        static Commitment CommitmentFromAwardedQuote(QuoteJob scene, out Quote quote)
+        {
+            quote = scene.QuoteFrom("Acme Concrete");
+            scene.Price(quote, 10, 20);
+            // Award the quote's items the way compare and award does.
+            BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
+                new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+            // The quote register's Create Commitment sends this request for the selected quotes.
+            return (Commitment)BusinessObjectFactory.RequestWork(new[] { scene.Job }, CommitmentFactory.GetFactory(), "CreateCommitment", true, scene.Job, new ArrayList { quote });
+        }
+
+        [Fact]
+        public void CommitmentFromAwardedQuoteHasADetailForEachItemAtItsPrice()
+        {
+            QuoteJob scene = new QuoteJob();
+            Commitment commitment = CommitmentFromAwardedQuote(scene, out Quote quote);
+
+            CommitmentDetail[] details = commitment.GetDetails().OrderBy(d => d.HiddenSort).ToArray();
+            Assert.Equal(2, details.Length);
+            Assert.All(details, d => Assert.True(d.Awarded));
+            Assert.Equal(new[] { 10.0, 20.0 }, details.Select(d => d.UnitPrice.StoredValue));
+            Assert.Equal(new[] { 1000.0, 1000.0 }, details.Select(d => d.TotalPrice));
+            Assert.Equal("All", details[0].CommitMethodText);
+        }
+
+        [Fact]
+        public void CommittedCostSetsThePercentAndTheQuantity()
+        {
+            QuoteJob scene = new QuoteJob();
+            CommitmentDetail footings = CommitmentFromAwardedQuote(scene, out Quote quote).GetDetails().OrderBy(d => d.HiddenSort).First();
+
+            footings.CommittedCost = 250;
+            Assert.Equal(25, footings.CommittedPercent, 6);
+            Assert.Equal(25, footings.CommittedQuantity.StoredValue, 6);
+            Assert.Equal("ByCost", footings.CommitMethodText);
+
+            footings.CommittedQuantity = new Quantity(footings, 40);
+            Assert.Equal(40, footings.CommittedPercent, 6);
+            Assert.Equal(400, footings.CommittedCost, 6);
+        }
+    }
+}
