@@ -81,6 +81,22 @@ namespace TalvoNix.CostItemServices
 			set { SetColumnValueDirect("PhaseCode", value); }
 		}
 
+		/// <summary>The unit cost the original budget took when it was established.</summary>
+		[DatabaseColumn("OriginalBudgetUnitCost", SqlDbType.Float, 8, IsReadOnly = true)]
+		public UnitQuantity OriginalBudgetUnitCost
+		{
+			get { return GetColumnUnitQuantity("OriginalBudgetUnitCost"); }
+			set { SetColumnValueDirect("OriginalBudgetUnitCost", value); }
+		}
+
+		/// <summary>The unit cost of the current budget: the original one with the budget changes since.</summary>
+		[DatabaseColumn("CurrentBudgetUnitCost", SqlDbType.Float, 8, IsReadOnly = true)]
+		public UnitQuantity CurrentBudgetUnitCost
+		{
+			get { return GetColumnUnitQuantity("CurrentBudgetUnitCost"); }
+			set { SetColumnValueDirect("CurrentBudgetUnitCost", value); }
+		}
+
 		public CostItem Parent
 		{
 			get { return ParentUID == Guid.Empty ? null : CostItemFactory.GetFactory().GetCostItem(mJob, ParentUID); }

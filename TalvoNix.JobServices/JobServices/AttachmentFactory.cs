@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
+using System.IO;
 using TalvoNix.JobServices;
 
 namespace TalvoNix.JobServices
@@ -21,6 +23,16 @@ namespace TalvoNix.JobServices
 		public static AttachmentFactory GetFactory()
 		{
 			return mInstance;
+		}
+
+		/// <summary>Opens each attachment's file in the program the system opens it with.</summary>
+		public void OpenAttachments(Job job, ArrayList attachments)
+		{
+			foreach (Attachment attachment in attachments)
+			{
+				string path = Path.Combine(attachment.Directory ?? string.Empty, attachment.FileName ?? string.Empty);
+				Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+			}
 		}
 
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)

@@ -1,14 +1,28 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using TalvoNix.DataAccess;
 using TalvoNix.UnitConversionServices;
 using TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.JobServices
 {
-	/// <summary>What a business object offers filters, and its currency.</summary>
-	public abstract partial class BusinessObject : IColumnDataContainer
+	/// <summary>What a business object offers filters, and its currency; grids edit it as a row.</summary>
+	public abstract partial class BusinessObject : IColumnDataContainer, IEditableObject
 	{
+		/// <summary>A cell change is made on the object at once (through its factory), so a row's edit has nothing to keep or drop.</summary>
+		void IEditableObject.BeginEdit()
+		{
+		}
+
+		void IEditableObject.EndEdit()
+		{
+		}
+
+		void IEditableObject.CancelEdit()
+		{
+		}
+
 		[NonSerialized]
 		private IViewContext mViewContext;
 

@@ -160,7 +160,7 @@ namespace TalvoNix.JobServices
 		internal static bool mIsSeekingFilterValue;
 
 		/// <summary>The index of each column's value in an object's column values, by column name.</summary>
-		protected internal Dictionary<string, int> mColumnValueIndices = new Dictionary<string, int>();
+		public Dictionary<string, int> mColumnValueIndices = new Dictionary<string, int>();
 		/// <summary>The fast look-ups, by column name: job to (value to the list of objects having it).</summary>
 		protected internal Hashtable mFastInstances = new Hashtable();
 
@@ -1127,6 +1127,27 @@ namespace TalvoNix.JobServices
 			return null;
 		}
 
+		/// <summary>The columns of every factory that refer to this factory's objects.</summary>
+		public List<BusinessObjectRelation> ChildRelations
+		{
+			get
+			{
+				string myName = GetType().FullName;
+				List<BusinessObjectRelation> relations = new List<BusinessObjectRelation>();
+				foreach (BusinessObjectFactory factory in BusinessObjectManager.Instance.GetAllFactories())
+				{
+					foreach (ColumnInfo info in factory.ColumnInfos)
+					{
+						if (info.FactoryName == myName && info.mDotNetType == typeof(Guid))
+						{
+							relations.Add(new BusinessObjectRelation(this, info));
+						}
+					}
+				}
+				return relations;
+			}
+		}
+
 		/// <summary>Brings back deleted objects from what GetUndeleteInfo kept.</summary>
 		protected virtual void RestoreDeletedObjects(ArrayList undeleteInfos)
 		{
@@ -1787,10 +1808,16 @@ namespace TalvoNix.JobServices
 			return BusinessObjectRequestProcessor.Execute(request);
 		}
 
-		/// <summary>Sets a property of the object on the business-object thread.</summary>
-		public static object RequestWorkOnProperty(Job[] jobs, BusinessObject businessObject, string propertyName, bool waitForCompletion, object value)
+		/// <summary>Sets a property of the object on the business-object thread; gives back the request that sets it back.</summary>
+		public static IRequest RequestWorkOnProperty(Job[] jobs, BusinessObject businessObject, string propertyName, bool waitForCompletion, object value)
 		{
-			return RequestWork(jobs, businessObject, propertyName, waitForCompletion, value);
+			System.Reflection.PropertyInfo property = businessObject.GetType().GetProperty(propertyName);
+			object oldValue = property != null && property.CanRead ? property.GetValue(businessObject, null) : null;
+			IRequest request = GetWorkRequest(jobs, businessObject, propertyName, false, true, false, true, null, null, value);
+			RequestWorkCommon(request);
+			IRequest undo = GetWorkRequest(jobs, businessObject, propertyName, false, true, false, false, "Undo " + propertyName, null, oldValue);
+			((IBusinessObjectRequestData)undo.Data).UndoOfRequestUID = request.UID;
+			return undo;
 		}
 
 		/// <summary>Keeps the request that undoes a change made by the running request, so undoing that request also runs this one.</summary>

@@ -70,6 +70,13 @@ namespace TalvoNix.JobServices
 			return prompt(responseCode, message, businessObject, isOkOnly, allowRemember, isWarning);
 		}
 
+		/// <summary>Asks as above; notAsked tells that no one could be asked (no window to ask in), which counts as a yes.</summary>
+		public bool GetConfirmationFromUser(string responseCode, string message, BusinessObject businessObject, bool isOkOnly, bool allowRemember, bool isWarning, out bool notAsked)
+		{
+			notAsked = ConfirmationPrompt == null || !UIHelper.IsUserInteractionAllowed;
+			return GetConfirmationFromUser(responseCode, message, businessObject, isOkOnly, allowRemember, isWarning);
+		}
+
 		/// <summary>Whether the job's data is being brought up from an older version as it loads.</summary>
 		public bool IsJobUpgrading(string jobCode)
 		{

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using TalvoNix.DataAccess;
+using TalvoNix.NetworkServices.Common;
 
 namespace TalvoNix.JobServices
 {
@@ -115,37 +116,13 @@ namespace TalvoNix.JobServices
 
 		private void SortItems(List<BusinessObject> items)
 		{
-			if (string.IsNullOrEmpty(mSort))
+			BusinessObjectListComparer comparer = new BusinessObjectListComparer(mFactory, mSort);
+			if (comparer.Count == 0)
 			{
 				return;
 			}
-			List<KeyValuePair<string, bool>> keys = new List<KeyValuePair<string, bool>>();
-			foreach (string part in mSort.Split(','))
-			{
-				string[] words = part.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-				if (words.Length > 0 && mFactory.GetColumnInfo(words[0]) != null)
-				{
-					keys.Add(new KeyValuePair<string, bool>(words[0], words.Length > 1 && string.Equals(words[1], "DESC", StringComparison.OrdinalIgnoreCase)));
-				}
-			}
-			if (keys.Count == 0)
-			{
-				return;
-			}
-			Comparison<BusinessObject> comparison = (x, y) =>
-			{
-				foreach (KeyValuePair<string, bool> key in keys)
-				{
-					int result = new BusinessObjectFieldComparer(new[] { key.Key }).Compare(x, y);
-					if (result != 0)
-					{
-						return key.Value ? -result : result;
-					}
-				}
-				return 0;
-			};
 			// A stable sort keeps equal objects in the factory's order.
-			List<BusinessObject> sorted = items.Select((item, index) => new { item, index }).OrderBy(p => p.item, Comparer<BusinessObject>.Create(comparison)).ThenBy(p => p.index).Select(p => p.item).ToList();
+			List<BusinessObject> sorted = items.Select((item, index) => new { item, index }).OrderBy(p => p.item, comparer).ThenBy(p => p.index).Select(p => p.item).ToList();
 			items.Clear();
 			items.AddRange(sorted);
 		}
@@ -292,10 +269,24 @@ namespace TalvoNix.JobServices
 			return value is Quantity ? ((Quantity)value).DisplayValue : value;
 		}
 
+		/// <summary>Changes the object's column as the user typed it; the request that undoes it goes to the controller.</summary>
 		public void SetRowValue(int rowIndex, int columnIndex, object newValue)
 		{
-			GetColumns()[columnIndex].SetValue(GetRow(rowIndex), newValue);
+			BusinessObject businessObject = (BusinessObject)GetRow(rowIndex);
+			if (businessObject == null)
+			{
+				return;
+			}
+			bool processed;
+			IRequest undo = mFactory.ProcessDataColumnEvent(businessObject, GetColumns()[columnIndex].Name, newValue, InputSource.GuiList, out processed);
+			if (Controller != null)
+			{
+				Controller.HandleUndoRequest(undo);
+			}
 		}
+
+		/// <summary>The controller of the grid showing the view, which keeps the undo history of the changes made in it.</summary>
+		public Controller Controller { get; set; }
 
 		public object NewObject
 		{

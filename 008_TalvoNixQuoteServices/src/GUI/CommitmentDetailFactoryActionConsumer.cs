@@ -16,7 +16,6 @@ using TalvoNix.SecurityServices;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TalvoNix.DataAccess.BusinessObjectDataAccess;
 using DevExpress.XtraBars;
 using Action = TalvoNix.SecurityServices.Action;
 

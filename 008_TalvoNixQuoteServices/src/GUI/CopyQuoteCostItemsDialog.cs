@@ -107,7 +107,7 @@ namespace TalvoNix.QuoteServices.GUI
 			// stays open.
 			if (CostItemServices.CostItemFactory.GetFactory().HasBothParentAndChildCostItems(this.SelectedCostItems))
 			{
-				ErrorHandler.Instance.ShowError(UIContent.CopyQuoteCostItemsDialogErrorSuperiorAndSubordinate);
+				ErrorHandler.Instance.ShowError(UIContent.CopyQuoteCostItemsDialogErrorSuperiorAndSubordinate, null);
 
 				mIsModalCloseCancelled = true;
 			}

@@ -8,11 +8,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
-using TalvoNix.DataAccess.Nexus;
 using TalvoNix.JobServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.UserInterface;
-using TalvoNix.UserInterface.FilterListViewControl;
+using static TalvoNix.UserInterface.FilterListViewControl;
 
 namespace TalvoNix.QuoteServices.GUI
 {

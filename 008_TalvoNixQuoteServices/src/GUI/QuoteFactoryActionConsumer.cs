@@ -384,19 +384,19 @@ namespace TalvoNix.QuoteServices.GUI
 			
 			if (!quoteItems.Any())
 			{
-				ErrorHandler.Instance.ShowError(UIContent.QuotePackageAllErrorNoQuoteItems);
+				ErrorHandler.Instance.ShowError(UIContent.QuotePackageAllErrorNoQuoteItems, null);
 				return false;
 			}
 
 			if (quoteItems.Select(item => item.GetType()).Distinct().Count() > 1)
 			{
-				ErrorHandler.Instance.ShowError(UIContent.QuotePackageMutualExclusiveShort);
+				ErrorHandler.Instance.ShowError(UIContent.QuotePackageMutualExclusiveShort, null);
 				return false;
 			}
 
 			if (quote.Awarded)
 			{
-				ErrorHandler.Instance.ShowError(UIContent.QuotePackageChangeAwarded);
+				ErrorHandler.Instance.ShowError(UIContent.QuotePackageChangeAwarded, null);
 				return false;
 			}
 

@@ -90,7 +90,7 @@ namespace TalvoNix.QuoteServices.GUI
 
 			if (quoteItems.Any(item => item.Awarded))
 			{
-				ErrorHandler.Instance.ShowError(UIContent.QuotePackageChangeAwarded);
+				ErrorHandler.Instance.ShowError(UIContent.QuotePackageChangeAwarded, null);
 				
 				return;
 			}

@@ -12,12 +12,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
-using TalvoNix.JobServices.GUI.Register;
 using TalvoNix.ResourceServices;
 using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
-using TalvoNix.UserInterface.GUI;
-using TalvoNix.UserInterface.GUI.Register;
 using TalvoNix.UserInterface.Properties;
 using TalvoNix.UtilityServices.Configuration;
 

@@ -9,6 +9,12 @@ namespace TalvoNix.Tests.Business
     /// </summary>
     static class BusinessLayer
     {
+        /// <summary>
+        /// The test classes that change the business layer's objects share this collection, so they
+        /// run one after another as the program's single business-object thread would.
+        /// </summary>
+        public const string Collection = "Business layer";
+
         static readonly object mLock = new object();
         static bool mIsInitialized;
 

@@ -11,6 +11,7 @@ namespace TalvoNix.Tests.Business
     /// The rules every job rests on: a job's objects come back from its database as they were
     /// saved, and an object is only deleted when nothing still uses it.
     /// </summary>
+    [Collection(BusinessLayer.Collection)]
     public class JobTests
     {
         public JobTests()

@@ -2,10 +2,12 @@ using System.Collections;
 using System.Linq;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
+using TalvoNix.Tests.Business;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
+    [Collection(BusinessLayer.Collection)]
     public class CommitmentTests
     {
         static Commitment CommitmentFromAwardedQuote(QuoteJob scene, out Quote quote)

@@ -2,11 +2,13 @@ using System;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
+using TalvoNix.Tests.Business;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
     /// <summary>Compare and award for cost items, as its window builds it, without the window.</summary>
+    [Collection(BusinessLayer.Collection)]
     public class CompareAwardTests
     {
         static CompareAwardDataController OpenCompareAward(QuoteJob scene)

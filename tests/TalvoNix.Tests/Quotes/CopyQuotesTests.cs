@@ -10,6 +10,7 @@ using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
+    [Collection(BusinessLayer.Collection)]
     public class CopyQuotesTests
     {
         [Fact]

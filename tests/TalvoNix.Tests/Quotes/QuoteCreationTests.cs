@@ -1,9 +1,11 @@
 using System.Linq;
 using TalvoNix.QuoteServices;
+using TalvoNix.Tests.Business;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
+    [Collection(BusinessLayer.Collection)]
     public class QuoteCreationTests
     {
         [Fact]

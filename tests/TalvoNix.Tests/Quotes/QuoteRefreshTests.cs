@@ -1,10 +1,12 @@
 using System.Collections;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
+using TalvoNix.Tests.Business;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
+    [Collection(BusinessLayer.Collection)]
     public class QuoteRefreshTests
     {
         [Fact]

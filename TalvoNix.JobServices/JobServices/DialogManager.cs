@@ -1,0 +1,200 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalvoNix.UserInterface;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>
+	/// Opens the program's windows on business objects: a factory's register (one a job), the
+	/// record dialog of objects (the type their GetRecordDialogType names), a pick register, and
+	/// cached forms. Registers and cached forms open inside the main window when it is an MDI
+	/// container.
+	/// </summary>
+	public class DialogManager
+	{
+		private static readonly DialogManager mInstance = new DialogManager();
+
+		private readonly List<KeyValuePair<Job, Form>> mOpenDialogs = new List<KeyValuePair<Job, Form>>();
+
+		private DialogManager()
+		{
+		}
+
+		public static DialogManager Instance
+		{
+			get { return mInstance; }
+		}
+
+		/// <summary>The main window, set by the program's start.</summary>
+		public Form ActiveMdiParent { get; set; }
+
+		/// <summary>Repaints the main window, so it shows what a window changed.</summary>
+		public void RefreshMainMdiWindow()
+		{
+			if (ActiveMdiParent != null && !ActiveMdiParent.IsDisposed)
+			{
+				ActiveMdiParent.Refresh();
+			}
+		}
+
+		#region Registers
+
+		/// <summary>The job's open register of the factory, or a new one (not shown yet).</summary>
+		public Form GetRegisterDialog(Job job, BusinessObjectFactory factory)
+		{
+			Type type = factory.GetRegisterDialogType();
+			Form open = FindDialog(job, type);
+			if (open != null)
+			{
+				return open;
+			}
+			Form dialog = (Form)Activator.CreateInstance(type);
+			((IRegisterDialog)dialog).Init(job, factory);
+			Track(job, dialog);
+			return dialog;
+		}
+
+		public SelectionRegister ShowSelectionRegisterDialog(Job job, BusinessObjectFactory factory, bool allowMultiSelect, Form owner)
+		{
+			return ShowSelectionRegisterDialog(job, factory, factory.GetRegisterDialogType(), allowMultiSelect, owner);
+		}
+
+		/// <summary>Shows a register of the type for picking objects and gives it back once closed.</summary>
+		public SelectionRegister ShowSelectionRegisterDialog(Job job, BusinessObjectFactory factory, Type registerType, bool allowMultiSelect, Form owner)
+		{
+			SelectionRegister register = (SelectionRegister)Activator.CreateInstance(registerType);
+			if (register is IRegisterDialog)
+			{
+				((IRegisterDialog)register).Init(job, factory);
+			}
+			else
+			{
+				Init(register, new object[] { job });
+			}
+			register.ActivateSelectionMode(allowMultiSelect, null);
+			register.ShowDialog(owner);
+			return register;
+		}
+
+		#endregion
+
+		#region Records
+
+		public void ShowRecordDialog(Job job, ArrayList businessObjects, bool isNew)
+		{
+			ShowRecordDialog(job, businessObjects, isNew, false);
+		}
+
+		public void ShowRecordDialog(Job job, ArrayList businessObjects, bool isNew, bool isModal)
+		{
+			ShowRecordDialog(job, businessObjects, null, isModal, isNew, false);
+		}
+
+		/// <summary>Shows the objects in their record dialog.</summary>
+		/// <param name="isNew">The objects were made for the dialog.</param>
+		/// <param name="deleteOnCancel">Cancel removes the new objects.</param>
+		public void ShowRecordDialog(Job job, ArrayList businessObjects, Form owner, bool isModal, bool isNew, bool deleteOnCancel)
+		{
+			if (businessObjects == null || businessObjects.Count == 0)
+			{
+				return;
+			}
+			BusinessObject first = (BusinessObject)businessObjects[0];
+			Type type = first.GetRecordDialogType();
+			if (type == null)
+			{
+				return;
+			}
+			Form dialog = (Form)Activator.CreateInstance(type);
+			RecordDialogController controller = new RecordDialogController(new Job[] { job }, businessObjects, dialog, isNew, deleteOnCancel);
+			((IRecordDialog)dialog).Init(controller);
+			if (isModal)
+			{
+				dialog.ShowDialog(owner ?? ActiveMdiParent);
+				dialog.Dispose();
+			}
+			else
+			{
+				Track(job, dialog);
+				Show(dialog);
+			}
+		}
+
+		#endregion
+
+		#region Other forms
+
+		/// <summary>
+		/// Shows the job's form of the type, made and initialised (Init with the arguments) the first
+		/// time and kept for the next; created tells which.
+		/// </summary>
+		public Form ShowFormAndCache(Job job, Type type, bool isModal, object[] initArguments, out bool created)
+		{
+			Form dialog = FindDialog(job, type);
+			created = dialog == null;
+			if (created)
+			{
+				dialog = (Form)Activator.CreateInstance(type);
+				Init(dialog, initArguments);
+				Track(job, dialog);
+			}
+			if (isModal)
+			{
+				dialog.ShowDialog(ActiveMdiParent);
+			}
+			else
+			{
+				Show(dialog);
+			}
+			return dialog;
+		}
+
+		/// <summary>Closes one of the job's windows.</summary>
+		public void CloseDialog(Job job, Form dialog)
+		{
+			mOpenDialogs.RemoveAll(p => p.Value == dialog);
+			if (!dialog.IsDisposed)
+			{
+				dialog.Close();
+			}
+		}
+
+		#endregion
+
+		private static void Init(Form dialog, object[] arguments)
+		{
+			MethodInfo init = dialog.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+				.FirstOrDefault(m => m.Name == "Init" && m.GetParameters().Length == arguments.Length
+					&& m.GetParameters().Select((p, i) => arguments[i] == null || p.ParameterType.IsInstanceOfType(arguments[i])).All(b => b));
+			if (init != null)
+			{
+				init.Invoke(dialog, arguments);
+			}
+		}
+
+		private Form FindDialog(Job job, Type type)
+		{
+			mOpenDialogs.RemoveAll(p => p.Value.IsDisposed);
+			return mOpenDialogs.Where(p => p.Key == job && p.Value.GetType() == type).Select(p => p.Value).FirstOrDefault();
+		}
+
+		private void Track(Job job, Form dialog)
+		{
+			mOpenDialogs.Add(new KeyValuePair<Job, Form>(job, dialog));
+		}
+
+		private void Show(Form dialog)
+		{
+			if (ActiveMdiParent != null && ActiveMdiParent.IsMdiContainer && !dialog.Modal)
+			{
+				dialog.MdiParent = ActiveMdiParent;
+			}
+			dialog.Show();
+			dialog.Activate();
+		}
+	}
+}

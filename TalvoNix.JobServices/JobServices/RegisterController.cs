@@ -1,0 +1,277 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using TalvoNix.UserInterface;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>
+	/// Shows a factory's objects of a job in a grid: the grid's rows are a BusinessObjectView of
+	/// them (limited to the default filter's parent), its columns are the factory's columns, a Guid
+	/// column referring to another factory gets a look-up of that factory's objects, and the
+	/// changes made in the cells are kept for undo. New objects are made under the record's
+	/// objects (RecordBusinessObjects), or by the window through NewBusinessObjectRequest.
+	/// </summary>
+	public class RegisterController : Controller
+	{
+		public delegate BusinessObject NewBusinessObjectRequestEventHandler(RegisterController controller, BusinessObjectFactory factory, ArrayList defaultParents);
+		public delegate void BusinessObjectReadOnlyHandler(BusinessObject businessObject, ColumnInfo info, ref bool readOnly);
+
+		[NonDisposable]
+		private Form mForm;
+		[NonDisposable]
+		private GridControlEx mGridControl;
+		private BusinessObjectView mView;
+		[NonDisposable]
+		private ArrayList mRecordBusinessObjects;
+		private readonly BusinessObjectFactory[] mFactories;
+		private readonly Dictionary<string, CellComboBoxLookupUserControl> mLookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
+		private BusinessObjectReadOnlyHandler mReadOnlyHandlers;
+
+		/// <summary>Asked for the new object when the user adds one; without a handler the factory makes its default object.</summary>
+		public event NewBusinessObjectRequestEventHandler NewBusinessObjectRequest;
+
+		public RegisterController(Job job, Form form, BusinessObjectFactory factory, GridControlEx gridControl)
+			: this(job, form, new BusinessObjectFactory[] { factory }, gridControl, null, true, null, null)
+		{
+		}
+
+		/// <summary>A register of the first factory's objects; the other factories' objects are their details.</summary>
+		public RegisterController(Job job, Form form, BusinessObjectFactory[] factories, GridControlEx gridControl)
+			: this(job, form, factories, gridControl, null, true, null, null)
+		{
+		}
+
+		public RegisterController(Job job, Form form, BusinessObjectFactory factory, GridControlEx gridControl, ArrayList recordBusinessObjects, bool isRegister)
+			: this(job, form, new BusinessObjectFactory[] { factory }, gridControl, recordBusinessObjects, isRegister, null, null)
+		{
+		}
+
+		public RegisterController(Job job, Form form, BusinessObjectFactory factory, GridControlEx gridControl, ArrayList recordBusinessObjects, bool isRegister,
+			string defaultFilterColumnName, object defaultFilterColumnValue)
+			: this(job, form, new BusinessObjectFactory[] { factory }, gridControl, recordBusinessObjects, isRegister, defaultFilterColumnName, defaultFilterColumnValue)
+		{
+		}
+
+		/// <param name="isRegister">A register window of its own (with saved views) rather than a grid inside a record dialog.</param>
+		public RegisterController(Job job, Form form, BusinessObjectFactory[] factories, GridControlEx gridControl, ArrayList recordBusinessObjects, bool isRegister,
+			string defaultFilterColumnName, object defaultFilterColumnValue)
+			: base(job, factories[0])
+		{
+			mForm = form;
+			mFactories = factories;
+			mGridControl = gridControl;
+			mRecordBusinessObjects = recordBusinessObjects;
+
+			mView = new BusinessObjectView(job, mFactory, false);
+			mView.Controller = this;
+			if (defaultFilterColumnName != null)
+			{
+				mView.SetDefaultFilter(defaultFilterColumnName, defaultFilterColumnValue);
+			}
+
+			mGridControl.AllowSavedViews = isRegister;
+			mGridControl.DataSource = mView;
+			GridViewEx view = mGridControl.PrimaryView;
+			if (view.Columns.Count == 0)
+			{
+				view.PopulateColumns();
+			}
+			SetUpColumns(view);
+			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+			view.ShowingEditor += HandleShowingEditor;
+			view.InitNewRow += HandleInitNewRow;
+
+			SelectionRegister register = form as SelectionRegister;
+			if (register != null)
+			{
+				register.SetGridView(view);
+			}
+		}
+
+		/// <summary>Captions and read-only state from the factory's columns; look-ups for the Guid columns that refer to a factory; keys hidden.</summary>
+		private void SetUpColumns(GridViewEx view)
+		{
+			foreach (GridColumn column in view.Columns.ToList())
+			{
+				ColumnInfo info = mFactory.GetColumnInfo(column.FieldName);
+				if (info == null)
+				{
+					continue;
+				}
+				column.Caption = mFactory.GetCaption(mJob, info.mColumnName);
+				column.OptionsColumn.ReadOnly = info.IsReadOnly(mJob);
+				if (info.IsKeyField)
+				{
+					column.Visible = false;
+				}
+				else if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
+				{
+					RepositoryItemLookUpEdit repositoryItem = new RepositoryItemLookUpEdit();
+					mGridControl.RepositoryItems.Add(repositoryItem);
+					column.ColumnEdit = repositoryItem;
+					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, repositoryItem);
+				}
+			}
+		}
+
+		public GridControlEx GridControl
+		{
+			get { return mGridControl; }
+		}
+
+		/// <summary>The list the grid shows.</summary>
+		public BusinessObjectView View
+		{
+			get { return mView; }
+		}
+
+		/// <summary>The objects of the record dialog the grid is in; new objects are made under them.</summary>
+		public ArrayList RecordBusinessObjects
+		{
+			get { return mRecordBusinessObjects; }
+			set { mRecordBusinessObjects = value; }
+		}
+
+		/// <summary>Whether the grid offers the row where a new object is typed in.</summary>
+		public bool AllowNewItemRow
+		{
+			get { return mGridControl.PrimaryView.OptionsView.NewItemRowPosition != NewItemRowPosition.None; }
+			set { mGridControl.PrimaryView.OptionsView.NewItemRowPosition = value ? NewItemRowPosition.Bottom : NewItemRowPosition.None; }
+		}
+
+		/// <summary>Shows only the objects whose column refers to the object (none for no object).</summary>
+		public void SetDefaultFilter(string columnName, BusinessObject businessObject)
+		{
+			mView.SetDefaultFilter(columnName, businessObject == null ? (object)null : businessObject.UID);
+		}
+
+		public static BusinessObject GetBusinessObjectFromRowHandle(GridViewEx view, int rowHandle)
+		{
+			return view.GetRow(rowHandle) as BusinessObject;
+		}
+
+		/// <summary>The objects of the selected rows.</summary>
+		public ArrayList GetSelectedBusinessObjects()
+		{
+			GridViewEx view = mGridControl.PrimaryView;
+			ArrayList selected = new ArrayList();
+			foreach (int rowHandle in view.GetSelectedRows())
+			{
+				BusinessObject businessObject = GetBusinessObjectFromRowHandle(view, rowHandle);
+				if (businessObject != null)
+				{
+					selected.Add(businessObject);
+				}
+			}
+			return selected;
+		}
+
+		/// <summary>The look-up of a Guid column of the factory's objects in the view.</summary>
+		public BusinessObjectLookUpController GetBoluc(GridView view, BusinessObjectFactory factory, string columnName)
+		{
+			ColumnInfo info = factory.GetColumnInfo(columnName);
+			return info == null ? null : GetBoluc(view, info);
+		}
+
+		public override CellComboBoxLookupUserControl GetBoluc(GridView view, ColumnInfo columnInfo)
+		{
+			CellComboBoxLookupUserControl lookUp;
+			return view == mGridControl.PrimaryView && mLookUps.TryGetValue(columnInfo.mColumnName, out lookUp) ? lookUp : null;
+		}
+
+		/// <summary>Lets the handler make a cell read-only for an object.</summary>
+		public void AddBusinessObjectReadOnlyHandler(BusinessObjectReadOnlyHandler handler)
+		{
+			mReadOnlyHandlers += handler;
+		}
+
+		public void RemoveBusinessObjectReadOnlyHandler(BusinessObjectReadOnlyHandler handler)
+		{
+			mReadOnlyHandlers -= handler;
+		}
+
+		/// <summary>Inserts the objects (a paste or a drop) under the parents, as one change that can be undone.</summary>
+		public ArrayList InsertObjects(ArrayList objects, ArrayList parentObjects, BusinessObjectFactory factory, bool isCopy, bool isPaste, bool isLink)
+		{
+			BusinessObjectFactory.InsertActionFlags action = BusinessObjectFactory.InsertActionFlags.Insert;
+			if (isCopy)
+			{
+				action |= BusinessObjectFactory.InsertActionFlags.Copy;
+			}
+			if (isPaste)
+			{
+				action |= BusinessObjectFactory.InsertActionFlags.Paste;
+			}
+			if (isLink)
+			{
+				action |= BusinessObjectFactory.InsertActionFlags.InsertAsLink;
+			}
+			Job[] jobs = new Job[] { mJob };
+			ArrayList inserted = (ArrayList)BusinessObjectFactory.RequestWork(jobs, factory, "InsertObjects", true, mJob, parentObjects, objects, action, new Hashtable());
+			if (inserted != null && inserted.Count > 0)
+			{
+				HandleUndoRequest(BusinessObjectFactory.GetWorkRequest(jobs, factory, "DeleteBusinessObjects", false, true, false, false, "Undo insert", null, mJob, inserted, false, true));
+			}
+			return inserted;
+		}
+
+		/// <summary>Makes a new object the way the window wants it, else under the record's objects; null when none was made.</summary>
+		public BusinessObject CreateNewBusinessObject()
+		{
+			NewBusinessObjectRequestEventHandler handler = NewBusinessObjectRequest;
+			if (handler != null)
+			{
+				return handler(this, mFactory, mRecordBusinessObjects);
+			}
+			List<BusinessObject> created = mFactory.InsertNewObjects(mJob, mRecordBusinessObjects);
+			if (created == null || created.Count == 0)
+			{
+				return null;
+			}
+			HandleUndoRequest(BusinessObjectFactory.GetWorkRequest(new Job[] { mJob }, mFactory, "DeleteBusinessObjects", false, true, false, false, "Undo new", null, mJob, new ArrayList(created), false, true));
+			return created[0];
+		}
+
+		private void HandleInitNewRow(object sender, DevExpress.XtraGrid.Views.Base.InitNewRowEventArgs e)
+		{
+			CreateNewBusinessObject();
+		}
+
+		private void HandleShowingEditor(object sender, CancelEventArgs e)
+		{
+			GridViewEx view = (GridViewEx)sender;
+			BusinessObject businessObject = GetBusinessObjectFromRowHandle(view, view.FocusedRowHandle);
+			ColumnInfo info = view.FocusedColumn == null ? null : mFactory.GetColumnInfo(view.FocusedColumn.FieldName);
+			if (businessObject == null || info == null)
+			{
+				return;
+			}
+			bool readOnly = businessObject.IsColumnReadOnly(info.mColumnName, InputSource.GuiList);
+			BusinessObjectReadOnlyHandler handlers = mReadOnlyHandlers;
+			if (handlers != null)
+			{
+				handlers(businessObject, info, ref readOnly);
+			}
+			e.Cancel = readOnly;
+		}
+
+		public override void HDDispose()
+		{
+			GridViewEx view = mGridControl.PrimaryView;
+			if (view != null)
+			{
+				view.ShowingEditor -= HandleShowingEditor;
+				view.InitNewRow -= HandleInitNewRow;
+			}
+			mView.Dispose();
+			base.HDDispose();
+		}
+	}
+}
