@@ -31,7 +31,7 @@ namespace TalvoNix.JobServices
 
 		public override string ToString()
 		{
-			return mFactory.MapLocalizedValue("Description", Description, true);
+			return mFactory.MapLocalizedValue("Description", Description, true) ?? Description;
 		}
 	}
 }

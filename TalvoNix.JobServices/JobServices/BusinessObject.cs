@@ -423,7 +423,7 @@ namespace TalvoNix.JobServices
 			object value = info.Property != null && info.Property.CanRead ? info.Property.GetValue(this, null) : mColumnValues[info.mColumnIndex];
 			if (info.Attribute.IsLocalized && value is string)
 			{
-				value = mFactory.MapLocalizedValue(columnName, (string)value, true);
+				value = mFactory.MapLocalizedValue(columnName, (string)value, true) ?? value;
 			}
 			return value;
 		}

@@ -170,7 +170,7 @@ namespace TalvoNix.JobServices
 		private string mTableName;
 		private ColumnInfo[] mColumnInfos = new ColumnInfo[0];
 		private readonly Dictionary<string, ColumnInfo> mColumnInfosByName = new Dictionary<string, ColumnInfo>();
-		private readonly Dictionary<string, string> mEnablingProperties = new Dictionary<string, string>();
+		private readonly Dictionary<string, List<string>> mEnablingDependencies = new Dictionary<string, List<string>>();
 		private readonly Dictionary<string, Dictionary<string, string>> mLocalizedValues = new Dictionary<string, Dictionary<string, string>>();
 		private readonly Dictionary<string, Dictionary<string, string>> mUnlocalizedValues = new Dictionary<string, Dictionary<string, string>>();
 		private PropertyDescriptorCollection mPropertyDescriptors;
@@ -350,22 +350,21 @@ namespace TalvoNix.JobServices
 			return info == null ? columnName : info.Caption;
 		}
 
-		/// <summary>Makes each listed column enabled only while the enabling property is true.</summary>
+		/// <summary>Whether the listed columns can be changed depends on the property: its change is reported as a change of them too.</summary>
 		protected void AddEnablingDependency(string enablingProperty, params string[] columnNames)
 		{
-			foreach (string columnName in columnNames)
+			List<string> dependents;
+			if (!mEnablingDependencies.TryGetValue(enablingProperty, out dependents))
 			{
-				mEnablingProperties[columnName] = enablingProperty;
+				dependents = new List<string>();
+				mEnablingDependencies[enablingProperty] = dependents;
 			}
+			dependents.AddRange(columnNames);
 		}
 
+		/// <summary>The property that must be true for the column to be changed (the column's EnablingProperty), or null.</summary>
 		public string GetEnablingProperty(string columnName)
 		{
-			string enablingProperty;
-			if (mEnablingProperties.TryGetValue(columnName, out enablingProperty))
-			{
-				return enablingProperty;
-			}
 			ColumnInfo info = GetColumnInfo(columnName);
 			return info == null ? null : info.Attribute.EnablingProperty;
 		}
@@ -396,7 +395,7 @@ namespace TalvoNix.JobServices
 			}
 		}
 
-		/// <summary>Maps a stored value to its shown text (toLocalized) or back; unknown values pass unchanged.</summary>
+		/// <summary>Maps a stored value to its shown text (toLocalized) or back; null for a value that has no mapping (no reserved word).</summary>
 		public string MapLocalizedValue(string columnName, string value, bool toLocalized)
 		{
 			Dictionary<string, Dictionary<string, string>> maps = toLocalized ? mLocalizedValues : mUnlocalizedValues;
@@ -406,7 +405,7 @@ namespace TalvoNix.JobServices
 			{
 				return mapped;
 			}
-			return value;
+			return null;
 		}
 
 		/// <summary>The values offered for a column, or null when any value may be typed.</summary>
@@ -1352,6 +1351,15 @@ namespace TalvoNix.JobServices
 			lock (cache)
 			{
 				cache.PendingChanges.AddUpdate(businessObject, columnName, oldValue, newValue);
+				List<string> dependents;
+				if (mEnablingDependencies.TryGetValue(columnName, out dependents))
+				{
+					foreach (string dependent in dependents)
+					{
+						object value = businessObject.GetDisplayColumnValue(dependent);
+						cache.PendingChanges.AddUpdate(businessObject, dependent, value, value);
+					}
+				}
 			}
 			if (cache.BatchDepth == 0)
 			{
@@ -1457,7 +1465,7 @@ namespace TalvoNix.JobServices
 						continue;
 					}
 					object value = change.mProposedValue;
-					TalvoNix.UserInterface.ValidationResult validation = null;
+					TalvoNix.UserInterface.ValidationResult validation = new TalvoNix.UserInterface.ValidationResult();
 					if (!businessObject.PreProcessDataColumnEvent(request.mColumnName, inputSource, ref value, ref validation))
 					{
 						if (validation != null && validation.ContainsErrors)

@@ -77,13 +77,9 @@ namespace TalvoNix.JobServices
 			}
 
 			mGridControl.AllowSavedViews = isRegister;
-			mGridControl.DataSource = mView;
 			GridViewEx view = mGridControl.PrimaryView;
-			if (view.Columns.Count == 0)
-			{
-				view.PopulateColumns();
-			}
-			SetUpColumns(view);
+			AddColumns(view);
+			mGridControl.DataSource = mView;
 			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
 			view.ShowingEditor += HandleShowingEditor;
 			view.InitNewRow += HandleInitNewRow;
@@ -95,29 +91,26 @@ namespace TalvoNix.JobServices
 			}
 		}
 
-		/// <summary>Captions and read-only state from the factory's columns; look-ups for the Guid columns that refer to a factory; keys hidden.</summary>
-		private void SetUpColumns(GridViewEx view)
+		/// <summary>
+		/// A grid column for each of the factory's columns: the human-readable ones shown in their
+		/// order, with their captions and read-only state; a Guid column that refers to a factory
+		/// gets a look-up of that factory's objects.
+		/// </summary>
+		private void AddColumns(GridViewEx view)
 		{
-			foreach (GridColumn column in view.Columns.ToList())
+			int visibleIndex = 0;
+			foreach (ColumnInfo info in mFactory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
 			{
-				ColumnInfo info = mFactory.GetColumnInfo(column.FieldName);
-				if (info == null)
+				RepositoryItemLookUpEdit lookUpItem = null;
+				if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
 				{
-					continue;
+					lookUpItem = new RepositoryItemLookUpEdit();
+					mGridControl.RepositoryItems.Add(lookUpItem);
+					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
 				}
-				column.Caption = mFactory.GetCaption(mJob, info.mColumnName);
+				bool visible = info.IsHumanReadable && !info.IsKeyField;
+				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, mFactory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, lookUpItem, visible);
 				column.OptionsColumn.ReadOnly = info.IsReadOnly(mJob);
-				if (info.IsKeyField)
-				{
-					column.Visible = false;
-				}
-				else if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
-				{
-					RepositoryItemLookUpEdit repositoryItem = new RepositoryItemLookUpEdit();
-					mGridControl.RepositoryItems.Add(repositoryItem);
-					column.ColumnEdit = repositoryItem;
-					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, repositoryItem);
-				}
 			}
 		}
 
