@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.UserInterface;
-using TalvoNix.Utils;
 
 namespace TalvoNix.QuoteServices.GUI
 {
