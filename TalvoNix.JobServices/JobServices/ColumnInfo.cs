@@ -26,7 +26,6 @@ namespace TalvoNix.JobServices
 		private DatabaseColumnAttribute mAttribute;
 		private ViewDependentColumnAttribute mViewDependentAttribute;
 		private float mHumanReadableIndex;
-		private string mCaption;
 
 		internal ColumnInfo(BusinessObjectFactory factory, PropertyInfo property, DatabaseColumnAttribute attribute, ViewDependentColumnAttribute viewDependentAttribute, int columnIndex)
 		{
@@ -126,11 +125,10 @@ namespace TalvoNix.JobServices
 		/// <summary>The text look-up lists show for no value.</summary>
 		public string LookupNullString { get; set; }
 
-		/// <summary>The caption shown for the column.</summary>
+		/// <summary>The caption shown for the column: the user's custom title, else the default caption of the table's column.</summary>
 		public string Caption
 		{
-			get { return mCaption ?? mColumnName; }
-			set { mCaption = value; }
+			get { return ColumnCaptionManager.GetColumnCaption(mFactory.TableName, mColumnName, true); }
 		}
 
 		/// <summary>The caption without access-key markers and line breaks.</summary>

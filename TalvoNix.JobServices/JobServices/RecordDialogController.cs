@@ -132,11 +132,7 @@ namespace TalvoNix.JobServices
 			ColumnInfo info = mFactory.GetColumnInfo(propertyName);
 			if (label != null && info != null)
 			{
-				string caption = mFactory.GetCaption(Job, propertyName);
-				if (caption != propertyName)
-				{
-					label.Text = caption;
-				}
+				label.Text = mFactory.GetCaption(Job, propertyName);
 			}
 			if (control is LookUpEdit && info != null && info.ReferencedFactory != null)
 			{
