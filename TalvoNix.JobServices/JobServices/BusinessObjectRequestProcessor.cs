@@ -23,6 +23,8 @@ namespace TalvoNix.JobServices
 		private static Stack<IRequest> tRequests;
 		[ThreadStatic]
 		private static int tLockDepth;
+		[ThreadStatic]
+		private static Queue<System.Action> tAfterRequest;
 
 		/// <summary>The request being run on this thread, or null.</summary>
 		public static IRequest CurrentRequest
@@ -67,6 +69,28 @@ namespace TalvoNix.JobServices
 		{
 			tLockDepth--;
 			Monitor.Exit(mLock);
+			while (tLockDepth == 0 && tAfterRequest != null && tAfterRequest.Count > 0)
+			{
+				tAfterRequest.Dequeue()();
+			}
+		}
+
+		/// <summary>
+		/// Runs the action where the program's windows may react to changes: at once outside the
+		/// business-object thread, else when the outermost request there has finished.
+		/// </summary>
+		public static void InvokeAfterRequest(System.Action action)
+		{
+			if (tLockDepth == 0)
+			{
+				action();
+				return;
+			}
+			if (tAfterRequest == null)
+			{
+				tAfterRequest = new Queue<System.Action>();
+			}
+			tAfterRequest.Enqueue(action);
 		}
 
 		internal static void AddUndoRequest(Guid requestUid, IRequest undoRequest)
@@ -143,7 +167,9 @@ namespace TalvoNix.JobServices
 				MethodInfo method = current.GetMethods(flags | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == methodName && Accepts(m.GetParameters(), args));
 				if (method != null)
 				{
-					return method.Invoke(method.IsStatic ? null : instance, args);
+					ParameterInfo[] parameters = method.GetParameters();
+					object[] values = args.Select((a, i) => IsNullOfType(a, parameters[i].ParameterType) ? null : a).ToArray();
+					return method.Invoke(method.IsStatic ? null : instance, values);
 				}
 			}
 			PropertyInfo property = type.GetProperty(methodName, flags);
@@ -169,12 +195,19 @@ namespace TalvoNix.JobServices
 				{
 					type = type.GetElementType();
 				}
-				if (args[i] == null ? type.IsValueType && Nullable.GetUnderlyingType(type) == null : !type.IsInstanceOfType(args[i]))
+				if (args[i] == null || IsNullOfType(args[i], type) ? type.IsValueType && Nullable.GetUnderlyingType(type) == null : !type.IsInstanceOfType(args[i]))
 				{
 					return false;
 				}
 			}
 			return true;
+		}
+
+		/// <summary>A Type given for a parameter of that type (not of type Type) stands for a null of it, so a null can pick its overload.</summary>
+		private static bool IsNullOfType(object arg, Type parameterType)
+		{
+			Type type = arg as Type;
+			return type != null && !parameterType.IsInstanceOfType(arg) && parameterType.IsAssignableFrom(type);
 		}
 
 		/// <summary>The program's own end of the server connection while no server is connected.</summary>
