@@ -86,11 +86,17 @@ namespace TalvoNix.MainInterface
 			{
 				AddAction("AccruedCategory" + category, accruedCosts, InterfaceFlags.Menu);
 			}
+			Action custom = AddAction("grpCustom", null, InterfaceFlags.Menu);
+			AddAction("Settings", custom, InterfaceFlags.Menu);
+			AddAction("Customize", custom, InterfaceFlags.Menu);
+			Action savedViews = AddAction("SavedViews", null, InterfaceFlags.Menu);
+			AddAction("LoadSavedViews", savedViews, InterfaceFlags.Menu);
+			AddAction("SaveSavedViews", savedViews, InterfaceFlags.Menu);
 
 			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
 			{
 				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
-				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap,
+				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap, custom, savedViews,
 			};
 			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));
 		}

@@ -558,10 +558,12 @@ namespace DevExpress.XtraBars.Ribbon
 			}
 		}
 
+		/// <summary>A ribbon with no pages and no application button (a dialog's) takes no room.</summary>
 		private void UpdateHeight()
 		{
 			bool headers = mShowPageHeadersMode != ShowPageHeadersMode.Hide;
-			Height = mMinimized ? (headers ? 26 : 0) : 116;
+			bool empty = mTabs.TabPages.Count == 0 && (ShowApplicationButton != DefaultBoolean.True || ApplicationButtonDropDownControl == null);
+			Height = empty ? 0 : mMinimized ? (headers ? 26 : 0) : 116;
 		}
 
 		public RibbonPage SelectedPage
@@ -629,6 +631,7 @@ namespace DevExpress.XtraBars.Ribbon
 				mTabs.ResumeLayout();
 			}
 			if (selected != null) SelectedPage = selected;
+			UpdateHeight();
 		}
 
 		public void MergeRibbon(RibbonControl ribbon) => MergeRibbon(ribbon, DefaultBoolean.Default);
