@@ -31,17 +31,24 @@ namespace TalvoNix.MainInterface
 
 		/// <summary>
 		/// Sets the program going up to its main window: the log, the database server (the BidMaster
-		/// connection string of the settings file), the user's configuration kept there, the main window's
-		/// actions, the business factories and the ribbon customization; then creates the main window.
+		/// connection string of the settings file) and its lost-connection dialog, the user's configuration kept there, the main window's
+		/// actions, the business factories and the ribbon customization (which the ribbons offer on a right
+		/// click); then creates the main window.
 		/// </summary>
 		public static frmMainDialog Start(string connectionString)
 		{
 			LogManager.Initialize(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TalvoNix", "Estimate", "Estimate.log"), Level.Info);
 			DataAccessManager.Initialize(connectionString);
+			// A lost connection shows the lost-connection dialog while it is tried again.
+			DataAccessManager.ConnectionLost -= ConnectionStatusForm.ShowStatus;
+			DataAccessManager.ConnectionLost += ConnectionStatusForm.ShowStatus;
+			DataAccessManager.ConnectionRestored -= ConnectionStatusForm.HideStatus;
+			DataAccessManager.ConnectionRestored += ConnectionStatusForm.HideStatus;
 			AppConfiguration.Initialize(new DbAppConfigProvider());
 			RegisterActions();
 			JobServicesInitializer.Initialize();
 			ResultModelCreatorEx.InitStatic();
+			HDBaseForm.RibbonCustomizationEnabled = true;
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
@@ -57,8 +64,9 @@ namespace TalvoNix.MainInterface
 		}
 
 		/// <summary>
-		/// The main window's commands (those frmMainForm takes from its action manager), its ribbon (the File
-		/// menu on the application button, the tools on the Tools page) and its security destination.
+		/// The main window's commands (those frmMainForm takes from its action manager and the shell's: settings,
+		/// customize, load and save saved views), its ribbon (the File menu on the application button, the tools
+		/// on the Tools page) and its security destination.
 		/// </summary>
 		private static void RegisterActions()
 		{

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Threading;
 using TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.DataAccess
@@ -17,6 +18,19 @@ namespace TalvoNix.DataAccess
     {
         static string mConnectionString;
         static volatile bool mIsConnectionLost;
+
+        /// <summary>How long a lost connection waits between attempts to connect again, in milliseconds.</summary>
+        const int ReconnectInterval = 1000;
+
+        /// <summary>
+        /// Asked, while the server cannot be reached after it could, whether to try again (the time since the
+        /// connection was lost in milliseconds); the user interface shows the lost-connection dialog
+        /// (ConnectionStatusForm.ShowStatus). Without a handler a lost connection fails at once.
+        /// </summary>
+        public static event ConnectionLostHandler ConnectionLost;
+
+        /// <summary>Told when a lost connection is made again (ConnectionStatusForm.HideStatus).</summary>
+        public static event Action ConnectionRestored;
 
         /// <summary>
         /// Points the program at its SQL Server. The connection string names the server
@@ -92,13 +106,51 @@ namespace TalvoNix.DataAccess
             {
                 connection.Dispose();
                 // 4060: the server answered but has no such database.
-                if (ex.Number != 4060)
+                if (ex.Number == 4060)
                 {
-                    mIsConnectionLost = true;
+                    throw;
                 }
-                throw;
+                bool wasLost = mIsConnectionLost;
+                mIsConnectionLost = true;
+                if (wasLost || ConnectionLost == null)
+                {
+                    throw;
+                }
+                return Reconnect(builder.ConnectionString, ex);
             }
             return connection;
+        }
+
+        /// <summary>
+        /// Tries to connect again, as long as ConnectionLost answers to retry; the last failure reaches the
+        /// caller when it answers not to.
+        /// </summary>
+        static SqlConnection Reconnect(string connectionString, SqlException error)
+        {
+            DateTime lostAt = DateTime.Now;
+            while (true)
+            {
+                bool retry = false;
+                ConnectionLost?.Invoke((int)(DateTime.Now - lostAt).TotalMilliseconds, out retry);
+                if (!retry)
+                {
+                    ExceptionDispatchInfo.Capture(error).Throw();
+                }
+                Thread.Sleep(ReconnectInterval);
+                SqlConnection connection = new SqlConnection(connectionString);
+                try
+                {
+                    connection.Open();
+                    mIsConnectionLost = false;
+                    ConnectionRestored?.Invoke();
+                    return connection;
+                }
+                catch (SqlException ex)
+                {
+                    connection.Dispose();
+                    error = ex;
+                }
+            }
         }
 
         public static SqlCommand CreateSqlCommand()

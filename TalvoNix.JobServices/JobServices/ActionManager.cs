@@ -75,6 +75,7 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		/// <summary>Adds the consumers' actions, then gives the ribbon the user's layout of it for this kind of form.</summary>
 		public void CreateInterface()
 		{
 			mIsInterfaceCreated = true;
@@ -83,6 +84,7 @@ namespace TalvoNix.JobServices
 				AddActions(consumer.GetType());
 			}
 			UpdateActionAvailability();
+			mForm.RibbonEx?.InitSettings(mForm.GetType().Name);
 		}
 
 		/// <summary>

@@ -6,8 +6,9 @@
 // buttons. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
 // there until unmerged). The dock manager adds panels to its form's edges (or floating forms) that host
 // controls, and saves and restores which panels are shown where as XML. The customization model is
-// saved and read with the XML serializer. View infos and painters exist for the program's overrides
-// and draw nothing.
+// saved and read with the XML serializer. A ribbon that allows customization offers "Customize the Ribbon..." on a
+// right click; its form lists the pages, groups and items with a check box each, and the unchecked ones are hidden.
+// View infos and painters exist for the program's overrides and draw nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -461,6 +462,7 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonControl : Control, ISupportInitialize
 	{
 		private readonly TabControl mTabs = new TabControl { Dock = DockStyle.Fill };
+		private readonly ContextMenuStrip mCustomizationMenu = new ContextMenuStrip();
 		private readonly Button mApplicationButton = new Button { Dock = DockStyle.Left, Width = 64, Visible = false, FlatStyle = FlatStyle.Flat, BackColor = Color.FromArgb(43, 87, 154), ForeColor = Color.White };
 		private ToolStripDropDown mApplicationMenu;
 		private readonly List<RibbonPage> mMergedPages = new List<RibbonPage>();
@@ -480,6 +482,9 @@ namespace DevExpress.XtraBars.Ribbon
 			ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem" };
 			SearchEditItem = new BarButtonItem { Name = "SearchEditItem" };
 			mTabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+			mCustomizationMenu.Items.Add("Customize the Ribbon...", null, (s, e) => ShowCustomizationForm());
+			mCustomizationMenu.Opening += (s, e) => e.Cancel = !ShowCustomizationOption;
+			mTabs.ContextMenuStrip = mCustomizationMenu;
 			Controls.Add(mTabs);
 			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
 			Controls.Add(mApplicationButton);
@@ -606,7 +611,7 @@ namespace DevExpress.XtraBars.Ribbon
 				foreach (var page in Pages.Concat(mMergedPages).Concat(PageCategories.SelectMany(c => c.Pages)).Where(p => p.Visible))
 				{
 					var tab = new TabPage(page.Text ?? page.Name) { Tag = page };
-					var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+					var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
 					foreach (var group in page.Groups.Where(g => g.Visible))
 					{
 						if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -672,9 +677,22 @@ namespace DevExpress.XtraBars.Ribbon
 		/// <summary>Opens the customization form (raises the overridable OnCustomizeRibbon).</summary>
 		public void ShowCustomizationForm() => OnCustomizeRibbon();
 
+		/// <summary>Shows the pages, groups and item links the model does not hide, then its quick access settings.</summary>
 		protected virtual void ApplyCustomizationSettings(Customization.RibbonCustomizationModel model)
 		{
-			if (model?.CommonSettings == null) return;
+			if (model == null) return;
+			var hidden = new HashSet<string>(model.HiddenElements ?? new List<string>());
+			foreach (var page in Pages)
+			{
+				page.Visible = !hidden.Contains(page.Name);
+				foreach (var group in page.Groups)
+				{
+					group.Visible = !hidden.Contains(page.Name + "/" + group.Name);
+					foreach (var link in group.ItemLinks) link.Visible = !hidden.Contains(page.Name + "/" + group.Name + "/" + link.Item.Name);
+				}
+			}
+			RefreshDisplay();
+			if (model.CommonSettings == null) return;
 			foreach (var setting in model.CommonSettings.QuickAccessItemSettings)
 			{
 				var link = Toolbar.ItemLinks.FirstOrDefault(l => l.Item.Name == setting.BarItemName);
@@ -686,11 +704,11 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 		}
 
-		/// <summary>Applies settings saved as XML by the customization form.</summary>
-		public void ImportSettingsFromXMLCore(string xml)
+		/// <summary>Applies settings saved as an XML file (a model written by the XML serializer).</summary>
+		public void ImportSettingsFromXMLCore(string path)
 		{
 			var model = new Customization.RibbonCustomizationModel();
-			using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+			using (var stream = File.OpenRead(path))
 			{
 				new Utils.Serializing.XmlXtraSerializer().DeserializeObject(model, stream, "Ribbon");
 			}
@@ -835,7 +853,7 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonCustomizationUserControl : UserControl
 	{
 		public Customization.RunTimeRibbonTreeView LeftTreeView { get; } = new Customization.RunTimeRibbonTreeView { Dock = DockStyle.Fill };
-		public Customization.RunTimeRibbonTreeView RightTreeView { get; } = new Customization.RunTimeRibbonTreeView { Dock = DockStyle.Fill };
+		public Customization.RunTimeRibbonTreeView RightTreeView { get; } = new Customization.RunTimeRibbonTreeView { Dock = DockStyle.Fill, CheckBoxes = true };
 		public Customization.RunTimeRibbonTreeView TreeView => RightTreeView;
 
 		public RibbonCustomizationUserControl()
@@ -1064,6 +1082,8 @@ namespace DevExpress.XtraBars.Ribbon.Customization
 
 		public RibbonControl Ribbon { get; }
 		public RibbonCommonSettings CommonSettings { get; set; } = new RibbonCommonSettings();
+		/// <summary>The pages, groups and item links the user hid, named page, page/group and page/group/item.</summary>
+		public List<string> HiddenElements { get; set; } = new List<string>();
 	}
 
 	/// <summary>The tree of pages, groups and items the customization form edits.</summary>
@@ -1080,18 +1100,36 @@ namespace DevExpress.XtraBars.Ribbon.Customization
 			if (Ribbon == null) return;
 			foreach (var page in Ribbon.Pages)
 			{
-				var pageNode = AddNode(Nodes, page.Text ?? page.Name, new RibbonPageInfo(page));
+				var pageNode = AddNode(Nodes, page.Text ?? page.Name, new RibbonPageInfo(page), page.Name, page.Visible);
 				foreach (var group in page.Groups)
 				{
-					var groupNode = AddNode(pageNode.Nodes, group.Text ?? group.Name, null);
-					foreach (var link in group.ItemLinks) AddNode(groupNode.Nodes, link.Item.Caption, new RibbonItemLinkInfo(link));
+					var groupNode = AddNode(pageNode.Nodes, group.Text ?? group.Name, null, page.Name + "/" + group.Name, group.Visible);
+					foreach (var link in group.ItemLinks) AddNode(groupNode.Nodes, link.Item.Caption, new RibbonItemLinkInfo(link), groupNode.Name + "/" + link.Item.Name, link.Visible);
 				}
+			}
+			ExpandAll();
+		}
+
+		/// <summary>The names of the elements whose boxes are not checked.</summary>
+		public List<string> GetHiddenElements()
+		{
+			var hidden = new List<string>();
+			CollectHidden(Nodes, hidden);
+			return hidden;
+		}
+
+		private static void CollectHidden(TreeNodeCollection nodes, List<string> hidden)
+		{
+			foreach (TreeNode node in nodes)
+			{
+				if (!node.Checked) hidden.Add(node.Name);
+				CollectHidden(node.Nodes, hidden);
 			}
 		}
 
-		private TreeNode AddNode(TreeNodeCollection nodes, string text, object tag)
+		private TreeNode AddNode(TreeNodeCollection nodes, string text, object tag, string name, bool visible)
 		{
-			var node = new TreeNode(text) { Tag = tag };
+			var node = new TreeNode(text) { Tag = tag, Name = name, Checked = visible };
 			var e = new TreeViewGetNodeEditTextEventArgs(node, text);
 			GetNodeDrawText?.Invoke(this, e);
 			node.Text = e.Text;
@@ -1112,6 +1150,7 @@ namespace DevExpress.XtraBars.Ribbon.Customization
 		public RibbonCustomizationModel Create(RunTimeRibbonTreeView tree, RibbonControl control)
 		{
 			var model = new RibbonCustomizationModel();
+			if (tree != null) model.HiddenElements = tree.GetHiddenElements();
 			CreateCommonSettings(control, model);
 			return model;
 		}

@@ -1081,10 +1081,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 				}
 				control.Model.DefaultProperty = defaultColumn == null ? null : DataController.Columns[defaultColumn.FieldName]?.PropertyDescriptor;
 				control.FilterCriteria = defaultColumn == null ? ActiveFilterCriteria : defaultColumn.FilterInfo.FilterCriteria;
-				var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+				// OK and Cancel on the right of the button bar (the program adds its own buttons on the left).
+				var buttons = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+				var ok = new SimpleButton { Name = "sbOK", Text = "OK", DialogResult = DialogResult.OK, Size = new Size(75, 24), Location = new Point(310, 6), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+				var cancel = new SimpleButton { Name = "sbCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Size = new Size(75, 24), Location = new Point(391, 6), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+				buttons.Controls.Add(ok);
+				buttons.Controls.Add(cancel);
 				form.Controls.Add(control);
-				form.Controls.Add(ok);
+				form.Controls.Add(buttons);
 				form.AcceptButton = ok;
+				form.CancelButton = cancel;
 				var args = new FilterControlEventArgs(control, form);
 				FilterEditorCreated?.Invoke(this, args);
 				if (!args.ShowFilterEditor) return;
