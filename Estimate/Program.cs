@@ -31,9 +31,9 @@ namespace TalvoNix.MainInterface
 
 		/// <summary>
 		/// Sets the program going up to its main window: the log, the database server (the BidMaster
-		/// connection string of the settings file) and its lost-connection dialog, the user's configuration kept there, the main window's
-		/// actions, the business factories and the ribbon customization (which the ribbons offer on a right
-		/// click); then creates the main window.
+		/// connection string of the settings file) and its lost-connection dialog, the user's configuration
+		/// kept there, the table of custom captions, the main window's actions, the business factories and the
+		/// ribbon customization (which the ribbons offer on a right click); then creates the main window.
 		/// </summary>
 		public static frmMainDialog Start(string connectionString)
 		{
@@ -45,6 +45,7 @@ namespace TalvoNix.MainInterface
 			DataAccessManager.ConnectionRestored -= ConnectionStatusForm.HideStatus;
 			DataAccessManager.ConnectionRestored += ConnectionStatusForm.HideStatus;
 			AppConfiguration.Initialize(new DbAppConfigProvider());
+			ColumnCaptionManager.Init();
 			RegisterActions();
 			JobServicesInitializer.Initialize();
 			ResultModelCreatorEx.InitStatic();

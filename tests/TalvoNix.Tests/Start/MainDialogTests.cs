@@ -43,7 +43,7 @@ namespace TalvoNix.Tests.Start
             frmMainDialog dialog = StartAndShow();
             Assert.Equal("TalvoNix Estimate", dialog.Text);
             Assert.Equal(new[] { "Tools" }, dialog.Ribbon.Pages.Select(p => p.Text));
-            Assert.Equal(new[] { "Block Select", "Window", "Help Data Map" },
+            Assert.Equal(new[] { "Block Select", "Window", "Help Data Map", "Settings", "Customize", "Load", "Save" },
                 dialog.Ribbon.Pages["rpTools"].Groups.SelectMany(g => g.ItemLinks).Select(l => l.Item.Caption));
             Assert.Equal("File", dialog.Ribbon.ApplicationButtonText);
             var fileMenu = (BackstageViewControl)dialog.Ribbon.ApplicationButtonDropDownControl;
