@@ -313,6 +313,9 @@ namespace TalvoNix.UserInterface
 		/// <summary>The cursor over a selected block that can be dragged.</summary>
 		public Cursor MoveBlock => Cursors.SizeAll;
 
+		/// <summary>The cursor while a dragged object would be copied in under the row it is over.</summary>
+		public Cursor CopySubordinate => Cursors.UpArrow;
+
 		public event EventHandler FocusedCellChanged;
 
 		public void OnFocusedCellChanged(GridViewEx view)

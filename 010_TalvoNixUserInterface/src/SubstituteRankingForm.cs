@@ -17,7 +17,8 @@ namespace TalvoNix.UserInterface
 
 		public SubstituteRankingForm()
 		{
-			listRank = new ListBox { Location = new Point(12, 12), Size = new Size(220, 120), IntegralHeight = false, Name = "listRank" };
+			listRank = new ListBox { Location = new Point(12, 12), Size = new Size(220, 120), IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed, Name = "listRank" };
+			listRank.DrawItem += HandleDrawItem;
 			btnUp = new Button { Location = new Point(240, 12), Size = new Size(75, 23), Text = "Up", Name = "btnUp" };
 			btnDown = new Button { Location = new Point(240, 41), Size = new Size(75, 23), Text = "Down", Name = "btnDown" };
 			btnOk = new Button { Location = new Point(159, 144), Size = new Size(75, 23), Text = DefaultActionCaptions.HDYesNoForm_Ok, DialogResult = DialogResult.OK, Name = "btnOk" };
@@ -33,6 +34,31 @@ namespace TalvoNix.UserInterface
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
 			Name = "SubstituteRankingForm";
+		}
+
+		/// <summary>Each item's text, after a square of its colour when it has one.</summary>
+		private void HandleDrawItem(object sender, DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index < 0)
+			{
+				return;
+			}
+			object item = listRank.Items[e.Index];
+			Rectangle textBounds = e.Bounds;
+			ColorIndicatorListBoxItem colorItem = item as ColorIndicatorListBoxItem;
+			if (colorItem != null && !colorItem.Color.IsEmpty)
+			{
+				Rectangle square = new Rectangle(e.Bounds.X + 2, e.Bounds.Y + 2, e.Bounds.Height - 4, e.Bounds.Height - 4);
+				using (Brush brush = new SolidBrush(colorItem.Color))
+				{
+					e.Graphics.FillRectangle(brush, square);
+				}
+				e.Graphics.DrawRectangle(SystemPens.WindowText, square);
+				textBounds = new Rectangle(square.Right + 4, e.Bounds.Y, e.Bounds.Width - square.Width - 6, e.Bounds.Height);
+			}
+			TextRenderer.DrawText(e.Graphics, item.ToString(), e.Font, textBounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+			e.DrawFocusRectangle();
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 
 namespace TalvoNix.DataAccess
@@ -78,6 +79,8 @@ namespace TalvoNix.DataAccess
 		private OperatorType mOpType;
 		private BooleanType mBooleanOp;
 		private object mFilterValue;
+		[OptionalField]
+		private bool mIsLiteral;
 
 		public Condition()
 		{
@@ -113,6 +116,13 @@ namespace TalvoNix.DataAccess
 		{
 			get { return mFilterValue; }
 			set { mFilterValue = value; }
+		}
+
+		/// <summary>The value is matched as it is: Like and Not Like take no wildcards from it.</summary>
+		public bool IsLiteral
+		{
+			get { return mIsLiteral; }
+			set { mIsLiteral = value; }
 		}
 
 		public object Clone()
@@ -296,9 +306,9 @@ namespace TalvoNix.DataAccess
 				case OperatorType.NotContains:
 					return text.IndexOf(pattern, StringComparison.CurrentCultureIgnoreCase) < 0;
 				case OperatorType.Like:
-					return IsLike(text, pattern);
+					return mIsLiteral ? string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : IsLike(text, pattern);
 				default:
-					return !IsLike(text, pattern);
+					return mIsLiteral ? !string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : !IsLike(text, pattern);
 			}
 		}
 

@@ -64,14 +64,16 @@ namespace TalvoNix.DataAccess
 			mConditions.Add(condition);
 		}
 
-		public void AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
+		public Condition AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
 		{
-			AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
+			return AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
 		}
 
-		public void AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
+		public Condition AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
 		{
-			mConditions.Add(new Condition(fieldName, opType, booleanOp, filterValue));
+			Condition condition = new Condition(fieldName, opType, booleanOp, filterValue);
+			mConditions.Add(condition);
+			return condition;
 		}
 
 		public void AddFilter(Filter filter)
@@ -263,8 +265,8 @@ namespace TalvoNix.DataAccess
 				case Condition.OperatorType.LessOrEqual: return column + " <= " + Literal(value);
 				case Condition.OperatorType.Greater: return column + " > " + Literal(value);
 				case Condition.OperatorType.GreaterOrEqual: return column + " >= " + Literal(value);
-				case Condition.OperatorType.Like: return column + " LIKE '" + text + "'";
-				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + text + "'";
+				case Condition.OperatorType.Like: return column + " LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
+				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
 				case Condition.OperatorType.StartsWith: return column + " LIKE '" + pattern + "%'";
 				case Condition.OperatorType.EndsWith: return column + " LIKE '%" + pattern + "'";
 				case Condition.OperatorType.Contains: return column + " LIKE '%" + pattern + "%'";

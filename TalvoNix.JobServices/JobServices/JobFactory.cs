@@ -65,6 +65,18 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		/// <summary>The jobs that are loaded.</summary>
+		public Job[] LoadedJobs
+		{
+			get
+			{
+				lock (mJobs)
+				{
+					return mJobs.Values.Where(j => j.IsLoaded).ToArray();
+				}
+			}
+		}
+
 		/// <summary>Whether the job with the code is loaded.</summary>
 		public bool IsLoaded(string code)
 		{

@@ -55,6 +55,11 @@ namespace TalvoNix.JobServices
 			set { SetColumnValueDirect("QuoteGroupUID", value); }
 		}
 
+		public QuoteGroupTag QuoteGroup
+		{
+			get { return QuoteGroupTagFactory.GetFactory().GetQuoteGroupTag(mJob, QuoteGroupUID); }
+		}
+
 		[DatabaseColumn("IsSuspendedInQuotes", SqlDbType.Bit, 1)]
 		public bool IsSuspendedInQuotes
 		{

@@ -55,9 +55,18 @@ namespace TalvoNix.ResourceServices
 			get { return !IsZero(UtilizationCount); }
 		}
 
-		public QuoteGroupTag QuoteGroup
+		/// <summary>The kind of resource.</summary>
+		[DatabaseColumn("ResourceType", SqlDbType.Int, 4)]
+		public int ResourceType
 		{
-			get { return QuoteGroupTagFactory.GetFactory().GetQuoteGroupTag(mJob, QuoteGroupUID); }
+			get { return GetColumnInt("ResourceType"); }
+			set { SetColumnValueDirect("ResourceType", value); }
+		}
+
+		/// <summary>The kind of resource as it is shown.</summary>
+		public string ResourceTypeString
+		{
+			get { return GetColumnValueText("ResourceType"); }
 		}
 	}
 }

@@ -32,6 +32,15 @@ namespace DevExpress.Data
 
 	public delegate void OperationCompleted(object arguments);
 
+	/// <summary>A list whose rows have detail lists (the grid's master-detail levels).</summary>
+	public interface IRelationList
+	{
+		int RelationCount { get; }
+		string GetRelationName(int index, int relationIndex);
+		bool IsMasterRowEmpty(int index, int relationIndex);
+		IList GetDetailList(int index, int relationIndex);
+	}
+
 	/// <summary>A column of the bound list, as the controller reads it.</summary>
 	public class DataColumnInfo
 	{

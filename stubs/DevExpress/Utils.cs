@@ -147,6 +147,14 @@ namespace DevExpress.Utils
 			Options.UseTextOptions = source.Options.UseTextOptions;
 		}
 
+		/// <summary>A copy that can be changed without changing this appearance.</summary>
+		public object Clone()
+		{
+			AppearanceObject clone = (AppearanceObject)Activator.CreateInstance(GetType());
+			clone.Assign(this);
+			return clone;
+		}
+
 		/// <summary>Takes over what the other appearance sets and this one does not.</summary>
 		public void Combine(AppearanceObject other)
 		{

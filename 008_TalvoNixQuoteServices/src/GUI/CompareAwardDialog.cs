@@ -19,7 +19,6 @@ using TalvoNix.ResourceServices;
 using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
 using Action = TalvoNix.SecurityServices.Action;
-using ListControl = TalvoNix.UserInterface.ListControl;
 using TalvoNix.UtilityServices.Configuration;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Columns;

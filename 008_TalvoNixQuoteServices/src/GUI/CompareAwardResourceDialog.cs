@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 using TalvoNix.DataAccess;
-using TalvoNix.Utils;
 
 namespace TalvoNix.QuoteServices.GUI
 {

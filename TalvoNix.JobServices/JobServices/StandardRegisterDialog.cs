@@ -1,0 +1,15 @@
+using TalvoNix.UserInterface;
+
+namespace TalvoNix.JobServices
+{
+	/// <summary>The register of a factory that has no window of its own: its objects of a job in one grid.</summary>
+	public class StandardRegisterDialog : StandardRegisterForm, IRegisterDialog
+	{
+		protected RegisterController mRegisterController;
+
+		public void Init(Job job, BusinessObjectFactory factory)
+		{
+			mRegisterController = new RegisterController(job, this, factory, gridControl);
+		}
+	}
+}
