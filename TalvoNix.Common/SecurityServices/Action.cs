@@ -46,6 +46,12 @@ namespace TalvoNix.SecurityServices
 			get { return mActions; }
 		}
 
+		/// <summary>
+		/// The consumer's method that runs the action (called with the action and the event's arguments), or null when
+		/// the window handles the action's command itself.
+		/// </summary>
+		public string HandlerName { get; set; }
+
 		/// <summary>The dialog the action opens, or null.</summary>
 		public Type DestinationDialogType { get; set; }
 

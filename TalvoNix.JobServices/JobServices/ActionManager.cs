@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -18,13 +19,16 @@ namespace TalvoNix.JobServices
 	/// pages as <see cref="RibbonUtil.RibbonLayoutInfosByType"/> lays them out) and the application menu.
 	/// Every interface runs an action through the same command: ribbon and application menu items click the
 	/// menu command (or the toolbar button), so a form handles an action once, on the item it got by id.
+	/// An action that names its handler (<see cref="Action.HandlerName"/>) is run by that method of the consumer
+	/// that offers it, called with the action and the <see cref="BusinessObjectActionEventArgs"/> of the grid view the
+	/// consumer was added with (the view that has the focus, when it was added with several).
 	/// </summary>
 	public class ActionManager : IActionManager
 	{
 		private static readonly InterfaceFlags[] mCommandInterfaces = { InterfaceFlags.Menu, InterfaceFlags.Toolbar, InterfaceFlags.ContextMenu };
 
 		private readonly HDBaseForm mForm;
-		private readonly List<IActionConsumer> mConsumers = new List<IActionConsumer>();
+		private readonly List<ManagedConsumer> mConsumers = new List<ManagedConsumer>();
 		private readonly HashSet<Type> mConsumerTypesShown = new HashSet<Type>();
 		private readonly Dictionary<string, Action> mActions = new Dictionary<string, Action>();
 		private readonly Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>> mItems = new Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>>();
@@ -45,7 +49,24 @@ namespace TalvoNix.JobServices
 			{
 				mItems[chosenInterface] = new Dictionary<string, ToolStripItem>();
 			}
-			mConsumers.Add(form);
+			mConsumers.Add(new ManagedConsumer(form, null, null));
+		}
+
+		/// <summary>A consumer with the grid view whose selection its actions work on, and the controller that shows it.</summary>
+		public class ManagedConsumer
+		{
+			public ManagedConsumer(IActionConsumer consumer, GridViewEx view, Controller controller)
+			{
+				Consumer = consumer;
+				View = view;
+				Controller = controller;
+			}
+
+			public IActionConsumer Consumer { get; private set; }
+
+			public GridViewEx View { get; set; }
+
+			public Controller Controller { get; set; }
 		}
 
 		/// <summary>The context menu that holds the context menu commands, for the controls that show it.</summary>
@@ -60,29 +81,87 @@ namespace TalvoNix.JobServices
 			set { mIsAllowedToUpdateActions = value; }
 		}
 
+		/// <summary>Whether the actions' states are also set on the grids' open column header menus (which take no actions here).</summary>
+		public bool IsAllowedToUpdateOpenColumnHeaderMenus { get; set; } = true;
+
 		/// <summary>Adds a consumer; once the interface is created its actions are added to it at once.</summary>
 		public void AddActionConsumer(IActionConsumer consumer)
 		{
-			if (mConsumers.Contains(consumer))
+			if (mConsumers.Any(c => c.Consumer == consumer))
 			{
 				return;
 			}
-			mConsumers.Add(consumer);
+			AddActionConsumer(consumer, null, null);
+		}
+
+		/// <summary>Adds a consumer whose actions work on the selection of the grid view (shown by the controller, if any).</summary>
+		public ManagedConsumer AddActionConsumer(IActionConsumer consumer, GridViewEx view, Controller controller)
+		{
+			ManagedConsumer managed = new ManagedConsumer(consumer, view, controller);
+			mConsumers.Add(managed);
 			if (mIsInterfaceCreated)
 			{
 				AddActions(consumer.GetType());
 				UpdateActionAvailability();
 			}
+			return managed;
 		}
 
 		public void CreateInterface()
 		{
 			mIsInterfaceCreated = true;
-			foreach (IActionConsumer consumer in mConsumers.ToArray())
+			foreach (ManagedConsumer consumer in mConsumers.ToArray())
 			{
-				AddActions(consumer.GetType());
+				AddActions(consumer.Consumer.GetType());
 			}
 			UpdateActionAvailability();
+		}
+
+		/// <summary>The consumer that offers the action: of those of its type, the one whose grid view has the focus, else the first.</summary>
+		private ManagedConsumer GetConsumer(Action action)
+		{
+			List<ManagedConsumer> candidates = mConsumers.Where(c => action.ConsumerType.IsInstanceOfType(c.Consumer)).ToList();
+			return candidates.FirstOrDefault(c => c.View != null && c.View.GridControl != null && c.View.GridControl.ContainsFocus && c.View.GridControl.FocusedView == c.View)
+				?? candidates.FirstOrDefault();
+		}
+
+		/// <summary>The action as run on the consumer's view: its selected objects and their job.</summary>
+		private BusinessObjectActionEventArgs CreateEventArgs(Action action, ManagedConsumer consumer, object source, InterfaceFlags chosenInterface)
+		{
+			ArrayList selected = new ArrayList();
+			GridViewEx view = consumer == null ? null : consumer.View;
+			if (view != null)
+			{
+				foreach (int rowHandle in view.GetSelectedRows())
+				{
+					object row = view.GetRow(rowHandle);
+					if (row != null)
+					{
+						selected.Add(row);
+					}
+				}
+			}
+			Controller controller = consumer == null ? null : consumer.Controller;
+			BusinessObject first = selected.OfType<BusinessObject>().FirstOrDefault();
+			Job job = controller != null ? controller.Job : first != null ? first.JobAttachedTo : null;
+			return new BusinessObjectActionEventArgs(action, mForm, source, chosenInterface, job, selected, controller, view);
+		}
+
+		/// <summary>Runs the action through the handler it names, on the consumer that offers it.</summary>
+		private void RunAction(Action action, object source, InterfaceFlags chosenInterface)
+		{
+			ManagedConsumer consumer = GetConsumer(action);
+			if (action.HandlerName == null || consumer == null)
+			{
+				return;
+			}
+			MethodInfo handler = consumer.Consumer.GetType().GetMethod(action.HandlerName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+				null, new Type[] { typeof(object), typeof(BusinessObjectActionEventArgs) }, null);
+			if (handler == null)
+			{
+				throw new MissingMethodException(consumer.Consumer.GetType().FullName, action.HandlerName);
+			}
+			handler.Invoke(consumer.Consumer, new object[] { action, CreateEventArgs(action, consumer, source, chosenInterface) });
 		}
 
 		/// <summary>
@@ -97,8 +176,9 @@ namespace TalvoNix.JobServices
 			}
 			foreach (Action action in mActions.Values)
 			{
-				IActionConsumer consumer = mConsumers.FirstOrDefault(c => action.ConsumerType.IsInstanceOfType(c));
-				ActionEventArgs e = new ActionEventArgs(action, mForm, null, InterfaceFlags.UserInterface);
+				ManagedConsumer managed = GetConsumer(action);
+				IActionConsumer consumer = managed == null ? null : managed.Consumer;
+				ActionEventArgs e = CreateEventArgs(action, managed, null, InterfaceFlags.UserInterface);
 				bool isEnabled = action.GetIsEnabled(consumer, null, mForm.GetType(), e);
 				bool isVisible = consumer == null || (consumer.IsActionAvailable(action) && consumer.IsActionVisible(action, e));
 				foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
@@ -257,6 +337,7 @@ namespace TalvoNix.JobServices
 					continue;
 				}
 				ToolStripMenuItem item = new ToolStripMenuItem(action.Caption) { Name = action.Identifier, Tag = action };
+				item.Click += (sender, e) => RunAction(action, sender, chosenInterface);
 				items.Add(item);
 				mItems[chosenInterface][action.Identifier] = item;
 				mActions[action.Identifier] = action;
@@ -272,6 +353,7 @@ namespace TalvoNix.JobServices
 				if ((action.Interfaces & InterfaceFlags.Toolbar) != 0 && action.Actions.Count == 0)
 				{
 					ToolStripButton button = new ToolStripButton(action.Caption) { Name = action.Identifier, Tag = action };
+					button.Click += (sender, e) => RunAction(action, sender, InterfaceFlags.Toolbar);
 					mForm.MainToolBar.Items.Add(button);
 					mItems[InterfaceFlags.Toolbar][action.Identifier] = button;
 					mActions[action.Identifier] = action;
