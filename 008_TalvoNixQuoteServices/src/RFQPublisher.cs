@@ -6,8 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
-using DevExpress.Office.History;
-using DevExpress.Office.Utils;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using TalvoNix.JobServices;
+using TalvoNix.UtilityServices.Configuration;
 
 namespace TalvoNix.JobServices
 {
@@ -41,6 +43,12 @@ namespace TalvoNix.JobServices
 		{
 			get { return GetColumnString("Directory"); }
 			set { SetColumnValueDirect("Directory", value); }
+		}
+
+		/// <summary>The attached file, in its directory under its file name; null when no file name is set.</summary>
+		public FileReference AttachedFile
+		{
+			get { return string.IsNullOrEmpty(FileName) ? null : new FileReferenceLocalPath(Path.Combine(Directory ?? string.Empty, FileName)); }
 		}
 
 		[DatabaseColumn("FileType", SqlDbType.NVarChar, 50)]

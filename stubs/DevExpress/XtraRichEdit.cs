@@ -1,8 +1,8 @@
 // Stand-in for DevExpress.XtraRichEdit and the sub-namespaces the program uses (Commands, View,
 // Boxes, Commands.Internal) and DevExpress.Utils.Commands (DevExpress WinForms): the rich text editor,
 // derived from the WinForms RichTextBox. Commands, views and view repositories exist for the
-// program's overrides; the Tab command inserts a tab. (The document server that writes documents
-// comes with the RFQ publishing job.)
+// program's overrides; the Tab command inserts a tab. (The document server that reads and writes
+// Word documents is in XtraRichEdit.DocumentServer.cs.)
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
