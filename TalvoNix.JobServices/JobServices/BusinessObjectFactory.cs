@@ -1805,6 +1805,12 @@ namespace TalvoNix.JobServices
 			return RequestWorkCommon(GetWorkRequest(jobs, target, methodName, false, detectConflicts, false, true, workDescription, null, args));
 		}
 
+		/// <summary>Runs the work with the jobs it needs loaded (null: the jobs it changes).</summary>
+		public static object RequestWork(Job[] jobs, object target, string methodName, bool waitForCompletion, bool detectConflicts, string workDescription, Job[] jobsRequired, params object[] args)
+		{
+			return RequestWorkCommon(GetWorkRequest(jobs, target, methodName, false, detectConflicts, false, true, workDescription, jobsRequired, args));
+		}
+
 		/// <summary>A request that calls the named method when it is sent.</summary>
 		public static IRequest GetWorkRequest(Job[] jobs, object target, string methodName, bool requireLock, bool detectConflicts, bool concurrent, bool queueOrder, string workDescription, Job[] jobsRequired, params object[] args)
 		{
