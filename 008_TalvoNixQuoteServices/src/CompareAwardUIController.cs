@@ -1,13 +1,20 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using DevExpress.XtraGrid.Columns;
+using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
+using TalvoNix.NetworkServices.Common;
 using TalvoNix.QuoteServices.GUI;
+using TalvoNix.ResourceServices;
+using TalvoNix.SecurityServices;
 using TalvoNix.UnitConversionServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
+using Action = TalvoNix.SecurityServices.Action;
 
 namespace TalvoNix.QuoteServices
 {
@@ -16,31 +23,36 @@ namespace TalvoNix.QuoteServices
 	/// CompareAwardDataController for the quoteable objects the hidden filter lets through; in the
 	/// multi view the grid lists the quote groups (a QuoteGroupDataSource) and each quote group's
 	/// detail gets its own data controller, made when it is first asked for and sharing one event
-	/// manager with the others.
+	/// manager with the others. The grid shows the controllers' columns (one per visible quote) and
+	/// rows, built anew whenever the quotes shown change; the window's commands act on its selected
+	/// rows and focused quote column, and the session recap compares the awards with those at the
+	/// window's opening.
 	/// </summary>
-	public class CompareAwardUIController : DisposableBaseController
+	public class CompareAwardUIController : DisposableBaseController, IActionConsumer
 	{
 		private readonly Job mJob;
-		private readonly Filter mHiddenFilter;
+		private Filter mHiddenFilter;
 		private readonly QuoteItemFactory mQuoteItemFactory;
 		private readonly QuoteableColumnDescriptor[] mVisibleQuoteableColumns;
 		[NonDisposable]
 		private readonly CompareAwardControl mControl;
-		private readonly bool mEditMode;
-		private readonly QuoteItemVisibility mShowItems;
-		private readonly bool mShowSubstituteValues;
-		private readonly bool mShowZeros;
-		private readonly bool mShowUnitPrices;
-		private readonly bool mShowScopeItems;
-		private readonly bool mShowIgnoreQuotes;
-		private readonly SubstituteType[] mSubstituteRanks;
-		private readonly CompareAwardTotalSetting[] mTotalSettings;
-		private readonly bool mTotalIsTop;
-		private readonly bool mIsMulti;
+		private bool mEditMode;
+		private QuoteItemVisibility mShowItems;
+		private bool mShowSubstituteValues;
+		private bool mShowZeros;
+		private bool mShowUnitPrices;
+		private bool mShowScopeItems;
+		private bool mShowIgnoreQuotes;
+		private SubstituteType[] mSubstituteRanks;
+		private CompareAwardTotalSetting[] mTotalSettings;
+		private bool mTotalIsTop;
+		private bool mIsMulti;
 		private CompareAwardDataController mSingleController;
 		private QuoteGroupDataSource mQuoteGroupDataSource;
 		private CompareAwardEventManager mSharedEventManager;
 		private readonly Dictionary<Guid, CompareAwardDataController> mDetailControllers = new Dictionary<Guid, CompareAwardDataController>();
+		private List<Guid> mQuoteGroupUIDs;
+		private CompareAwardSessionRecapManager mSessionRecapManager;
 
 		public CompareAwardUIController(Job job, Filter hiddenFilter, QuoteItemFactory quoteItemFactory, PropertyDescriptor[] visibleQuoteableColumns,
 			CompareAwardControl control, bool editMode, QuoteItemVisibility showItems, bool showSubstituteValues, bool showZeros, bool showUnitPrices,
@@ -64,16 +76,78 @@ namespace TalvoNix.QuoteServices
 			mTotalIsTop = totalIsTop;
 			mIsMulti = isMulti;
 
+			BuildDataSource();
+			mSessionRecapManager = new CompareAwardSessionRecapManager(this);
+			mSessionRecapManager.Init();
+		}
+
+		/// <summary>The grid's rows: the quote groups (multi view) or the one data controller's.</summary>
+		private void BuildDataSource()
+		{
 			if (mIsMulti)
 			{
 				mQuoteGroupDataSource = new QuoteGroupDataSource(this);
 				mSharedEventManager = new CompareAwardEventManager(mJob, mQuoteItemFactory, mQuoteGroupDataSource);
+				mSharedEventManager.QuoteColumnsChanged += HandleQuoteColumnsChanged;
 				mControl.gridItems.DataSource = mQuoteGroupDataSource;
 			}
 			else
 			{
 				mSingleController = CreateDataController(null, null);
+				mSingleController.EventManager.QuoteColumnsChanged += HandleQuoteColumnsChanged;
+				ApplyQuoteGroupFilter();
 				mControl.gridItems.DataSource = new CompareAwardDataSource(mSingleController);
+			}
+			RefreshGrid();
+		}
+
+		/// <summary>Shows the grid's columns and rows anew: a column for each of the data's columns, captioned as they are.</summary>
+		private void RefreshGrid()
+		{
+			GridControlEx grid = mControl.gridItems;
+			object dataSource = grid.DataSource;
+			GridViewEx view = grid.PrimaryView;
+			grid.BeginUpdate();
+			try
+			{
+				grid.DataSource = null;
+				view.Columns.Clear();
+				grid.DataSource = dataSource;
+				view.PopulateColumns();
+				PropertyDescriptorCollection columns = ((ITypedList)dataSource).GetItemProperties(null);
+				foreach (GridColumn column in view.Columns)
+				{
+					PropertyDescriptor descriptor = columns == null ? null : columns[column.FieldName];
+					if (descriptor != null)
+					{
+						column.Caption = descriptor.DisplayName;
+						column.Visible = descriptor.IsBrowsable;
+						column.OptionsColumn.ReadOnly = descriptor.IsReadOnly;
+					}
+				}
+				view.OptionsBehavior.Editable = mEditMode;
+			}
+			finally
+			{
+				grid.EndUpdate();
+			}
+		}
+
+		private void HandleQuoteColumnsChanged(object sender, QuoteColumnsChangedEventArgs e)
+		{
+			if (!IsHDDisposed && !IsHDDisposing)
+			{
+				RefreshGrid();
+			}
+		}
+
+		/// <summary>With one grid, only the quoteables of the chosen quote groups are compared (all when none are chosen).</summary>
+		private void ApplyQuoteGroupFilter()
+		{
+			if (mSingleController != null)
+			{
+				List<Guid> uids = mQuoteGroupUIDs;
+				mSingleController.SetCustomFilter(uids == null ? (Func<IQuoteable, bool>)null : q => uids.BinarySearch(q.QuoteGroupUID) >= 0);
 			}
 		}
 
@@ -115,12 +189,66 @@ namespace TalvoNix.QuoteServices
 		public bool ShowZeros
 		{
 			get { return mShowZeros; }
+			set
+			{
+				mShowZeros = value;
+				ForEachController(c => c.SetShowZeros(value));
+			}
 		}
 
 		public bool ShowIgnoreQuotes
 		{
 			get { return mShowIgnoreQuotes; }
+			set
+			{
+				mShowIgnoreQuotes = value;
+				ForEachController(c => c.SetShowIgnoreQuotes(value));
+			}
 		}
+
+		public bool ShowSubstituteValues
+		{
+			get { return mShowSubstituteValues; }
+			set
+			{
+				mShowSubstituteValues = value;
+				ForEachController(c => c.ShowSubstituteValues = value);
+				mControl.gridItems.RefreshDataSource();
+			}
+		}
+
+		public bool ShowUnitPrices
+		{
+			get { return mShowUnitPrices; }
+			set
+			{
+				mShowUnitPrices = value;
+				ForEachController(c => c.ShowUnitPrices = value);
+				mControl.gridItems.RefreshDataSource();
+			}
+		}
+
+		public bool ShowScopeItems
+		{
+			get { return mShowScopeItems; }
+			set
+			{
+				mShowScopeItems = value;
+				ForEachController(c => c.SetShowScopeItems(value));
+			}
+		}
+
+		/// <summary>Compares what the awards were when the window opened with what they are now.</summary>
+		public CompareAwardSessionRecapManager SessionRecapManager
+		{
+			get { return mSessionRecapManager; }
+		}
+
+		/// <summary>The window's consumer of the grid actions on the focused detail view (multi view), kept pointing at it.</summary>
+		public ActionManager.ManagedConsumer DetailManagedConsumer { get; set; }
+
+		/// <summary>Copy on the focused detail view (multi view).</summary>
+		public ActionManager.ManagedConsumer DetailGridClipboardManagedConsumer { get; set; }
 
 		/// <summary>The quote groups of the multi view; null with one grid.</summary>
 		public QuoteGroupDataSource QuoteGroupDataSource
@@ -178,6 +306,351 @@ namespace TalvoNix.QuoteServices
 				mDetailControllers[quoteGroupUID] = controller;
 			}
 			return controller;
+		}
+
+		private void ForEachController(Action<CompareAwardDataController> action)
+		{
+			foreach (CompareAwardDataController controller in AllControllers)
+			{
+				action(controller);
+			}
+		}
+
+		#region The window's settings
+
+		public void SetEditMode(bool editMode)
+		{
+			mEditMode = editMode;
+			ForEachController(c => c.EditMode = editMode);
+			mControl.gridItems.PrimaryView.OptionsBehavior.Editable = editMode;
+		}
+
+		/// <summary>Which quoteables are compared: all, the quoted or the unquoted ones, of those the hidden filter lets through.</summary>
+		public void SetShowQuotedItemsOnly(QuoteItemVisibility showItems, Filter hiddenFilter)
+		{
+			mShowItems = showItems;
+			mHiddenFilter = hiddenFilter;
+			ForEachController(c =>
+			{
+				c.QuotableBusinessObjectView.SetRawFilter(hiddenFilter);
+				c.SetShowQuotedItemsOnly(showItems);
+			});
+		}
+
+		/// <summary>The quote groups whose quoteables one grid compares; null for all.</summary>
+		public void SetQuoteGroupList(List<Guid> quoteGroupUIDs)
+		{
+			mQuoteGroupUIDs = quoteGroupUIDs == null ? null : quoteGroupUIDs.OrderBy(g => g).ToList();
+			ApplyQuoteGroupFilter();
+		}
+
+		/// <summary>Switches between one grid and the quote groups with their details.</summary>
+		public void SetIsMulti(bool isMulti)
+		{
+			if (isMulti == mIsMulti)
+			{
+				return;
+			}
+			DisposeControllers();
+			mIsMulti = isMulti;
+			BuildDataSource();
+		}
+
+		public void SetSubstituteRank(SubstituteType[] substituteRanks)
+		{
+			mSubstituteRanks = substituteRanks;
+			ForEachController(c => c.SetSubstituteRank(substituteRanks));
+		}
+
+		public void ChangeTotalSettings(CompareAwardTotalSetting[] totalSettings, bool isTop)
+		{
+			mTotalSettings = totalSettings;
+			mTotalIsTop = isTop;
+			ForEachController(c => c.HandleTotalSettingChanged(totalSettings, isTop));
+		}
+
+		#endregion
+
+		#region The grid
+
+		/// <summary>The data controller behind a view of the grid: the one grid's, or a quote group's detail; null for the quote groups' rows.</summary>
+		public CompareAwardDataController GetDataController(GridViewEx view)
+		{
+			if (view == null)
+			{
+				return null;
+			}
+			if (!mIsMulti)
+			{
+				return mSingleController;
+			}
+			CompareAwardDataSource source = view.DataController.ListSource as CompareAwardDataSource;
+			return source == null ? null : source.Controller;
+		}
+
+		/// <summary>The data controller's rows (as GetRowObject numbers them) that are selected in the view.</summary>
+		public int[] GetSelectedRows(GridViewEx view)
+		{
+			return view.GetSelectedRows().Where(view.IsValidRowHandle).Select(view.GetDataSourceRowIndex).ToArray();
+		}
+
+		/// <summary>The award command of the action (Award, AwardLock, Lock, Unlock), or None.</summary>
+		public static CompareAwardActionType GetActionType(Action action)
+		{
+			CompareAwardActionType actionType;
+			return Enum.TryParse(action.Identifier, out actionType) ? actionType : CompareAwardActionType.None;
+		}
+
+		/// <summary>
+		/// Whether the command applies to the row's quoteable on the quote of the column: it can be
+		/// awarded to a quote that has it and does not hold its award locked, locked when it is awarded
+		/// there, unlocked when it is locked.
+		/// </summary>
+		public bool IsCompareAwardActionEnabled(GridViewEx view, CompareAwardActionType actionType, int rowIndex, int columnHandle)
+		{
+			CompareAwardDataController controller = GetDataController(view);
+			IQuoteable quoteable = controller == null ? null : controller.GetRowObject(rowIndex) as IQuoteable;
+			Quote quote = controller == null ? null : controller.GetVisibleQuote(columnHandle);
+			if (quoteable == null || quote == null)
+			{
+				return false;
+			}
+			CompareAwardItem item = controller.GetOrCreateCompareAwardItem(quoteable, quote);
+			switch (actionType)
+			{
+				case CompareAwardActionType.Award:
+				case CompareAwardActionType.AwardLock:
+					return item.IsItemOnQuote(false, true) && !quoteable.IsLocked && !(item.IsAwarded && actionType == CompareAwardActionType.Award);
+				case CompareAwardActionType.Lock:
+					return item.IsAwarded && !quoteable.IsLocked;
+				case CompareAwardActionType.Unlock:
+					return quoteable.IsLocked;
+				default:
+					return false;
+			}
+		}
+
+		/// <summary>Awards, locks or unlocks the rows' quoteables on the quote of the column, as the analyzer allows.</summary>
+		public void HandleActionCommon(CompareAwardActionType actionType, int[] rowIndexes, GridColumn column, bool allowAwardZeroPlugDetail, CompareAwardDataController controller)
+		{
+			Quote quote = column == null || controller == null ? null : controller.GetVisibleQuote(column.ColumnHandle);
+			IQuoteable[] quoteables = GetQuoteables(rowIndexes, controller);
+			if (quote == null || quoteables.Length == 0)
+			{
+				return;
+			}
+			CompareAwardAnalyzer analyzer = new CompareAwardAnalyzer(actionType, quoteables, quote, controller, allowAwardZeroPlugDetail, null);
+			try
+			{
+				analyzer.DoAction();
+			}
+			finally
+			{
+				analyzer.HDDispose();
+			}
+		}
+
+		private static IQuoteable[] GetQuoteables(int[] rowIndexes, CompareAwardDataController controller)
+		{
+			return controller == null ? new IQuoteable[0] : rowIndexes.Select(controller.GetRowObject).OfType<IQuoteable>().Distinct().ToArray();
+		}
+
+		private static Quote GetQuote(GridColumn column, CompareAwardDataController controller)
+		{
+			return column == null || controller == null ? null : controller.GetVisibleQuote(column.ColumnHandle);
+		}
+
+		#endregion
+
+		#region Records
+
+		public void ShowQuoteRecord(GridColumn column, CompareAwardDataController controller)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				DialogManager.Instance.ShowRecordDialog(mJob, new ArrayList { quote }, false);
+			}
+		}
+
+		/// <summary>A copy of the column's quote, opened in its record as a new quote.</summary>
+		public void ShowDuplicateQuoteRecord(GridColumn column, CompareAwardDataController controller)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				// CloneTo(job, isMove, out cloned): the copy made in the same job.
+				Quote copy = (Quote)BusinessObjectFactory.RequestWork(new Job[] { mJob }, quote, "CloneTo", true, mJob, false, false);
+				if (copy != null)
+				{
+					DialogManager.Instance.ShowRecordDialog(mJob, new ArrayList { copy }, null, false, true, true);
+				}
+			}
+		}
+
+		/// <summary>Sets the column's quote ignored by the user.</summary>
+		public void IgnoreQuote(GridColumn column, CompareAwardDataController controller)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				BusinessObjectFactory.RequestWorkOnProperty(new Job[] { mJob }, quote, "IsIgnoredByUser", true, true);
+			}
+		}
+
+		/// <summary>The column's quote's items for the rows, in their records.</summary>
+		public void ShowItemRecord(GridColumn column, CompareAwardDataController controller, int[] rowIndexes)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				ArrayList items = new ArrayList(GetQuoteables(rowIndexes, controller).Select(q => controller.GetQuoteItem(q, quote)).Where(i => i != null).ToArray());
+				DialogManager.Instance.ShowRecordDialog(mJob, items, false);
+			}
+		}
+
+		/// <summary>The packages of the column's quote that hold the rows' items, in their records.</summary>
+		public void ShowPackageRecord(GridColumn column, CompareAwardDataController controller, int[] rowIndexes)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				ArrayList packages = new ArrayList(GetQuoteables(rowIndexes, controller).Select(q => controller.GetQuoteItem(q, quote))
+					.Where(i => i != null && i.Package != null).Select(i => i.Package).Distinct().ToArray());
+				DialogManager.Instance.ShowRecordDialog(mJob, packages, false);
+			}
+		}
+
+		public void PackageEntireQuote(GridColumn column, CompareAwardDataController controller)
+		{
+			Quote quote = GetQuote(column, controller);
+			if (quote != null)
+			{
+				QuoteFactoryActionConsumer.PackageEntireQuote(quote);
+			}
+		}
+
+		#endregion
+
+		#region IActionConsumer Members
+
+		public bool IsFocusRequired
+		{
+			get { return true; }
+		}
+
+		public bool IsActionAvailable(Action action)
+		{
+			return true;
+		}
+
+		/// <summary>An award command needs every selected row to allow it on the focused quote column; the others need a quote column.</summary>
+		public bool IsActionEnabled(Action action, ActionEventArgs e)
+		{
+			GridViewEx view = e is BusinessObjectActionEventArgs ? ((BusinessObjectActionEventArgs)e).View : null;
+			CompareAwardDataController controller = GetDataController(view);
+			GridColumn column = view == null ? null : view.FocusedColumn;
+			if (controller == null)
+			{
+				return false;
+			}
+			CompareAwardActionType actionType = GetActionType(action);
+			if (actionType != CompareAwardActionType.None)
+			{
+				int[] rows = GetSelectedRows(view);
+				return column != null && rows.Length > 0 && rows.All(r => IsCompareAwardActionEnabled(view, actionType, r, column.ColumnHandle));
+			}
+			Quote quote = GetQuote(column, controller);
+			switch (action.Identifier)
+			{
+				case "EditQuote":
+				case "DuplicateQuote":
+					return quote != null && !quote.IsPlug && !quote.IsDetail;
+				case "IgnoreQuote":
+					return quote != null && !quote.IsPlug && !quote.IsDetail && !quote.Ignored && !quote.Awarded;
+				case "PackageEntireQuote":
+					return QuoteFactoryActionConsumer.IsPackageEntireQuoteEnabled(quote);
+				default:
+					return true;
+			}
+		}
+
+		/// <summary>Editing a cost item or a resource is offered where its kind is compared.</summary>
+		public bool IsActionVisible(Action action, ActionEventArgs e)
+		{
+			switch (action.Identifier)
+			{
+				case "EditCostItem":
+					return QuoteableFactory is CostItemFactory;
+				case "EditResource":
+					return QuoteableFactory is ResourceFactory;
+				default:
+					return true;
+			}
+		}
+
+		public Type GetDestinationDialogType(Action action, ArrayList selectedObjects, ArrayList selectedColumnNames)
+		{
+			return null;
+		}
+
+		/// <summary>Runs the grid's commands on the view they were given on: its selected rows and focused quote column.</summary>
+		private void HandleAction(object sender, BusinessObjectActionEventArgs e)
+		{
+			GridViewEx view = e.View;
+			CompareAwardDataController controller = GetDataController(view);
+			GridColumn column = view == null ? null : view.FocusedColumn;
+			CompareAwardActionType actionType = GetActionType(e.Action);
+			if (actionType != CompareAwardActionType.None)
+			{
+				HandleActionCommon(actionType, GetSelectedRows(view), column, false, controller);
+				return;
+			}
+			switch (e.Action.Identifier)
+			{
+				case "EditQuote":
+					ShowQuoteRecord(column, controller);
+					break;
+				case "DuplicateQuote":
+					ShowDuplicateQuoteRecord(column, controller);
+					break;
+				case "IgnoreQuote":
+					IgnoreQuote(column, controller);
+					break;
+				case "EditPackage":
+					ShowPackageRecord(column, controller, GetSelectedRows(view));
+					break;
+				case "PackageEntireQuote":
+					PackageEntireQuote(column, controller);
+					break;
+				case "EditCostItem":
+				case "EditResource":
+					DialogManager.Instance.ShowRecordDialog(mJob, new ArrayList(GetQuoteables(GetSelectedRows(view), controller)), false);
+					break;
+			}
+		}
+
+		#endregion
+
+		private void DisposeControllers()
+		{
+			foreach (CompareAwardDataController controller in AllControllers)
+			{
+				controller.HDDispose();
+			}
+			mSingleController = null;
+			mDetailControllers.Clear();
+			if (mSharedEventManager != null)
+			{
+				mSharedEventManager.QuoteColumnsChanged -= HandleQuoteColumnsChanged;
+				mSharedEventManager.HDDispose();
+				mSharedEventManager = null;
+			}
+			if (mQuoteGroupDataSource != null)
+			{
+				mQuoteGroupDataSource.Dispose();
+				mQuoteGroupDataSource = null;
+			}
 		}
 
 		public override void HDDispose()

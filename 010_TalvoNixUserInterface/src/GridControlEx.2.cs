@@ -59,11 +59,12 @@ namespace TalvoNix.UserInterface
 			DateOnlyEditor = new RepositoryItemDateEditEx { Name = "DateOnlyEditor" };
 			TimeOnlyEditor = new RepositoryItemDateEditEx { Name = "TimeOnlyEditor" };
 			DateTimeEditor = new RepositoryItemDateEditEx { Name = "DateTimeEditor" };
+			CheckEditor = new RepositoryItemCheckEdit { Name = "CheckEditor" };
 			TimeOnlyEditor.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			TimeOnlyEditor.DisplayFormat.FormatString = "t";
 			DateTimeEditor.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			DateTimeEditor.DisplayFormat.FormatString = "g";
-			RepositoryItems.AddRange(new RepositoryItem[] { TextEditor, MultiLineTextEditor, DateOnlyEditor, TimeOnlyEditor, DateTimeEditor });
+			RepositoryItems.AddRange(new RepositoryItem[] { TextEditor, MultiLineTextEditor, DateOnlyEditor, TimeOnlyEditor, DateTimeEditor, CheckEditor });
 			PrintOptionsEx = new GridOptionsPrintEx(this);
 		}
 
@@ -164,6 +165,9 @@ namespace TalvoNix.UserInterface
 			return view != null && rowHandle >= 0 && view.IsValidRowHandle(rowHandle);
 		}
 
+		/// <summary>The selected rows of the primary view that are editable objects.</summary>
+		public IEditableObject[] GetSelectedRows() => GetSelectedRows(PrimaryView, CursorRequirements.None, Point.Empty);
+
 		/// <summary>The selected rows of the view that are editable objects.</summary>
 		public IEditableObject[] GetSelectedRows(GridViewEx view, CursorRequirements requirements, Point point)
 		{
@@ -244,6 +248,8 @@ namespace TalvoNix.UserInterface
 		public RepositoryItemDateEditEx DateOnlyEditor { get; }
 		public RepositoryItemDateEditEx TimeOnlyEditor { get; }
 		public RepositoryItemDateEditEx DateTimeEditor { get; }
+		/// <summary>The check box of the grid's yes/no columns.</summary>
+		public RepositoryItemCheckEdit CheckEditor { get; }
 
 		#endregion
 

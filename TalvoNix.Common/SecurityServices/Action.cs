@@ -30,6 +30,12 @@ namespace TalvoNix.SecurityServices
 
 		public Action Parent { get; }
 
+		/// <summary>The identifier of the action this one is under, or null.</summary>
+		public string ParentIdentifier
+		{
+			get { return Parent == null ? null : Parent.Identifier; }
+		}
+
 		public InterfaceFlags Interfaces { get; }
 
 		public InterfacePriority Priority { get; }

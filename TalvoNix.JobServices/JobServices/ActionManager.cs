@@ -155,8 +155,12 @@ namespace TalvoNix.JobServices
 			{
 				return;
 			}
-			MethodInfo handler = consumer.Consumer.GetType().GetMethod(action.HandlerName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-				null, new Type[] { typeof(object), typeof(BusinessObjectActionEventArgs) }, null);
+			MethodInfo handler = null;
+			for (Type type = consumer.Consumer.GetType(); type != null && handler == null; type = type.BaseType)
+			{
+				handler = type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).FirstOrDefault(m => m.Name == action.HandlerName
+					&& m.GetParameters().Length == 2 && m.GetParameters()[1].ParameterType.IsAssignableFrom(typeof(BusinessObjectActionEventArgs)));
+			}
 			if (handler == null)
 			{
 				throw new MissingMethodException(consumer.Consumer.GetType().FullName, action.HandlerName);

@@ -34,6 +34,8 @@ namespace TalvoNix.JobServices
 		public event ListChangedEventHandler ListChanged;
 		public event EventHandler<FilterFitEventArgs> FilterFit;
 		public event BeforeBusinessObjectViewUpdatedEventHandler BeforeBusinessObjectViewUpdated;
+		/// <summary>Raised once the list was built anew after the factory's changes.</summary>
+		public event BeforeBusinessObjectViewUpdatedEventHandler BusinessObjectViewUpdated;
 		public event EventHandler FilterChanged;
 
 		public BusinessObjectView(Job job, BusinessObjectFactory factory, bool isInternalUseOnly)
@@ -86,6 +88,11 @@ namespace TalvoNix.JobServices
 				before(this);
 			}
 			ResetItems();
+			BeforeBusinessObjectViewUpdatedEventHandler updated = BusinessObjectViewUpdated;
+			if (updated != null)
+			{
+				updated(this);
+			}
 		}
 
 		/// <summary>Builds the list of shown objects anew and tells the listeners.</summary>

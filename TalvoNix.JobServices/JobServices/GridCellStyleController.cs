@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using TalvoNix.UserInterface;
@@ -41,9 +42,19 @@ namespace TalvoNix.JobServices
 		public event EventHandler<CustomizeDisplayStyleEventArgs> CustomizeDisplayStyle;
 
 		public GridCellStyleController(GridControlEx gridControl)
+			: this(gridControl, new object[0])
+		{
+		}
+
+		/// <param name="otherViews">Further views of the grid (its detail views) whose cells are styled too.</param>
+		public GridCellStyleController(GridControlEx gridControl, object[] otherViews)
 		{
 			mGridControl = gridControl;
 			mGridControl.PrimaryView.RowCellStyle += HandleRowCellStyle;
+			foreach (GridView view in otherViews.OfType<GridView>())
+			{
+				view.RowCellStyle += HandleRowCellStyle;
+			}
 		}
 
 		/// <summary>The style the cell is shown in.</summary>

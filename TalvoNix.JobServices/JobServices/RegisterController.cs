@@ -33,6 +33,7 @@ namespace TalvoNix.JobServices
 		private readonly BusinessObjectFactory[] mFactories;
 		private readonly Dictionary<string, CellComboBoxLookupUserControl> mLookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
 		private BusinessObjectReadOnlyHandler mReadOnlyHandlers;
+		private readonly GridCellStyleController mStyleController;
 
 		/// <summary>Asked for the new object when the user adds one; without a handler the factory makes its default object.</summary>
 		public event NewBusinessObjectRequestEventHandler NewBusinessObjectRequest;
@@ -80,6 +81,7 @@ namespace TalvoNix.JobServices
 			GridViewEx view = mGridControl.PrimaryView;
 			AddColumns(view);
 			mGridControl.DataSource = mView;
+			mStyleController = new GridCellStyleController(mGridControl);
 			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
 			view.ShowingEditor += HandleShowingEditor;
 			view.InitNewRow += HandleInitNewRow;
@@ -101,15 +103,16 @@ namespace TalvoNix.JobServices
 			int visibleIndex = 0;
 			foreach (ColumnInfo info in mFactory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
 			{
-				RepositoryItemLookUpEdit lookUpItem = null;
+				RepositoryItem editor = info.mDotNetType == typeof(bool) ? mGridControl.CheckEditor : null;
 				if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
 				{
-					lookUpItem = new RepositoryItemLookUpEdit();
+					RepositoryItemLookUpEdit lookUpItem = new RepositoryItemLookUpEdit();
 					mGridControl.RepositoryItems.Add(lookUpItem);
 					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
+					editor = lookUpItem;
 				}
 				bool visible = info.IsHumanReadable && !info.IsKeyField;
-				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, mFactory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, lookUpItem, visible);
+				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, mFactory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, editor, visible);
 				column.OptionsColumn.ReadOnly = info.IsReadOnly(mJob);
 			}
 		}
@@ -117,6 +120,12 @@ namespace TalvoNix.JobServices
 		public GridControlEx GridControl
 		{
 			get { return mGridControl; }
+		}
+
+		/// <summary>Shows the grid's cells in their objects' display styles.</summary>
+		public GridCellStyleController StyleController
+		{
+			get { return mStyleController; }
 		}
 
 		/// <summary>The list the grid shows.</summary>

@@ -468,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	}
 
 	/// <summary>A view with columns: cell values and texts, the focused row, the selection and the filter.</summary>
-	public class ColumnView : BaseView
+	public partial class ColumnView : BaseView
 	{
 		private CriteriaOperator mActiveFilterCriteria;
 		private CriteriaOperator mNonColumnFilterCriteria;
@@ -1182,7 +1182,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool InvertSelection { get; set; }
 		public bool UseIndicatorForSelection { get; set; } = true;
 		public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-		public DefaultBoolean ResetSelectionClickOutsideCheckboxSelector { get; set; }
+		public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
 	}
 
 	public class ColumnViewOptionsFilter : BaseOptions
