@@ -53,6 +53,7 @@ namespace TalvoNix.QuoteServices
 		private readonly Dictionary<Guid, CompareAwardDataController> mDetailControllers = new Dictionary<Guid, CompareAwardDataController>();
 		private List<Guid> mQuoteGroupUIDs;
 		private CompareAwardSessionRecapManager mSessionRecapManager;
+		private bool mIsRefreshingGrid;
 
 		public CompareAwardUIController(Job job, Filter hiddenFilter, QuoteItemFactory quoteItemFactory, PropertyDescriptor[] visibleQuoteableColumns,
 			CompareAwardControl control, bool editMode, QuoteItemVisibility showItems, bool showSubstituteValues, bool showZeros, bool showUnitPrices,
@@ -84,6 +85,21 @@ namespace TalvoNix.QuoteServices
 		/// <summary>The grid's rows: the quote groups (multi view) or the one data controller's.</summary>
 		private void BuildDataSource()
 		{
+			// The grid takes its rows in once, after the data source is set.
+			mIsRefreshingGrid = true;
+			try
+			{
+				SetDataSource();
+			}
+			finally
+			{
+				mIsRefreshingGrid = false;
+			}
+			RefreshGrid();
+		}
+
+		private void SetDataSource()
+		{
 			if (mIsMulti)
 			{
 				mQuoteGroupDataSource = new QuoteGroupDataSource(this);
@@ -98,7 +114,6 @@ namespace TalvoNix.QuoteServices
 				ApplyQuoteGroupFilter();
 				mControl.gridItems.DataSource = new CompareAwardDataSource(mSingleController);
 			}
-			RefreshGrid();
 		}
 
 		/// <summary>Shows the grid's columns and rows anew: a column for each of the data's columns, captioned as they are.</summary>
@@ -107,6 +122,11 @@ namespace TalvoNix.QuoteServices
 			GridControlEx grid = mControl.gridItems;
 			object dataSource = grid.DataSource;
 			GridViewEx view = grid.PrimaryView;
+			if (dataSource == null || mIsRefreshingGrid)
+			{
+				return;
+			}
+			mIsRefreshingGrid = true;
 			grid.BeginUpdate();
 			try
 			{
@@ -130,6 +150,7 @@ namespace TalvoNix.QuoteServices
 			finally
 			{
 				grid.EndUpdate();
+				mIsRefreshingGrid = false;
 			}
 		}
 

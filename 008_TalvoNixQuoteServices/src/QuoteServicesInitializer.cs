@@ -2,7 +2,8 @@ namespace TalvoNix.QuoteServices
 {
 	/// <summary>
 	/// Initialises the quote factories, which bind them to their tables and hook them to the job
-	/// factory's events. The program's start calls this after JobServicesInitializer.Initialize.
+	/// factory's events, and registers the quote windows' actions. The program's start calls this
+	/// after JobServicesInitializer.Initialize.
 	/// </summary>
 	public static class QuoteServicesInitializer
 	{
@@ -23,6 +24,7 @@ namespace TalvoNix.QuoteServices
 			RFQAttachmentFactory.Initialize();
 			CommitmentFactory.Initialize();
 			CommitmentDetailFactory.Initialize();
+			GUI.QuoteActions.Register();
 		}
 	}
 }

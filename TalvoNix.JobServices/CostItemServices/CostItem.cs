@@ -145,6 +145,13 @@ namespace TalvoNix.CostItemServices
 			get { return PayItemUID == Guid.Empty ? null : (PayItem)PayItemFactory.GetFactory().GetBusinessObject(mJob, PayItemUID); }
 		}
 
+		/// <summary>The line number of the cost item's pay item.</summary>
+		[DatabaseColumn("PayItemLineNumber", SqlDbType.NVarChar, 100, IsDatabaseColumn = false, IsReadOnly = true)]
+		public string PayItemLineNumber
+		{
+			get { return PayItem == null ? null : PayItem.LineID; }
+		}
+
 		/// <summary>Quotes treat it as a leaf when none of its subordinates is quoted.</summary>
 		public bool IsLeafInQuotes
 		{

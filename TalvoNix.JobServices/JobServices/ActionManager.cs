@@ -143,7 +143,9 @@ namespace TalvoNix.JobServices
 			}
 			Controller controller = consumer == null ? null : consumer.Controller;
 			BusinessObject first = selected.OfType<BusinessObject>().FirstOrDefault();
-			Job job = controller != null ? controller.Job : first != null ? first.JobAttachedTo : null;
+			// Without a controller of its own, the consumer works in the job the window's controllers show.
+			Controller windowController = controller ?? mConsumers.Select(c => c.Controller).FirstOrDefault(c => c != null);
+			Job job = windowController != null ? windowController.Job : first != null ? first.JobAttachedTo : null;
 			return new BusinessObjectActionEventArgs(action, mForm, source, chosenInterface, job, selected, controller, view);
 		}
 
@@ -306,7 +308,17 @@ namespace TalvoNix.JobServices
 			return GetItem(action.Identifier, InterfaceFlags.Menu) != null ? InterfaceFlags.Menu : InterfaceFlags.Toolbar;
 		}
 
+		/// <summary>The actions registered for the consumer's type and for the types it derives from.</summary>
 		private void AddActions(Type consumerType)
+		{
+			for (Type type = consumerType.BaseType; type != null && type != typeof(object); type = type.BaseType)
+			{
+				AddTypeActions(type);
+			}
+			AddTypeActions(consumerType);
+		}
+
+		private void AddTypeActions(Type consumerType)
 		{
 			if (!mConsumerTypesShown.Add(consumerType))
 			{
@@ -340,9 +352,14 @@ namespace TalvoNix.JobServices
 				{
 					continue;
 				}
-				ToolStripMenuItem item = new ToolStripMenuItem(action.Caption) { Name = action.Identifier, Tag = action };
-				item.Click += (sender, e) => RunAction(action, sender, chosenInterface);
-				items.Add(item);
+				// A menu that another consumer offers too (Edit, View, ...) is one menu holding both's commands.
+				ToolStripMenuItem item = items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Name == action.Identifier && action.Actions.Count > 0);
+				if (item == null)
+				{
+					item = new ToolStripMenuItem(action.Caption) { Name = action.Identifier, Tag = action };
+					item.Click += (sender, e) => RunAction(action, sender, chosenInterface);
+					items.Add(item);
+				}
 				mItems[chosenInterface][action.Identifier] = item;
 				mActions[action.Identifier] = action;
 				AddMenuCommands(item.DropDownItems, action.Actions, chosenInterface);
@@ -419,6 +436,11 @@ namespace TalvoNix.JobServices
 
 		private RibbonPage AddPage(RibbonPageCollection pages, string name, string caption)
 		{
+			RibbonPage existing = pages.Cast<RibbonPage>().FirstOrDefault(p => p.Name == name);
+			if (existing != null)
+			{
+				return existing;
+			}
 			RibbonPage page = new RibbonPage(caption) { Name = name, KeyTip = GetKeyTip(caption) };
 			pages.Add(page);
 			return page;

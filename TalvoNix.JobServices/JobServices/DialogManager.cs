@@ -54,6 +54,7 @@ namespace TalvoNix.JobServices
 			}
 			Form dialog = (Form)Activator.CreateInstance(type);
 			((IRegisterDialog)dialog).Init(job, factory);
+			CreateInterface(dialog);
 			Track(job, dialog);
 			return dialog;
 		}
@@ -75,6 +76,7 @@ namespace TalvoNix.JobServices
 			{
 				Init(register, new object[] { job });
 			}
+			CreateInterface(register);
 			register.ActivateSelectionMode(allowMultiSelect, null);
 			register.ShowDialog(owner);
 			return register;
@@ -112,6 +114,7 @@ namespace TalvoNix.JobServices
 			Form dialog = (Form)Activator.CreateInstance(type);
 			RecordDialogController controller = new RecordDialogController(new Job[] { job }, businessObjects, dialog, isNew, deleteOnCancel);
 			((IRecordDialog)dialog).Init(controller);
+			CreateInterface(dialog);
 			if (isModal)
 			{
 				dialog.ShowDialog(owner ?? ActiveMdiParent);
@@ -140,6 +143,7 @@ namespace TalvoNix.JobServices
 			{
 				dialog = (Form)Activator.CreateInstance(type);
 				Init(dialog, initArguments);
+				CreateInterface(dialog);
 				Track(job, dialog);
 			}
 			if (isModal)
@@ -176,7 +180,17 @@ namespace TalvoNix.JobServices
 			}
 		}
 
-		private Form FindDialog(Job job, Type type)
+		/// <summary>The window's menus, toolbar and ribbon, from the actions of the window and of the consumers its Init added.</summary>
+		private static void CreateInterface(Form dialog)
+		{
+			HDBaseForm form = dialog as HDBaseForm;
+			if (form != null && form.ActionManager != null)
+			{
+				form.ActionManager.CreateInterface();
+			}
+		}
+
+				private Form FindDialog(Job job, Type type)
 		{
 			mOpenDialogs.RemoveAll(p => p.Value.IsDisposed);
 			return mOpenDialogs.Where(p => p.Key == job && p.Value.GetType() == type).Select(p => p.Value).FirstOrDefault();

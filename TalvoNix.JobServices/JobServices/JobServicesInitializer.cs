@@ -38,6 +38,7 @@ namespace TalvoNix.JobServices
 			CostItemFactory.Initialize();
 			CostItemPlugFactory.Initialize();
 			EmploymentFactory.Initialize();
+			JobServicesActions.Register();
 		}
 	}
 }

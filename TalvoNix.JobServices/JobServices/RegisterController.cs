@@ -91,6 +91,14 @@ namespace TalvoNix.JobServices
 			{
 				register.SetGridView(view);
 			}
+
+			// The factory's actions work on the grid's selection.
+			HDBaseForm baseForm = form as HDBaseForm;
+			ActionManager actionManager = baseForm == null ? null : baseForm.ActionManager as ActionManager;
+			if (actionManager != null)
+			{
+				actionManager.AddActionConsumer(mFactory.ActionConsumer, view, this);
+			}
 		}
 
 		/// <summary>

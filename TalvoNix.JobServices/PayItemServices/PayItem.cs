@@ -22,6 +22,14 @@ namespace TalvoNix.PayItemServices
 		{
 		}
 
+		/// <summary>The pay item's line number in the bid schedule.</summary>
+		[DatabaseColumn("LineID", SqlDbType.NVarChar, 50)]
+		public string LineID
+		{
+			get { return GetColumnString("LineID"); }
+			set { SetColumnValueDirect("LineID", value); }
+		}
+
 		[DatabaseColumn("PayItemID", SqlDbType.NVarChar, 50, HumanReadableIndex = 0)]
 		public string PayItemID
 		{

@@ -146,7 +146,9 @@ namespace DevExpress.XtraEditors
 			{
 				if (mProperties == null)
 				{
-					mProperties = CreateRepositoryItem();
+					// As the library does: the properties of the editor registered under the editor's type name.
+					Registrator.EditorClassInfo registered = Registrator.EditorRegistrationInfo.Default.Editors.FirstOrDefault(e => e.Name == EditorTypeName && e.PropertiesType != null);
+					mProperties = registered != null ? (RepositoryItem)Activator.CreateInstance(registered.PropertiesType) : CreateRepositoryItem();
 					mProperties.OwnerEdit = this;
 				}
 				return mProperties;
@@ -885,12 +887,21 @@ namespace DevExpress.XtraEditors.Controls
 	public class EditorButtonCollection : IEnumerable<EditorButton>
 	{
 		private readonly List<EditorButton> mButtons = new List<EditorButton>();
+		private bool mHoldsDefaultOnly;
 
 		public int Count => mButtons.Count;
+
+		/// <summary>The button a new button editor starts with; the first AddRange (a designer's list) replaces it.</summary>
+		internal void AddDefault()
+		{
+			Add(new EditorButton());
+			mHoldsDefaultOnly = true;
+		}
 		public EditorButton this[int index] => mButtons[index];
 
 		public int Add(EditorButton button)
 		{
+			mHoldsDefaultOnly = false;
 			button.Index = mButtons.Count;
 			mButtons.Add(button);
 			return button.Index;
@@ -898,6 +909,8 @@ namespace DevExpress.XtraEditors.Controls
 
 		public void AddRange(EditorButton[] buttons)
 		{
+			if (mHoldsDefaultOnly) mButtons.Clear();
+			mHoldsDefaultOnly = false;
 			foreach (var button in buttons) Add(button);
 		}
 
@@ -1253,6 +1266,12 @@ namespace DevExpress.XtraEditors.Repository
 		private TextEditStyles mTextEditStyle;
 
 		public virtual EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+
+		public RepositoryItemButtonEdit()
+		{
+			Buttons.AddDefault();
+		}
+
 		public TextEditStyles TextEditStyle { get => mTextEditStyle; set { mTextEditStyle = value; OnChanged(); } }
 		public int ActionButtonIndex { get; set; }
 		public event ButtonPressedEventHandler ButtonClick;

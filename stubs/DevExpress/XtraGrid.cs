@@ -373,7 +373,8 @@ namespace DevExpress.XtraGrid
 				mGrid.ReadOnly = !view.OptionsBehavior.Editable;
 				mGrid.MultiSelect = view.OptionsSelection.MultiSelect;
 				mGrid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
-				int rowCount = view.RowCount;
+				// A DataGridView holds no rows without columns.
+				int rowCount = columns.Count == 0 ? 0 : view.RowCount;
 				if (mGrid.RowCount != rowCount)
 				{
 					mGrid.RowCount = rowCount;
