@@ -80,17 +80,20 @@ namespace TalvoNix.UserInterface
 
 		public GridViewEx PrimaryView => MainView as GridViewEx;
 
-		public int DetailViewCount => 0;
+		/// <summary>The detail levels: one for each relation of the primary view's rows.</summary>
+		public int DetailViewCount => LevelTree.Nodes.Count;
 
-		/// <summary>The view of a detail level; the grid builds no detail levels, so there is none.</summary>
-		public GridViewEx GetDetailView(int level) => null;
+		/// <summary>The view of a detail level (its template), or null.</summary>
+		public GridViewEx GetDetailView(int level) => level >= 0 && level < LevelTree.Nodes.Count ? LevelTree.Nodes[level].LevelTemplate as GridViewEx : null;
 
-		public int GetDetailViewLevel(GridView view) => view == PrimaryView ? -1 : -1;
+		public int GetDetailViewLevel(GridView view) => LevelTree.Nodes.FindIndex(n => n.LevelTemplate == view);
 
 		public bool IsDetailView(GridViewEx view) => view != null && view != PrimaryView;
 
+		/// <summary>Shows the details of the focused row.</summary>
 		public void ExpandAllDetails()
 		{
+			PrimaryView?.SetMasterRowExpanded(PrimaryView.FocusedRowHandle, true);
 		}
 
 		public bool KeepDetailsInSync { get; set; } = true;

@@ -12,9 +12,10 @@ namespace TalvoNix.JobServices
 	/// <summary>
 	/// A list of one factory's objects in a job for grids to bind to: the objects that pass the
 	/// raw filter, the row filter, the default filter and the FilterFit handlers, in the sort order.
-	/// It follows the factory's changes and is built anew after each batch of them.
+	/// It follows the factory's changes and is built anew after each batch of them. Its objects may
+	/// have details: the objects of other factories that refer to them.
 	/// </summary>
-	public class BusinessObjectView : IList, IBindingList, ITypedList, IBusinessObjectDataSource, IHDObjectView, IDisposable
+	public class BusinessObjectView : IList, IBindingList, ITypedList, IBusinessObjectDataSource, IHDObjectView, IDisposable, DevExpress.Data.IRelationList
 	{
 		public delegate void BeforeBusinessObjectViewUpdatedEventHandler(IHDObjectView view);
 
@@ -508,6 +509,60 @@ namespace TalvoNix.JobServices
 
 		#endregion
 
+		#region Details
+
+		private readonly List<KeyValuePair<BusinessObjectFactory, string>> mDetails = new List<KeyValuePair<BusinessObjectFactory, string>>();
+		private BusinessObjectView[] mDetailViews = new BusinessObjectView[0];
+
+		/// <summary>Gives each object, as its details, the objects of the factories whose column refers to it (their main relation first).</summary>
+		public void SetDetails(IEnumerable<BusinessObjectFactory> detailFactories)
+		{
+			string factoryName = mFactory.GetType().FullName;
+			foreach (BusinessObjectFactory factory in detailFactories)
+			{
+				ColumnInfo column = factory.ColumnInfos.Where(c => c.FactoryName == factoryName && c.mDotNetType == typeof(Guid))
+					.OrderByDescending(c => c.Attribute.IsMainRelation).FirstOrDefault();
+				if (column != null)
+				{
+					mDetails.Add(new KeyValuePair<BusinessObjectFactory, string>(factory, column.mColumnName));
+				}
+			}
+			mDetailViews = new BusinessObjectView[mDetails.Count];
+		}
+
+		public int RelationCount
+		{
+			get { return mDetails.Count; }
+		}
+
+		public string GetRelationName(int index, int relationIndex)
+		{
+			return mDetails[relationIndex].Key.TableName;
+		}
+
+		public bool IsMasterRowEmpty(int index, int relationIndex)
+		{
+			return index < 0 || index >= mItems.Count
+				|| mDetails[relationIndex].Key.GetBusinessObjects(mJob, mDetails[relationIndex].Value, mItems[index].UID).Count == 0;
+		}
+
+		/// <summary>The details of the object at the index, as a view (one a relation, shown for one object at a time).</summary>
+		public IList GetDetailList(int index, int relationIndex)
+		{
+			if (index < 0 || index >= mItems.Count)
+			{
+				return null;
+			}
+			if (mDetailViews[relationIndex] == null)
+			{
+				mDetailViews[relationIndex] = new BusinessObjectView(mJob, mDetails[relationIndex].Key, mIsInternalUseOnly);
+			}
+			mDetailViews[relationIndex].SetDefaultFilter(mDetails[relationIndex].Value, mItems[index].UID);
+			return mDetailViews[relationIndex];
+		}
+
+		#endregion
+
 		public void Dispose()
 		{
 			if (mIsDisposed)
@@ -515,6 +570,10 @@ namespace TalvoNix.JobServices
 				return;
 			}
 			mIsDisposed = true;
+			foreach (BusinessObjectView detailView in mDetailViews.Where(v => v != null))
+			{
+				detailView.Dispose();
+			}
 			IsAlive = false;
 			mFactory.RemoveBusinessObjectsChangedEventHandler(mJob, mChangedHandler);
 			mItems = new List<BusinessObject>();

@@ -31,7 +31,7 @@ namespace TalvoNix.JobServices
 		[NonDisposable]
 		private ArrayList mRecordBusinessObjects;
 		private readonly BusinessObjectFactory[] mFactories;
-		private readonly Dictionary<string, CellComboBoxLookupUserControl> mLookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
+		private readonly Dictionary<GridView, Dictionary<string, CellComboBoxLookupUserControl>> mLookUps = new Dictionary<GridView, Dictionary<string, CellComboBoxLookupUserControl>>();
 		private BusinessObjectReadOnlyHandler mReadOnlyHandlers;
 		private readonly GridCellStyleController mStyleController;
 
@@ -77,9 +77,11 @@ namespace TalvoNix.JobServices
 				mView.SetDefaultFilter(defaultFilterColumnName, defaultFilterColumnValue);
 			}
 
+			mView.SetDetails(factories.Skip(1));
+
 			mGridControl.AllowSavedViews = isRegister;
 			GridViewEx view = mGridControl.PrimaryView;
-			AddColumns(view);
+			AddColumns(view, mFactory);
 			mGridControl.DataSource = mView;
 			mStyleController = new GridCellStyleController(mGridControl);
 			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
@@ -99,6 +101,18 @@ namespace TalvoNix.JobServices
 			{
 				actionManager.AddActionConsumer(mFactory.ActionConsumer, view, this);
 			}
+
+			// The other factories' objects are the details of the grid's objects, each a level of the grid.
+			for (int level = 0; level < mGridControl.DetailViewCount && level + 1 < factories.Length; level++)
+			{
+				GridViewEx detailView = mGridControl.GetDetailView(level);
+				AddColumns(detailView, factories[level + 1]);
+				detailView.ShowingEditor += HandleShowingEditor;
+				if (actionManager != null)
+				{
+					actionManager.AddActionConsumer(factories[level + 1].ActionConsumer, detailView, this);
+				}
+			}
 		}
 
 		/// <summary>
@@ -106,21 +120,23 @@ namespace TalvoNix.JobServices
 		/// order, with their captions and read-only state; a Guid column that refers to a factory
 		/// gets a look-up of that factory's objects.
 		/// </summary>
-		private void AddColumns(GridViewEx view)
+		private void AddColumns(GridViewEx view, BusinessObjectFactory factory)
 		{
 			int visibleIndex = 0;
-			foreach (ColumnInfo info in mFactory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
+			Dictionary<string, CellComboBoxLookupUserControl> lookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
+			mLookUps[view] = lookUps;
+			foreach (ColumnInfo info in factory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
 			{
 				RepositoryItem editor = info.mDotNetType == typeof(bool) ? mGridControl.CheckEditor : null;
 				if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
 				{
 					RepositoryItemLookUpEdit lookUpItem = new RepositoryItemLookUpEdit();
 					mGridControl.RepositoryItems.Add(lookUpItem);
-					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
+					lookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
 					editor = lookUpItem;
 				}
 				bool visible = info.IsHumanReadable && !info.IsKeyField;
-				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, mFactory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, editor, visible);
+				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, factory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, editor, visible);
 				column.OptionsColumn.ReadOnly = info.IsReadOnly(mJob);
 			}
 		}
@@ -192,8 +208,9 @@ namespace TalvoNix.JobServices
 
 		public override CellComboBoxLookupUserControl GetBoluc(GridView view, ColumnInfo columnInfo)
 		{
+			Dictionary<string, CellComboBoxLookupUserControl> lookUps;
 			CellComboBoxLookupUserControl lookUp;
-			return view == mGridControl.PrimaryView && mLookUps.TryGetValue(columnInfo.mColumnName, out lookUp) ? lookUp : null;
+			return view != null && mLookUps.TryGetValue(view, out lookUps) && lookUps.TryGetValue(columnInfo.mColumnName, out lookUp) ? lookUp : null;
 		}
 
 		/// <summary>Lets the handler make a cell read-only for an object.</summary>
@@ -258,7 +275,7 @@ namespace TalvoNix.JobServices
 		{
 			GridViewEx view = (GridViewEx)sender;
 			BusinessObject businessObject = GetBusinessObjectFromRowHandle(view, view.FocusedRowHandle);
-			ColumnInfo info = view.FocusedColumn == null ? null : mFactory.GetColumnInfo(view.FocusedColumn.FieldName);
+			ColumnInfo info = view.FocusedColumn == null || businessObject == null ? null : businessObject.Factory.GetColumnInfo(view.FocusedColumn.FieldName);
 			if (businessObject == null || info == null)
 			{
 				return;
@@ -279,6 +296,10 @@ namespace TalvoNix.JobServices
 			{
 				view.ShowingEditor -= HandleShowingEditor;
 				view.InitNewRow -= HandleInitNewRow;
+			}
+			for (int level = 0; level < mGridControl.DetailViewCount; level++)
+			{
+				mGridControl.GetDetailView(level).ShowingEditor -= HandleShowingEditor;
 			}
 			mView.Dispose();
 			base.HDDispose();

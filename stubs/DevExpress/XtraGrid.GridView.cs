@@ -642,17 +642,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return column.GetCaption() + ": " + valueText;
 		}
 
-		public bool GetMasterRowExpanded(int rowHandle) => false;
+		public bool GetMasterRowExpanded(int rowHandle) => GridControl != null && GridControl.IsMasterRowExpanded(this, rowHandle);
+
 		public void SetMasterRowExpanded(int rowHandle, bool expanded)
 		{
+			GridControl?.SetMasterRowExpanded(this, rowHandle, expanded);
 		}
 
 		public void ExpandMasterRow(int rowHandle)
 		{
+			SetMasterRowExpanded(rowHandle, true);
 		}
 
 		public void CollapseAllDetails()
 		{
+			for (int i = 0; i < RowCount; i++) SetMasterRowExpanded(GetVisibleRowHandle(i), false);
 		}
 
 		public void ExpandAllGroups()
@@ -663,7 +667,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 		}
 
-		public BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+		public BaseView GetDetailView(int rowHandle, int relationIndex) => GridControl?.GetDetailView(this, rowHandle, relationIndex);
 		public virtual bool CanResizeDetailRow(int rowHandle) => false;
 
 		protected virtual BaseView CreateLevelDefault(int rowHandle, int relationIndex, out BaseView defaultView, out string levelName)

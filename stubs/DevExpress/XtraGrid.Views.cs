@@ -3,8 +3,8 @@
 // the focused row and column, the selection, sorting by columns, filtering by criteria (the columns'
 // filters and the find text together make ActiveFilterCriteria), summaries, cell display texts and
 // styles through its events, popup menus, and layouts saved to and restored from XML. Detail (master-
-// detail) views and group rows are not built; the members about them exist so the program's overrides
-// compile and run.
+// detail) views are shown by the grid (XtraGrid.Details.cs); group rows are not built, their members exist
+// so the program's overrides compile and run.
 using System;
 using System.Collections;
 using System.Collections.Generic;

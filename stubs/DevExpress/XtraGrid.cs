@@ -268,6 +268,7 @@ namespace DevExpress.XtraGrid
 				if (mInitializing) return;
 				MainView?.SetDataSource(BindingContext, value, mDataMember);
 				RefreshDisplay();
+				UpdateLevels();
 			}
 		}
 
