@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
+using TalvoNix.QuoteServices;
 using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
@@ -41,6 +42,7 @@ namespace TalvoNix.MainInterface
 			AppConfiguration.Initialize(new DbAppConfigProvider());
 			RegisterActions();
 			JobServicesInitializer.Initialize();
+			QuoteServicesInitializer.Initialize();
 			ResultModelCreatorEx.InitStatic();
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
@@ -48,6 +50,7 @@ namespace TalvoNix.MainInterface
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
+			DialogManager.Instance.ActiveMdiParent = mainDialog;
 			return mainDialog;
 		}
 

@@ -7,8 +7,16 @@ namespace TalvoNix.QuoteServices
 	/// </summary>
 	public static class QuoteServicesInitializer
 	{
+		private static bool mIsInitialized;
+
+		/// <summary>Once a process: the factories hook the job factory's events as they are initialised.</summary>
 		public static void Initialize()
 		{
+			if (mIsInitialized)
+			{
+				return;
+			}
+			mIsInitialized = true;
 			QuoteIgnoreReasonFactory.Initialize();
 			QuoteFactory.Initialize();
 			QuoteNoteFactory.Initialize();
