@@ -116,7 +116,7 @@ namespace TalvoNix.QuoteServices
 			}
 		}
 
-		/// <summary>Shows the grid's columns and rows anew: a column for each of the data's columns, captioned as they are.</summary>
+		/// <summary>Shows the grid's columns and rows anew: a column for each of the data's columns (the program's grid view makes columns only for tables), captioned as they are.</summary>
 		private void RefreshGrid()
 		{
 			GridControlEx grid = mControl.gridItems;
@@ -133,17 +133,12 @@ namespace TalvoNix.QuoteServices
 				grid.DataSource = null;
 				view.Columns.Clear();
 				grid.DataSource = dataSource;
-				view.PopulateColumns();
 				PropertyDescriptorCollection columns = ((ITypedList)dataSource).GetItemProperties(null);
-				foreach (GridColumn column in view.Columns)
+				int visibleIndex = 0;
+				foreach (PropertyDescriptor descriptor in columns == null ? new PropertyDescriptor[0] : columns.Cast<PropertyDescriptor>())
 				{
-					PropertyDescriptor descriptor = columns == null ? null : columns[column.FieldName];
-					if (descriptor != null)
-					{
-						column.Caption = descriptor.DisplayName;
-						column.Visible = descriptor.IsBrowsable;
-						column.OptionsColumn.ReadOnly = descriptor.IsReadOnly;
-					}
+					GridColumn column = grid.AddColumn(view, descriptor.Name, descriptor.DisplayName, descriptor.IsBrowsable ? visibleIndex++ : -1, null, descriptor.IsBrowsable);
+					column.OptionsColumn.ReadOnly = descriptor.IsReadOnly;
 				}
 				view.OptionsBehavior.Editable = mEditMode;
 			}

@@ -1,8 +1,10 @@
 using System.Collections;
 using System.Linq;
+using System.Windows.Forms;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.Tests.Business;
+using TalvoNix.UserInterface;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
@@ -33,6 +35,33 @@ namespace TalvoNix.Tests.Quotes
             Assert.Equal(new[] { 10.0, 20.0 }, details.Select(d => d.UnitPrice.StoredValue));
             Assert.Equal(new[] { 1000.0, 1000.0 }, details.Select(d => d.TotalPrice));
             Assert.Equal("All", details[0].CommitMethodText);
+        }
+
+        static IActionManager CreateActionManager(HDBaseForm form)
+        {
+            return new ActionManager(form);
+        }
+
+        [Fact]
+        public void CommitmentRegisterShowsTheDetailsOfTheFocusedCommitment()
+        {
+            // The program's start gives the windows their action managers.
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            QuoteJob scene = new QuoteJob();
+            Commitment commitment = CommitmentFromAwardedQuote(scene, out Quote quote);
+
+            using (Form register = DialogManager.Instance.GetRegisterDialog(scene.Job, CommitmentFactory.GetFactory()))
+            {
+                GridControlEx grid = (GridControlEx)register.Controls.Find("gridRegister", true).Single();
+                GridViewEx commitments = grid.PrimaryView;
+                commitments.FocusedRowHandle = grid.GetRowHandleByKey(commitments, commitment);
+
+                GridViewEx details = grid.GetDetailView(0);
+                Assert.True(details.IsDetailView);
+                Assert.Equal(commitment.GetDetails().OrderBy(d => d.HiddenSort),
+                    Enumerable.Range(0, details.RowCount).Select(i => details.GetRow(details.GetVisibleRowHandle(i))).Cast<CommitmentDetail>().OrderBy(d => d.HiddenSort));
+            }
         }
 
         [Fact]

@@ -21,6 +21,26 @@ namespace TalvoNix.Tests.Quotes
         }
 
         [Fact]
+        public void AwardOnAQuoteColumnGivesTheSelectedItemsToThatQuote()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote acme = scene.QuoteFrom("Acme Concrete");
+            Quote best = scene.QuoteFrom("Best Concrete");
+            scene.Price(acme, 10, 10);
+            scene.Price(best, 8, 12);
+            CompareAwardWindow window = new CompareAwardWindow(scene);
+
+            window.Award(acme, scene.Walls);
+
+            Assert.Equal(acme.UID, scene.Walls.AwardeeUID);
+            Assert.Equal(10, scene.Walls.UnitCost.StoredValue);
+            Assert.True(scene.Item(acme, scene.Walls).Awarded);
+            Assert.False(scene.Footings.CostSource.IsQuote);
+            Assert.True(window.Controller.IsCompareAwardActionEnabled(window.View, CompareAwardActionType.Lock, window.Row(scene.Walls), window.Column(acme).ColumnHandle));
+            Assert.False(window.Controller.IsCompareAwardActionEnabled(window.View, CompareAwardActionType.Award, window.Row(scene.Walls), window.Column(acme).ColumnHandle));
+        }
+
+        [Fact]
         public void AutoAwardGivesEachItemToTheQuoteWithItsLowestUnitPrice()
         {
             QuoteJob scene = new QuoteJob();
