@@ -11,12 +11,13 @@ namespace TalvoNix.Tests.Quotes
     [Collection(BusinessLayer.Collection)]
     public class CompareAwardTests
     {
-        static CompareAwardDataController OpenCompareAward(QuoteJob scene)
+        /// <param name="showZeros">Items priced at zero count as quoted (as in edit mode).</param>
+        static CompareAwardDataController OpenCompareAward(QuoteJob scene, bool showZeros = true)
         {
             // The window first makes sure the job has its plug and detail quotes.
             BusinessObjectFactory.RequestWork(new[] { scene.Job }, QuoteFactory.GetFactory(), "CreatePlugAndDetailQuotes", true, new object[] { scene.Job });
             return new CompareAwardDataController(scene.Job, QuoteCostItemFactory.GetFactory(), new QuoteableColumnDescriptor[0], QuoteItemVisibility.All,
-                false, true, true, false, false, new[] { SubstituteType.LowestSplittableQuote, SubstituteType.Detail, SubstituteType.Plug },
+                false, showZeros, true, false, false, new[] { SubstituteType.LowestSplittableQuote, SubstituteType.Detail, SubstituteType.Plug },
                 new CompareAwardTotalSetting[0], true, null, null);
         }
 
@@ -72,6 +73,28 @@ namespace TalvoNix.Tests.Quotes
 
             Assert.Equal(acme.UID, scene.Footings.AwardeeUID);
             Assert.Equal(acme.UID, scene.Walls.AwardeeUID);
+        }
+
+        [Fact]
+        public void QuoteIsComparedWithItsUnquotedItemsAtTheSubstituteOfTheFirstRank()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote acme = scene.QuoteFrom("Acme Concrete");
+            Quote best = scene.QuoteFrom("Best Concrete");
+            scene.Price(acme, 10, 12);   // 1000 + 600
+            scene.Price(best, 8, 0);     //  800, walls not quoted
+            scene.Walls.PlugUnitCost = 9;  // 450
+            CompareAwardDataController compareAward = OpenCompareAward(scene, showZeros: false);
+
+            CompareAwardTotalItem total = compareAward.GetTotalItem(best);
+            Assert.Equal(800, total.QuotedItemsTotal, 6);
+            Assert.Equal(600, total.Substitutes, 6);
+            Assert.Equal(1400, total.ComparableTotal, 6);
+
+            compareAward.SetSubstituteRank(new[] { SubstituteType.Plug, SubstituteType.LowestSplittableQuote, SubstituteType.Detail, SubstituteType.Awarded });
+            total = compareAward.GetTotalItem(best);
+            Assert.Equal(450, total.Substitutes, 6);
+            Assert.Equal(1250, total.ComparableTotal, 6);
         }
 
         [Fact]
