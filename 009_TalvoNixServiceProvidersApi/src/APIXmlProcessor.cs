@@ -227,7 +227,7 @@ namespace TalvoNix.ServiceProviders.Api
 				// no insert, update, insert-or-update or delete operations and no job property
 				// changes; such a job is never loaded and goes straight to the warehouse step
 				// below.
-				bool isNoOp = (((jobData.WarehouseActionType != WarehouseActionType.No) &&
+				bool isNoOp = (((jobData.WarehouseActionType != WarehouseActionType.None) &&
 				                (((jobData.UpdateOperations.Count == 0) &&
 				                  (jobData.InsertOperations.Count == 0)) &&
 				                 ((jobData.InsertOrUpdateOperations.Count == 0) && (jobData.DeleteOperations.Count == 0)))) &&
@@ -356,7 +356,7 @@ namespace TalvoNix.ServiceProviders.Api
 
 		private static void ProcessWarehouseAction(JobData jobData, CompleteJobStatus status)
 		{
-			if ((jobData.WarehouseActionType == WarehouseActionType.No) || status.JobStatus.HasErrors)
+			if ((jobData.WarehouseActionType == WarehouseActionType.None) || status.JobStatus.HasErrors)
 			{
 				return;
 			}
@@ -500,7 +500,7 @@ namespace TalvoNix.ServiceProviders.Api
 				// master pass receives them through its args, so the order matters.
 				Job[] jobsAffected = new [] { libraryJob };
 				Job[] jobsRequired = new [] { libraryJob };
-				ApiUnitOfWorkArgs libraryArgs = new ApiUnitOfWorkArgs(isNewJob ? UnitOfWorkType.JobPropertiesNewLibrary : UnitOfWorkType.JobPropertiesLibrary);
+				ApiUnitOfWorkArgs libraryArgs = new ApiUnitOfWorkArgs((isNewJob ? UnitOfWorkType.NewJob | UnitOfWorkType.JobPropertiesLibrary : UnitOfWorkType.JobPropertiesLibrary) | UnitOfWorkType.FirstPass);
 				MakeJobPropertiesRequest(jobXml, jobsAffected, jobsRequired, status, jobColumnValues, libraryArgs);
 
 				jobsAffected = new [] { job };

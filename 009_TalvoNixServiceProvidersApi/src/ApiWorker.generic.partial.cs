@@ -806,7 +806,7 @@ namespace TalvoNix.ServiceProviders.Api
                 Filter filter = nestedWorker.GetFilter(nested, busObject.JobAttachedTo) ?? new Filter();
                 // The nested worker's key filter is narrowed to this exact UID, so only the
                 // object's own linked record can satisfy it.
-                filter.AddCondition("UID", Condition.OperatorType.EqualTo, Condition.BooleanType.And, guidForNested).IsLiteral = true;
+                filter.AddCondition("UID", Condition.OperatorType.Equal, Condition.BooleanType.And, guidForNested).IsLiteral = true;
                 bool anyExisting = nestedWorker.Factory.GetBusinessObjects(busObject.JobAttachedTo, filter).Cast<BusinessObject>().Any();
                 if (false == anyExisting)
                 {
@@ -1002,7 +1002,7 @@ namespace TalvoNix.ServiceProviders.Api
             {
                 try
                 {
-                    filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.EqualTo, new Guid(value)).IsLiteral
+                    filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.Equal, new Guid(value)).IsLiteral
                         = true;
                 }
                 catch { }
@@ -1029,7 +1029,7 @@ namespace TalvoNix.ServiceProviders.Api
                     }
                 }
 
-                filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.EqualTo, convertedValue);
+                filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.Equal, convertedValue);
             }
         }
 
@@ -1038,11 +1038,11 @@ namespace TalvoNix.ServiceProviders.Api
             // An empty value for a reference column means the reference must be null.
             if (string.IsNullOrEmpty(value))
             {
-                filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.Null, null);
+                filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.IsNull, null);
                 return;
             }
 
-            BusinessObjectFactory childFactory = Factory.GetColumnInfo(propertyMapping.ColumnName)?.Factory;
+            BusinessObjectFactory childFactory = Factory.GetColumnInfo(propertyMapping.ColumnName)?.ReferencedFactory;
 
             if (childFactory != null && childFactory.ColumnNameToDisplay != null)
             {
@@ -1053,13 +1053,13 @@ namespace TalvoNix.ServiceProviders.Api
                     BusinessObject bo = childFactory.GetBusinessObject(job, childFactory.ColumnNameToDisplay, value);
                     if (bo != null)
                     {
-                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.EqualTo, bo.UID).IsLiteral = true;
+                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.Equal, bo.UID).IsLiteral = true;
                     }
                     else
                     {
                         // When no child has the given display value, a fresh random Guid is used,
                         // so the filter matches nothing and the null-column case does not apply.
-                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.EqualTo, Guid.NewGuid())
+                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.Equal, Guid.NewGuid())
                             .IsLiteral = true;
                     }
                 }
@@ -1069,11 +1069,11 @@ namespace TalvoNix.ServiceProviders.Api
                     if (bos.Count > 0)
                     {
                         var bo = (BusinessObject)bos[0];
-                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.EqualTo, bo.UID).IsLiteral = true;
+                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.Equal, bo.UID).IsLiteral = true;
                     }
                     else
                     {
-                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.EqualTo, Guid.NewGuid())
+                        filter.AddCondition(propertyMapping.ColumnName, Condition.OperatorType.Equal, Guid.NewGuid())
                             .IsLiteral = true;
                     }
                 }
@@ -1213,7 +1213,7 @@ namespace TalvoNix.ServiceProviders.Api
                 var newUnitOfMeasure = GetWorkerForRef(umRef).GetOrCreateObjectMatchingRef(umRef) as UnitOfMeasure;
                 // A secondary unit provider, when one is given, holds the unit fields in place of
                 // the object itself.
-                var primaryBO = (BusinessObject)(secondaryUMProvider ?? busObject);
+                var primaryBO = (BusinessObject)secondaryUMProvider ?? busObject;
                 UnitOfMeasure oldUnitOfMeasure = primaryBO.UnitOfMeasure;
                 double factor = Double.NaN;
 

@@ -1,11 +1,8 @@
 using System.Xml.Serialization;
-using TalvoNix.DataFoundationServices;
 using TalvoNix.JobServices;
-using TalvoNix.NetworkServicesCommon;
 using TalvoNix.ResourceServices;
 using TalvoNix.TimesheetServices;
 using TalvoNix.UnitConversionServices;
-using TalvoNix.UserInterface.Controls;
 
 
 

@@ -58,7 +58,7 @@ namespace TalvoNix.ServiceProviders.Api
         {
             base.PostPopulateFilter(objectRef, job, ref filter);
             // Without this, a reference could match an inactive contact that shares the same key.
-            filter.AddCondition("IsActive", Condition.OperatorType.Equal, Condition.BooleanType.AND, true);
+            filter.AddCondition("IsActive", Condition.OperatorType.Equal, Condition.BooleanType.And, true);
         }
 
         /// <summary>

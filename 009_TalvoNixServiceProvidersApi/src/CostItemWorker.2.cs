@@ -238,7 +238,7 @@ namespace TalvoNix.ServiceProviders.Api
                 case "CbsCode":
                 case "WbsCode":
                     {
-                        filter.AddCondition("WbsCode", Condition.OperatorType.EqualTo, value);
+                        filter.AddCondition("WbsCode", Condition.OperatorType.Equal, value);
                         return;
                     }
             }
@@ -721,7 +721,7 @@ namespace TalvoNix.ServiceProviders.Api
 
             if (apiObject.ParentCostItemRef != null)
             {
-                ApiWorker worker = GetWorkerForRef(apiObject.ParentCostItemRef);
+                IApiWorker worker = GetWorkerForRef(apiObject.ParentCostItemRef);
                 // Resolving the parent may create it, so a parent that does not exist yet is built
                 // on demand.
                 parentCostItem = worker.GetOrCreateObjectMatchingRef(apiObject.ParentCostItemRef) as CostItem;

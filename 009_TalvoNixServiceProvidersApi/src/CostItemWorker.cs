@@ -5,6 +5,7 @@ using TalvoNix.JobServices;
 using TalvoNix.CostItemServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.ServiceProviders.BidBuild;
+using TalvoNix.ServiceProviders.Common;
 using TalvoNix.UserInterface;
 
 namespace TalvoNix.ServiceProviders.Api

@@ -1,7 +1,6 @@
 using System.Linq;
 using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
-using TalvoNix.DataFoundationServices;
 using TalvoNix.JobServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.ServiceProviders.Common;
@@ -94,12 +93,12 @@ namespace TalvoNix.ServiceProviders.Api {
                         case "Resource":
                         case "Code":
                             filter.AddCondition("ResourceAssemblyUID", Condition.OperatorType.IsNull, null);
-                            filter.AddCondition("ResourceUID", Condition.OperatorType.NotEqualNull, Condition.BooleanType.And, null);
+                            filter.AddCondition("ResourceUID", Condition.OperatorType.IsNotNull, Condition.BooleanType.And, null);
                             filter.AddCondition("Code", Condition.OperatorType.Equal, Condition.BooleanType.And, value);
                             break;
                         case "Assembly":
                             filter.AddCondition("ResourceUID", Condition.OperatorType.IsNull, Condition.BooleanType.And, null);
-                            filter.AddCondition("ResourceAssemblyUID", Condition.OperatorType.NotEqualNull, null);
+                            filter.AddCondition("ResourceAssemblyUID", Condition.OperatorType.IsNotNull, null);
                             filter.AddCondition("Code", Condition.OperatorType.Equal, Condition.BooleanType.And, value);
                             break;
                         case "UserTag1":

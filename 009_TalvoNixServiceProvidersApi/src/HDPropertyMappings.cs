@@ -50,7 +50,7 @@ namespace TalvoNix.ServiceProviders.Api
         {
             return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where((PropertyInfo prop) => prop.CanWrite)
-                .Select((PropertyInfo prop) => new { prop = prop, attrib = Attribute.GetCustomAttribute(prop, typeof(XmlPropertyMapping)) as XmlPropertyMapping })
+                .Select((PropertyInfo prop) => new { prop = prop, attrib = Attribute.GetCustomAttribute(prop, typeof(XmlPropertyMappingAttribute)) as XmlPropertyMappingAttribute })
                 .Where(e => e.attrib != null)
                 .Select(e => new HDPropertyMapping(e.prop, e.attrib.GetXmlName(e.prop), e.attrib.GetTalvoNixName(e.prop), e.attrib.UseCustomParsing, !string.IsNullOrEmpty(e.attrib.TalvoNixName)))
                 .ToArray();
@@ -92,7 +92,7 @@ namespace TalvoNix.ServiceProviders.Api
 
             // Custom-parsed properties are inspected in turn, and their references are registered
             // under the outermost API type.
-            properties.Select((PropertyInfo prop) => new { prop = prop, attrib = Attribute.GetCustomAttribute(prop, typeof(XmlPropertyMapping)) as XmlPropertyMapping })
+            properties.Select((PropertyInfo prop) => new { prop = prop, attrib = Attribute.GetCustomAttribute(prop, typeof(XmlPropertyMappingAttribute)) as XmlPropertyMappingAttribute })
                    .Where(e => e.attrib != null && e.attrib.UseCustomParsing)
                    .Select(e => e.prop)
                    .ForEach((PropertyInfo prop) => RegisterReferencesForApiObjectType(apiTypeToRegister, prop.PropertyType));

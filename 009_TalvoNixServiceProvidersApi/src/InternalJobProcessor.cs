@@ -9,15 +9,15 @@ namespace TalvoNix.ServiceProviders.Api
 {
     /// <summary>
     /// Coordinates one unit of work: resolves the target job, binds every worker to it, then runs
-    /// either the job-properties path or the delete, update, insert and query passes followed by
-    /// timesheets.
+    /// either the job-properties path or the delete, update, insert and insert-or-update passes
+    /// followed by timesheets.
     /// </summary>
     [SuppressMessage("StyleCop.CSharp.ReadabilityRules", "SA1119:StatementMustNotUseUnnecessaryParenthesis",
         Justification = "Sort and Remove Doesn't work well with Inline Comments")]
     internal static class InternalJobProcessor
     {
         /// <summary>
-        /// Performs the actions required to complete a unit of work (insert, update, delete, or read)
+        /// Performs the actions required to complete a unit of work (insert, update, insert or update, or delete)
         /// </summary>
         /// <param name="jobData">jobData</param>
         /// <param name="args">args of unit of work</param>
@@ -229,7 +229,7 @@ namespace TalvoNix.ServiceProviders.Api
         private static void ProcessOperations(JobData jobData, JobServices.Job job, BidBuild.CompleteJobStatus completeStatus, Type[] specificWorkerTypes)
         {
             //These are the operation types (Insert/Update/Delete) in the job xml
-            Operation[] operationTypes = new Operation[] { Operation.Delete, Operation.Update, Operation.Insert, Operation.Query };
+            Operation[] operationTypes = new Operation[] { Operation.Delete, Operation.Update, Operation.Insert, Operation.InsertOrUpdate };
             //The Operation Types will be processed in the order that they appear above.
             foreach (Operation actionType in operationTypes)
             {
@@ -245,7 +245,7 @@ namespace TalvoNix.ServiceProviders.Api
             }
 
             // Post work runs only after all four passes finish, again in delete, update, insert,
-            // query order, so references to objects created in any pass can be resolved.
+            // insert-or-update order, so references to objects created in any pass can be resolved.
             foreach (Operation actionType in operationTypes)
             {
                 IEnumerable<IApiWorker> workers = null;
@@ -317,6 +317,8 @@ namespace TalvoNix.ServiceProviders.Api
 
                           typeof(EmploymentWorker),
 
+                          typeof(CommitmentWorker),
+
                           typeof(JobTrackingDetailWorker),
                           typeof(JobTrackingExpenseWorker),
 
@@ -373,6 +375,7 @@ namespace TalvoNix.ServiceProviders.Api
                               {
                                   typeof(JobTrackingDetailWorker),
                                   typeof(JobTrackingExpenseWorker),
+                                  typeof(CommitmentWorker),
                                   typeof(EmploymentWorker),
                                   typeof(CostItemWorker),
                                   typeof(ResourceAssemblyMemberWorker),

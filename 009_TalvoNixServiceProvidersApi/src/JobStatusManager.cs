@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using TalvoNix.Common;
 using TalvoNix.JobProgressServices;
 using TalvoNix.ResourceServices;
-using TalvoNix.DataFoundationServices;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.SecurityServices;
@@ -16,12 +14,10 @@ using System.Xml.Serialization;
 using TalvoNix.TimesheetServices;
 using System.Xml.Schema;
 using TalvoNix.ServiceProviders.Api;
-using TalvoNix.ServiceProviders.BidBuild.Api;
 using System.IO.Compression;
 using System.Xml.XPath;
 using TalvoNix.UserInterface;
 using System.Security.AccessControl;
-using TalvoNix.Security;
 
 namespace TalvoNix.ServiceProviders.Api
 {

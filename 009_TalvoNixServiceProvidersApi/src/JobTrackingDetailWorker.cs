@@ -2,29 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
-using TalvoNix.Access;
-using TalvoNix.BusinessRules;
-using TalvoNix.Common;
+using System.Xml.Schema;
 using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
-using TalvoNix.DataFoundationServices;
-using TalvoNix.DataRules;
-using TalvoNix.Exceptions;
 using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
 using TalvoNix.PayItemServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.ResourceServices;
-using TalvoNix.ResourcingServices;
-using TalvoNix.Security;
 using TalvoNix.SecurityServices;
 using TalvoNix.ServiceProviders.Api;
 using TalvoNix.ServiceProviders.Common;
-using TalvoNix.ServiceProviders.Misc;
 using TalvoNix.TimesheetServices;
-using TalvoNix.UI;
 using TalvoNix.UserInterface;
-using TalvoNix.ValueTypes;
 
 namespace TalvoNix.ServiceProviders.Api
 {

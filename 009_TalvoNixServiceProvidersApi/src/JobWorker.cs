@@ -932,10 +932,10 @@ namespace TalvoNix.ServiceProviders.Api
 
 		protected override bool CanCreateRecordOnSuccess(Operation operation)
 		{
-			// A record on success is written only for a Create operation in the first pass, so
-			// later passes over the same job do not record it again.
+			// A record on success is written only for the job's update in the first pass (the
+			// library pass), so later passes over the same job do not record it again.
 			return
-				operation == Operation.Create
+				operation == Operation.Update
 				&& (WorkType & UnitOfWorkType.FirstPass) == UnitOfWorkType.FirstPass;
 		}
 

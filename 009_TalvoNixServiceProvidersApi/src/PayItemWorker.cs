@@ -135,7 +135,7 @@ namespace TalvoNix.ServiceProviders.Api
          }
          // Unit of measure goes through the shared helper, which receives the reference even when
          // it is null.
-         SetUnitOfMeasure(busObject, apiObject.UnitOfMeasureRef);
+         SetUnitOfMeasure(busObject, apiObject.UnitOfMeasureRef, null);
 
          if (apiObject.CurrencyRef != null)
          {

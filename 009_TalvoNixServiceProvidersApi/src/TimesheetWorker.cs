@@ -92,7 +92,7 @@ namespace TalvoNix.ServiceProviders.Api
 				}
 				// A missing ForemanRef or one resolving to a non-employee is reported as the same
 				// missing element error.
-				if (!(GetWorkerForRef(apiObject.ForemanRef).GetReferencedBusinessObject(apiObject.ForemanRef) is Employee))
+				if (apiObject.ForemanRef == null || !(GetWorkerForRef(apiObject.ForemanRef).GetReferencedBusinessObject(apiObject.ForemanRef) is Employee))
 				{
 					mCompleteStatus.JobStatus.AddError(string.Format(UIContent.ApiErrorMissingElement, "ForemanRef", "Timesheet"));
 					isValid = false;

@@ -111,7 +111,7 @@ namespace TalvoNix.ServiceProviders.Api
     private string ApiKeyValueToFilterValue(string columnName, Job job, Guid uid)
     {
       ColumnInfo cinfo = Factory.GetColumnInfo(columnName);
-      BusinessObject bo = cinfo.Factory.GetBusinessObject(job, uid);
+      BusinessObject bo = cinfo.ReferencedFactory.GetBusinessObject(job, uid);
       if (bo != null)
       {
         return (string) bo.GetDisplayColumnValue(cinfo.LookupDisplayMember);

@@ -78,6 +78,8 @@ namespace TalvoNix.DataAccess
 		private OperatorType mOpType;
 		private BooleanType mBooleanOp;
 		private object mFilterValue;
+		[System.Runtime.Serialization.OptionalField]
+		private bool mIsLiteral;
 
 		public Condition()
 		{
@@ -113,6 +115,13 @@ namespace TalvoNix.DataAccess
 		{
 			get { return mFilterValue; }
 			set { mFilterValue = value; }
+		}
+
+		/// <summary>The value is taken as it stands (a UID, a number), not brought to the column's type as text a user typed.</summary>
+		public bool IsLiteral
+		{
+			get { return mIsLiteral; }
+			set { mIsLiteral = value; }
 		}
 
 		public object Clone()

@@ -64,14 +64,18 @@ namespace TalvoNix.DataAccess
 			mConditions.Add(condition);
 		}
 
-		public void AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
+		/// <summary>Adds a condition joined by And, and gives it back.</summary>
+		public Condition AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
 		{
-			AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
+			return AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
 		}
 
-		public void AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
+		/// <summary>Adds a condition and gives it back.</summary>
+		public Condition AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
 		{
-			mConditions.Add(new Condition(fieldName, opType, booleanOp, filterValue));
+			Condition condition = new Condition(fieldName, opType, booleanOp, filterValue);
+			mConditions.Add(condition);
+			return condition;
 		}
 
 		public void AddFilter(Filter filter)
@@ -242,7 +246,7 @@ namespace TalvoNix.DataAccess
 			string column = "[" + condition.FieldName.Replace("]", @"\]") + "]";
 			DataColumn dataColumn = view?.Table?.Columns[condition.FieldName];
 			object value = condition.FilterValue;
-			if (dataColumn != null && value != null)
+			if (dataColumn != null && value != null && !condition.IsLiteral)
 			{
 				try
 				{

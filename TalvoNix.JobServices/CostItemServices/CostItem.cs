@@ -11,7 +11,7 @@ namespace TalvoNix.CostItemServices
 {
 	/// <summary>A cost item of the job's cost breakdown structure: a tree of items under one root.</summary>
 	[Serializable]
-	public class CostItem : QuoteableBusinessObject
+	public partial class CostItem : QuoteableBusinessObject
 	{
 		public delegate bool IsAwardedToPackagePriceQuoteEventHandler(CostItem costItem, out bool hasSpecialConditions);
 
@@ -116,12 +116,6 @@ namespace TalvoNix.CostItemServices
 				}
 				return key.ToString();
 			}
-		}
-
-		/// <summary>The quantity taken off the drawings.</summary>
-		public Quantity TakeOffQuantity
-		{
-			get { return Quantity; }
 		}
 
 		public PayItem PayItem

@@ -8,7 +8,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.CostItemServices
 {
 	/// <summary>Makes and finds the cost items.</summary>
-	public class CostItemFactory : BusinessObjectFactory, IQuoteableFactory
+	public partial class CostItemFactory : BusinessObjectFactory, IQuoteableFactory
 	{
 		private static readonly CostItemFactory mInstance = new CostItemFactory();
 
@@ -31,10 +31,16 @@ namespace TalvoNix.CostItemServices
 			return (CostItem)GetBusinessObject(job, uid);
 		}
 
-		/// <summary>The cost item at the top of the job's tree.</summary>
+		/// <summary>The cost item at the top of the job's tree (the job item), made when a loaded job has none yet.</summary>
 		public CostItem GetRootCostItem(Job job)
 		{
-			return (CostItem)GetBusinessObjects(job, "ParentUID", Guid.Empty).Cast<CostItem>().FirstOrDefault();
+			CostItem root = (CostItem)GetBusinessObjects(job, "ParentUID", Guid.Empty).Cast<CostItem>().FirstOrDefault();
+			if (root == null && job != null && job.IsLoaded)
+			{
+				root = (CostItem)CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+				root.Description = job.Code;
+			}
+			return root;
 		}
 
 		/// <summary>Whether the list holds a cost item together with one of its superiors.</summary>

@@ -7,7 +7,7 @@ namespace TalvoNix.CostItemServices
 {
 	/// <summary>A resource employed by a cost item: the detail of its cost.</summary>
 	[Serializable]
-	public class Employment : BusinessObject
+	public partial class Employment : BusinessObject
 	{
 		protected internal Employment()
 		{

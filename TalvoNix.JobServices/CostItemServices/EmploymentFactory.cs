@@ -5,7 +5,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.CostItemServices
 {
 	/// <summary>Makes and finds the employments.</summary>
-	public class EmploymentFactory : BusinessObjectFactory
+	public partial class EmploymentFactory : BusinessObjectFactory
 	{
 		private static readonly EmploymentFactory mInstance = new EmploymentFactory();
 
@@ -25,7 +25,8 @@ namespace TalvoNix.CostItemServices
 
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
-			return new Employment(job, columnValues, this);
+			object assemblyUid = columnValues[mColumnValueIndices["ResourceAssemblyUID"]];
+			return assemblyUid is Guid && (Guid)assemblyUid != Guid.Empty ? new AssemblyEmployment(job, columnValues, this) : new Employment(job, columnValues, this);
 		}
 
 		protected override BusinessObject CreateDefaultBusinessObject(Job job)

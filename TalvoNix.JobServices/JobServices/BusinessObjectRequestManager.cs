@@ -40,6 +40,18 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		public const string JobConsolidationServerRequest = "JobConsolidationServerRequest";
+
+		/// <summary>
+		/// Asks the job consolidation consumer (the warehouse) to take the action ("Update",
+		/// "Remove", "AutoUpdate", "CancelUpdate") on the job; completed is raised when it has the
+		/// request.
+		/// </summary>
+		public static void BeginSendJobConsolidationServerRequest(Guid jobUid, string action, EventHandler completed, object state)
+		{
+			BusinessObjectRequestProcessor.ServerProxy.BeginSendToConsumers(JobConsolidationServerRequest, new object[] { jobUid, action }, completed, state);
+		}
+
 		/// <summary>Waits for the requests sent without waiting; they have all run when sent.</summary>
 		public static void CompletePendingRequests()
 		{

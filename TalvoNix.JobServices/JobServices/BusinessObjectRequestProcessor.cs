@@ -186,6 +186,17 @@ namespace TalvoNix.JobServices
 			{
 				get { return mClientUID; }
 			}
+
+			/// <summary>Without a server no consumer is connected.</summary>
+			public int CheckForConnectedConsumers(string requestType)
+			{
+				return 0;
+			}
+
+			public void BeginSendToConsumers(string requestType, object data, EventHandler completed, object state)
+			{
+				throw new InvalidOperationException(string.Format("No consumer of {0} is connected.", requestType));
+			}
 		}
 	}
 }

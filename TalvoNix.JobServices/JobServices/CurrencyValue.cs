@@ -24,5 +24,16 @@ namespace TalvoNix.JobServices
 		{
 			return displayCurrency == null || displayCurrency.ConversionRate == 0 ? displayValue : displayValue / displayCurrency.ConversionRate;
 		}
+
+		/// <summary>The stored form of an amount the object shows in its displayed currency.</summary>
+		public static double GetStoredValue(double displayValue, BusinessObject businessObject)
+		{
+			return GetStoredValue(displayValue, businessObject == null ? null : businessObject.DisplayedCurrency);
+		}
+
+		public static double GetStoredValue(double displayValue, BusinessObject businessObject, ViewDependentValueType valueType)
+		{
+			return GetStoredValue(displayValue, businessObject);
+		}
 	}
 }

@@ -13,7 +13,7 @@ namespace TalvoNix.JobServices
 	/// by Save. The library job "HDLibrary" holds the contacts and defaults shared by all jobs.
 	/// </summary>
 	[Serializable]
-	public class Job : BusinessObject
+	public partial class Job : BusinessObject
 	{
 		public const string LibraryJobCode = "HDLibrary";
 

@@ -5,7 +5,7 @@ using System.Linq;
 namespace TalvoNix.JobServices
 {
 	/// <summary>Finds, makes and keeps the jobs by code; the job properties are its table.</summary>
-	public class JobFactory : BusinessObjectFactory
+	public partial class JobFactory : BusinessObjectFactory
 	{
 		private static readonly JobFactory mInstance = new JobFactory();
 		private readonly Dictionary<string, Job> mJobs = new Dictionary<string, Job>(StringComparer.OrdinalIgnoreCase);

@@ -1,6 +1,8 @@
 using TalvoNix.CostItemServices;
+using TalvoNix.JobProgressServices;
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
+using TalvoNix.TimesheetServices;
 using TalvoNix.UnitConversionServices;
 
 namespace TalvoNix.JobServices
@@ -29,6 +31,39 @@ namespace TalvoNix.JobServices
 			CostItemFactory.Initialize();
 			CostItemPlugFactory.Initialize();
 			EmploymentFactory.Initialize();
+			JobSettingFactory.Initialize();
+			PayrollCodeFactory.Initialize();
+			FactoryFactory.Initialize();
+			FieldFactory.Initialize();
+			MeasurementSystemFactory.Initialize();
+			PaymentMethodFactory.Initialize();
+			AccountFactory.Initialize();
+			AccountUtilizationFactory.Initialize();
+			CostSegmentFactory.Initialize();
+			CostItemAddOnFactory.Initialize();
+			TaxAddOnFactory.Initialize();
+			CostDriverFactory.Initialize();
+			CostCurveFactory.Initialize();
+			FuelCostFactory.Initialize();
+			WageZoneFactory.Initialize();
+			OrganizationalCategoryFactory.Initialize();
+			GeographicAreaFactory.Initialize();
+			ResourceFileFactory.Initialize();
+			TimesheetAddOnFactory.Initialize();
+			ResourceAssemblyFactory.Initialize();
+			ResourceAssemblyMemberFactory.Initialize();
+			ActualResourceFactory.Initialize();
+			ProgressItemFactory.Initialize();
+			ProgressItemDetailFactory.Initialize();
+			ProgressItemDetailExpenseFactory.Initialize();
+			WeatherTagFactory.Initialize();
+			PaymentStatusFactory.Initialize();
+			PaymentStatusDetailFactory.Initialize();
+			TimesheetFactory.Initialize();
+			TimesheetDetailFactory.Initialize();
+			PublishedCostItemFactory.Initialize();
+			CostItemProgressFactory.Initialize();
+			EmployeeTimeFactory.Initialize();
 		}
 	}
 }

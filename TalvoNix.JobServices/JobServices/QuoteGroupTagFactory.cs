@@ -6,7 +6,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.JobServices
 {
 	/// <summary>Makes and finds the quote groups.</summary>
-	public class QuoteGroupTagFactory : BusinessObjectFactory
+	public partial class QuoteGroupTagFactory : BusinessObjectFactory
 	{
 		private static readonly QuoteGroupTagFactory mInstance = new QuoteGroupTagFactory();
 

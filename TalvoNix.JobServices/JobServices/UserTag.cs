@@ -6,7 +6,7 @@ namespace TalvoNix.JobServices
 {
 	/// <summary>A user tag: a value of one of the user-defined tag fields.</summary>
 	[Serializable]
-	public class UserTag : BusinessObject
+	public partial class UserTag : BusinessObject
 	{
 		protected internal UserTag()
 		{
@@ -29,14 +29,14 @@ namespace TalvoNix.JobServices
 			set { SetColumnValueDirect("Description", value); }
 		}
 
-		[DatabaseColumn("FieldUID", SqlDbType.UniqueIdentifier, 16)]
+		[DatabaseColumn("FieldUID", SqlDbType.UniqueIdentifier, 16, FactoryName = "TalvoNix.JobServices.FieldFactory")]
 		public Guid FieldUID
 		{
 			get { return GetColumnGuid("FieldUID"); }
 			set { SetColumnValueDirect("FieldUID", value); }
 		}
 
-		[DatabaseColumn("RegisterUID", SqlDbType.UniqueIdentifier, 16)]
+		[DatabaseColumn("RegisterUID", SqlDbType.UniqueIdentifier, 16, FactoryName = "TalvoNix.JobServices.FactoryFactory")]
 		public Guid RegisterUID
 		{
 			get { return GetColumnGuid("RegisterUID"); }

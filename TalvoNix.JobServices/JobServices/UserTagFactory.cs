@@ -5,7 +5,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.JobServices
 {
 	/// <summary>Makes and finds the user tags.</summary>
-	public class UserTagFactory : BusinessObjectFactory
+	public partial class UserTagFactory : BusinessObjectFactory
 	{
 		private static readonly UserTagFactory mInstance = new UserTagFactory();
 

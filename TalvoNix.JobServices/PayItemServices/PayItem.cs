@@ -6,7 +6,7 @@ namespace TalvoNix.PayItemServices
 {
 	/// <summary>A pay item: a line of the bid the owner pays by.</summary>
 	[Serializable]
-	public class PayItem : BusinessObject
+	public partial class PayItem : BusinessObject
 	{
 		protected internal PayItem()
 		{

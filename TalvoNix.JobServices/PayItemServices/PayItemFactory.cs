@@ -5,7 +5,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.PayItemServices
 {
 	/// <summary>Makes and finds the pay items.</summary>
-	public class PayItemFactory : BusinessObjectFactory
+	public partial class PayItemFactory : BusinessObjectFactory
 	{
 		private static readonly PayItemFactory mInstance = new PayItemFactory();
 

@@ -11,7 +11,7 @@ namespace TalvoNix.ResourceServices
 	/// holds copies of those it uses.
 	/// </summary>
 	[Serializable]
-	public class Contact : BusinessObject
+	public partial class Contact : BusinessObject
 	{
 		protected internal Contact()
 		{

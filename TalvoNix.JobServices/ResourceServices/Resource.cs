@@ -7,7 +7,7 @@ namespace TalvoNix.ResourceServices
 {
 	/// <summary>A resource: labor, equipment, material or a subcontract that cost items employ.</summary>
 	[Serializable]
-	public class Resource : QuoteableBusinessObject
+	public partial class Resource : QuoteableBusinessObject
 	{
 		protected internal Resource()
 		{

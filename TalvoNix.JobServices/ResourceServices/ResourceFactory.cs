@@ -6,7 +6,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.ResourceServices
 {
 	/// <summary>Makes and finds the resources.</summary>
-	public class ResourceFactory : BusinessObjectFactory, IQuoteableFactory
+	public partial class ResourceFactory : BusinessObjectFactory, IQuoteableFactory
 	{
 		private static readonly ResourceFactory mInstance = new ResourceFactory();
 
@@ -48,7 +48,8 @@ namespace TalvoNix.ResourceServices
 
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
-			return true.Equals(columnValues[(int)mColumnValueIndices["IsTaxed"]]) ? new TaxedResource(job, columnValues, this) : new Resource(job, columnValues, this);
+			return CreateResourceOfType(job, columnValues, GetResourceType(columnValues))
+				?? (true.Equals(columnValues[(int)mColumnValueIndices["IsTaxed"]]) ? new TaxedResource(job, columnValues, this) : new Resource(job, columnValues, this));
 		}
 
 		protected override BusinessObject CreateDefaultBusinessObject(Job job)

@@ -5,7 +5,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.UnitConversionServices
 {
 	/// <summary>Makes and finds the measurement types.</summary>
-	public class MeasurementTypeFactory : BusinessObjectFactory
+	public partial class MeasurementTypeFactory : BusinessObjectFactory
 	{
 		private static readonly MeasurementTypeFactory mInstance = new MeasurementTypeFactory();
 

@@ -6,7 +6,7 @@ namespace TalvoNix.UnitConversionServices
 {
 	/// <summary>A unit of measure.</summary>
 	[Serializable]
-	public class UnitOfMeasure : BusinessObject
+	public partial class UnitOfMeasure : BusinessObject
 	{
 		protected internal UnitOfMeasure()
 		{

@@ -5,7 +5,7 @@ using TalvoNix.JobServices;
 namespace TalvoNix.UnitConversionServices
 {
 	/// <summary>Makes and finds the units of measure.</summary>
-	public class UnitOfMeasureFactory : BusinessObjectFactory
+	public partial class UnitOfMeasureFactory : BusinessObjectFactory
 	{
 		private static readonly UnitOfMeasureFactory mInstance = new UnitOfMeasureFactory();
 

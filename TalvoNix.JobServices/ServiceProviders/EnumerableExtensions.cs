@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace TalvoNix.ServiceProviders
+{
+	public static class EnumerableExtensions
+	{
+		/// <summary>Runs the action on each item, in order.</summary>
+		public static void ForEach<T>(this IEnumerable<T> items, Action<T> action)
+		{
+			foreach (T item in items)
+			{
+				action(item);
+			}
+		}
+	}
+}
