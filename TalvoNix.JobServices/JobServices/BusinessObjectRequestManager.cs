@@ -49,7 +49,15 @@ namespace TalvoNix.JobServices
 		/// </summary>
 		public static void BeginSendJobConsolidationServerRequest(Guid jobUid, string action, EventHandler completed, object state)
 		{
-			BusinessObjectRequestProcessor.ServerProxy.BeginSendToConsumers(JobConsolidationServerRequest, new object[] { jobUid, action }, completed, state);
+			IServerProxy serverProxy = BusinessObjectRequestProcessor.ServerProxy;
+			Request request = new Request(serverProxy.ClientUID, JobConsolidationServerRequest, false, null, null, new[] { jobUid }, new WorkRequest(null, action, null, null, new object[] { jobUid }));
+			serverProxy.BeginSend(request, false, state, (responseState, response) =>
+			{
+				if (completed != null)
+				{
+					completed(responseState, EventArgs.Empty);
+				}
+			});
 		}
 
 		/// <summary>Waits for the requests sent without waiting; they have all run when sent.</summary>

@@ -193,9 +193,14 @@ namespace TalvoNix.JobServices
 				return 0;
 			}
 
-			public void BeginSendToConsumers(string requestType, object data, EventHandler completed, object state)
+			public void BeginSend(Request request, bool sendLarge, object state, AsyncResponseEventHandler callback)
 			{
-				throw new InvalidOperationException(string.Format("No consumer of {0} is connected.", requestType));
+				Send(request, sendLarge);
+			}
+
+			public object Send(Request request, bool sendLarge)
+			{
+				throw new ApplicationException("No application server is connected to answer the request " + request.RequestType + ".");
 			}
 		}
 	}
