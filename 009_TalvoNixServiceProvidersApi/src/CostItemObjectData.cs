@@ -361,7 +361,7 @@ namespace TalvoNix.ServiceProviders.Api
                     var costs = CostsValidator.Instance.Costs;
                     for (var i = 0; i < costs.Length; i++)
                     {
-                        Add(new CostData {CategoryIndex = i, CostValue = costs[i]});
+                        Add(new CostData {CategoryIndex = i, CostValue = costs[i], IsValid = true});
                     }
                 }
             }
