@@ -77,7 +77,17 @@ namespace TalvoNix.ServiceProviders.Api
 				{
 					using (XmlReader reader = XmlReader.Create(new StringReader(xml), new XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true }))
 					{
-						document = (DocumentData)serializer.Deserialize(reader);
+						try
+						{
+							document = (DocumentData)serializer.Deserialize(reader);
+						}
+						catch (InvalidOperationException exception) when (exception.InnerException != null)
+						{
+							// The serializer wraps what went wrong; it is told as an XML error at the place it happened.
+							IXmlLineInfo lineInfo = (IXmlLineInfo)reader;
+							XmlException xmlException = exception.InnerException as XmlException;
+							throw xmlException ?? new XmlException(exception.InnerException.Message, exception.InnerException, lineInfo.LineNumber, lineInfo.LinePosition);
+						}
 					}
 				}
 				finally

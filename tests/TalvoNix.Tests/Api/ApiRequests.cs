@@ -8,10 +8,13 @@ namespace TalvoNix.Tests.Api
 {
     /// <summary>
     /// Starts the business layer as the program's start does (once for all tests), sends API
-    /// requests through APIXmlProcessor.Process and reads the responses.
+    /// requests through APIXmlProcessor.Process and reads the responses. The program runs one
+    /// request at a time (on its main window's thread), so the API tests share one collection.
     /// </summary>
     static class ApiRequests
     {
+        public const string Collection = "Api";
+
         static readonly object mLock = new object();
         static bool mIsInitialized;
 
@@ -25,6 +28,10 @@ namespace TalvoNix.Tests.Api
                     JobServicesInitializer.Initialize();
                     QuoteServicesInitializer.Initialize();
                     ApiServicesInitializer.Initialize();
+                    // Every installation has the library job's database; a fresh server gets it here.
+                    Job library = JobFactory.LibraryJob;
+                    library.Save(true);
+                    library.Close();
                     mIsInitialized = true;
                 }
             }

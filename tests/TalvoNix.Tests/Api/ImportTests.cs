@@ -11,6 +11,7 @@ using Xunit;
 namespace TalvoNix.Tests.Api
 {
     /// <summary>Job A1: an API request creates a job, sets its properties and inserts, updates and deletes its objects.</summary>
+    [Collection(ApiRequests.Collection)]
     public class ImportTests
     {
         public ImportTests()
