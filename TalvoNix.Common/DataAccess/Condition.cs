@@ -249,9 +249,9 @@ namespace TalvoNix.DataAccess
 			switch (mOpType)
 			{
 				case OperatorType.IsNull:
-					return value == null || (value is string && ((string)value).Length == 0);
+					return IsBlank(value);
 				case OperatorType.IsNotNull:
-					return !(value == null || (value is string && ((string)value).Length == 0));
+					return !IsBlank(value);
 				case OperatorType.EmptyString:
 					return Convert.ToString(value, CultureInfo.CurrentCulture).Length == 0;
 				case OperatorType.NotEmptyString:
@@ -290,6 +290,12 @@ namespace TalvoNix.DataAccess
 					return comparison >= 0;
 			}
 			return false;
+		}
+
+		/// <summary>Null, an empty text, or an empty GUID (a reference to nothing, as objects keep it).</summary>
+		private static bool IsBlank(object value)
+		{
+			return value == null || (value is string && ((string)value).Length == 0) || (value is Guid && (Guid)value == Guid.Empty);
 		}
 
 		private bool EvaluateText(string text, string pattern)

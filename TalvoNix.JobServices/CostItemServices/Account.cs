@@ -174,11 +174,6 @@ namespace TalvoNix.CostItemServices
 			set { SetColumnValueDirect("CurrentBudget", value); }
 		}
 
-		public Account Parent
-		{
-			get { return AccountFactory.GetFactory().GetAccount(mJob, ParentUID); }
-		}
-
 		public UnitOfMeasure SecondaryUnitOfMeasure
 		{
 			get { return UnitOfMeasureFactory.GetFactory().GetUnitOfMeasure(mJob, SecondaryUnitOfMeasureUID); }

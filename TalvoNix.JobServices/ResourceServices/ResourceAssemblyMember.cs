@@ -42,10 +42,5 @@ namespace TalvoNix.ResourceServices
 			get { return GetColumnQuantity("Quantity"); }
 			set { SetColumnValueDirect("Quantity", value); }
 		}
-
-		public Resource Resource
-		{
-			get { return ResourceFactory.GetFactory().GetResource(mJob, ResourceUID); }
-		}
 	}
 }
