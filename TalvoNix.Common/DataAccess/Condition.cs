@@ -78,6 +78,8 @@ namespace TalvoNix.DataAccess
 		private OperatorType mOpType;
 		private BooleanType mBooleanOp;
 		private object mFilterValue;
+		[System.Runtime.Serialization.OptionalField]
+		private bool mIsLiteral;
 
 		public Condition()
 		{
@@ -113,6 +115,13 @@ namespace TalvoNix.DataAccess
 		{
 			get { return mFilterValue; }
 			set { mFilterValue = value; }
+		}
+
+		/// <summary>The value is taken as it stands (a UID, a number), not brought to the column's type as text a user typed.</summary>
+		public bool IsLiteral
+		{
+			get { return mIsLiteral; }
+			set { mIsLiteral = value; }
 		}
 
 		public object Clone()
@@ -240,9 +249,9 @@ namespace TalvoNix.DataAccess
 			switch (mOpType)
 			{
 				case OperatorType.IsNull:
-					return value == null || (value is string && ((string)value).Length == 0);
+					return IsBlank(value);
 				case OperatorType.IsNotNull:
-					return !(value == null || (value is string && ((string)value).Length == 0));
+					return !IsBlank(value);
 				case OperatorType.EmptyString:
 					return Convert.ToString(value, CultureInfo.CurrentCulture).Length == 0;
 				case OperatorType.NotEmptyString:
@@ -281,6 +290,12 @@ namespace TalvoNix.DataAccess
 					return comparison >= 0;
 			}
 			return false;
+		}
+
+		/// <summary>Null, an empty text, or an empty GUID (a reference to nothing, as objects keep it).</summary>
+		private static bool IsBlank(object value)
+		{
+			return value == null || (value is string && ((string)value).Length == 0) || (value is Guid && (Guid)value == Guid.Empty);
 		}
 
 		private bool EvaluateText(string text, string pattern)
