@@ -118,7 +118,10 @@ namespace TalvoNix.DataAccess
 			set { mFilterValue = value; }
 		}
 
-		/// <summary>The value is matched as it is: Like and Not Like take no wildcards from it.</summary>
+		/// <summary>
+		/// The value is taken as it stands (a UID, a number): not brought to the column's type as text a user
+		/// typed, and Like and Not Like take no wildcards from it.
+		/// </summary>
 		public bool IsLiteral
 		{
 			get { return mIsLiteral; }
@@ -250,9 +253,9 @@ namespace TalvoNix.DataAccess
 			switch (mOpType)
 			{
 				case OperatorType.IsNull:
-					return value == null || (value is string && ((string)value).Length == 0);
+					return IsBlank(value);
 				case OperatorType.IsNotNull:
-					return !(value == null || (value is string && ((string)value).Length == 0));
+					return !IsBlank(value);
 				case OperatorType.EmptyString:
 					return Convert.ToString(value, CultureInfo.CurrentCulture).Length == 0;
 				case OperatorType.NotEmptyString:
@@ -291,6 +294,12 @@ namespace TalvoNix.DataAccess
 					return comparison >= 0;
 			}
 			return false;
+		}
+
+		/// <summary>Null, an empty text, or an empty GUID (a reference to nothing, as objects keep it).</summary>
+		private static bool IsBlank(object value)
+		{
+			return value == null || (value is string && ((string)value).Length == 0) || (value is Guid && (Guid)value == Guid.Empty);
 		}
 
 		private bool EvaluateText(string text, string pattern)

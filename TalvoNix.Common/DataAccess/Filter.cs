@@ -64,11 +64,13 @@ namespace TalvoNix.DataAccess
 			mConditions.Add(condition);
 		}
 
+		/// <summary>Adds a condition joined by And, and gives it back.</summary>
 		public Condition AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
 		{
 			return AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
 		}
 
+		/// <summary>Adds a condition and gives it back.</summary>
 		public Condition AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
 		{
 			Condition condition = new Condition(fieldName, opType, booleanOp, filterValue);
@@ -244,7 +246,7 @@ namespace TalvoNix.DataAccess
 			string column = "[" + condition.FieldName.Replace("]", @"\]") + "]";
 			DataColumn dataColumn = view?.Table?.Columns[condition.FieldName];
 			object value = condition.FilterValue;
-			if (dataColumn != null && value != null)
+			if (dataColumn != null && value != null && !condition.IsLiteral)
 			{
 				try
 				{

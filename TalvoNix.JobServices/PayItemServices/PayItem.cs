@@ -6,7 +6,7 @@ namespace TalvoNix.PayItemServices
 {
 	/// <summary>A pay item: a line of the bid the owner pays by.</summary>
 	[Serializable]
-	public class PayItem : BusinessObject
+	public partial class PayItem : BusinessObject
 	{
 		protected internal PayItem()
 		{
@@ -20,14 +20,6 @@ namespace TalvoNix.PayItemServices
 		protected internal PayItem(Job job, object[] columnValues, PayItemFactory factory)
 			: base(job, columnValues, factory)
 		{
-		}
-
-		/// <summary>The pay item's line number in the bid schedule.</summary>
-		[DatabaseColumn("LineID", SqlDbType.NVarChar, 50)]
-		public string LineID
-		{
-			get { return GetColumnString("LineID"); }
-			set { SetColumnValueDirect("LineID", value); }
 		}
 
 		[DatabaseColumn("PayItemID", SqlDbType.NVarChar, 50, HumanReadableIndex = 0)]

@@ -7,7 +7,7 @@ namespace TalvoNix.ResourceServices
 {
 	/// <summary>A resource: labor, equipment, material or a subcontract that cost items employ.</summary>
 	[Serializable]
-	public class Resource : QuoteableBusinessObject
+	public partial class Resource : QuoteableBusinessObject
 	{
 		protected internal Resource()
 		{
@@ -53,20 +53,6 @@ namespace TalvoNix.ResourceServices
 		public bool IsUtilized
 		{
 			get { return !IsZero(UtilizationCount); }
-		}
-
-		/// <summary>The kind of resource.</summary>
-		[DatabaseColumn("ResourceType", SqlDbType.Int, 4)]
-		public int ResourceType
-		{
-			get { return GetColumnInt("ResourceType"); }
-			set { SetColumnValueDirect("ResourceType", value); }
-		}
-
-		/// <summary>The kind of resource as it is shown.</summary>
-		public string ResourceTypeString
-		{
-			get { return GetColumnValueText("ResourceType"); }
 		}
 	}
 }
