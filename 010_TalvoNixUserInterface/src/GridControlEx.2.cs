@@ -59,11 +59,12 @@ namespace TalvoNix.UserInterface
 			DateOnlyEditor = new RepositoryItemDateEditEx { Name = "DateOnlyEditor" };
 			TimeOnlyEditor = new RepositoryItemDateEditEx { Name = "TimeOnlyEditor" };
 			DateTimeEditor = new RepositoryItemDateEditEx { Name = "DateTimeEditor" };
+			CheckEditor = new RepositoryItemCheckEdit { Name = "CheckEditor" };
 			TimeOnlyEditor.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			TimeOnlyEditor.DisplayFormat.FormatString = "t";
 			DateTimeEditor.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			DateTimeEditor.DisplayFormat.FormatString = "g";
-			RepositoryItems.AddRange(new RepositoryItem[] { TextEditor, MultiLineTextEditor, DateOnlyEditor, TimeOnlyEditor, DateTimeEditor });
+			RepositoryItems.AddRange(new RepositoryItem[] { TextEditor, MultiLineTextEditor, DateOnlyEditor, TimeOnlyEditor, DateTimeEditor, CheckEditor });
 			PrintOptionsEx = new GridOptionsPrintEx(this);
 		}
 
@@ -79,17 +80,20 @@ namespace TalvoNix.UserInterface
 
 		public GridViewEx PrimaryView => MainView as GridViewEx;
 
-		public int DetailViewCount => 0;
+		/// <summary>The detail levels: one for each relation of the primary view's rows.</summary>
+		public int DetailViewCount => LevelTree.Nodes.Count;
 
-		/// <summary>The view of a detail level; the grid builds no detail levels, so there is none.</summary>
-		public GridViewEx GetDetailView(int level) => null;
+		/// <summary>The view of a detail level (its template), or null.</summary>
+		public GridViewEx GetDetailView(int level) => level >= 0 && level < LevelTree.Nodes.Count ? LevelTree.Nodes[level].LevelTemplate as GridViewEx : null;
 
-		public int GetDetailViewLevel(GridView view) => view == PrimaryView ? -1 : -1;
+		public int GetDetailViewLevel(GridView view) => LevelTree.Nodes.FindIndex(n => n.LevelTemplate == view);
 
 		public bool IsDetailView(GridViewEx view) => view != null && view != PrimaryView;
 
+		/// <summary>Shows the details of the focused row.</summary>
 		public void ExpandAllDetails()
 		{
+			PrimaryView?.SetMasterRowExpanded(PrimaryView.FocusedRowHandle, true);
 		}
 
 		public bool KeepDetailsInSync { get; set; } = true;
@@ -163,6 +167,9 @@ namespace TalvoNix.UserInterface
 		{
 			return view != null && rowHandle >= 0 && view.IsValidRowHandle(rowHandle);
 		}
+
+		/// <summary>The selected rows of the primary view that are editable objects.</summary>
+		public IEditableObject[] GetSelectedRows() => GetSelectedRows(PrimaryView, CursorRequirements.None, Point.Empty);
 
 		/// <summary>The selected rows of the view that are editable objects.</summary>
 		public IEditableObject[] GetSelectedRows(GridViewEx view, CursorRequirements requirements, Point point)
@@ -244,6 +251,8 @@ namespace TalvoNix.UserInterface
 		public RepositoryItemDateEditEx DateOnlyEditor { get; }
 		public RepositoryItemDateEditEx TimeOnlyEditor { get; }
 		public RepositoryItemDateEditEx DateTimeEditor { get; }
+		/// <summary>The check box of the grid's yes/no columns.</summary>
+		public RepositoryItemCheckEdit CheckEditor { get; }
 
 		#endregion
 
@@ -312,6 +321,9 @@ namespace TalvoNix.UserInterface
 
 		/// <summary>The cursor over a selected block that can be dragged.</summary>
 		public Cursor MoveBlock => Cursors.SizeAll;
+
+		/// <summary>The cursor while a dragged object would be copied in under the row it is over.</summary>
+		public Cursor CopySubordinate => Cursors.UpArrow;
 
 		public event EventHandler FocusedCellChanged;
 

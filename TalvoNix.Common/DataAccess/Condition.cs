@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 
 namespace TalvoNix.DataAccess
@@ -78,7 +79,7 @@ namespace TalvoNix.DataAccess
 		private OperatorType mOpType;
 		private BooleanType mBooleanOp;
 		private object mFilterValue;
-		[System.Runtime.Serialization.OptionalField]
+		[OptionalField]
 		private bool mIsLiteral;
 
 		public Condition()
@@ -117,7 +118,10 @@ namespace TalvoNix.DataAccess
 			set { mFilterValue = value; }
 		}
 
-		/// <summary>The value is taken as it stands (a UID, a number), not brought to the column's type as text a user typed.</summary>
+		/// <summary>
+		/// The value is taken as it stands (a UID, a number): not brought to the column's type as text a user
+		/// typed, and Like and Not Like take no wildcards from it.
+		/// </summary>
 		public bool IsLiteral
 		{
 			get { return mIsLiteral; }
@@ -311,9 +315,9 @@ namespace TalvoNix.DataAccess
 				case OperatorType.NotContains:
 					return text.IndexOf(pattern, StringComparison.CurrentCultureIgnoreCase) < 0;
 				case OperatorType.Like:
-					return IsLike(text, pattern);
+					return mIsLiteral ? string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : IsLike(text, pattern);
 				default:
-					return !IsLike(text, pattern);
+					return mIsLiteral ? !string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : !IsLike(text, pattern);
 			}
 		}
 

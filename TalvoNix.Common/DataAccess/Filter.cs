@@ -267,8 +267,8 @@ namespace TalvoNix.DataAccess
 				case Condition.OperatorType.LessOrEqual: return column + " <= " + Literal(value);
 				case Condition.OperatorType.Greater: return column + " > " + Literal(value);
 				case Condition.OperatorType.GreaterOrEqual: return column + " >= " + Literal(value);
-				case Condition.OperatorType.Like: return column + " LIKE '" + text + "'";
-				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + text + "'";
+				case Condition.OperatorType.Like: return column + " LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
+				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
 				case Condition.OperatorType.StartsWith: return column + " LIKE '" + pattern + "%'";
 				case Condition.OperatorType.EndsWith: return column + " LIKE '%" + pattern + "'";
 				case Condition.OperatorType.Contains: return column + " LIKE '%" + pattern + "%'";

@@ -73,6 +73,7 @@ namespace TalvoNix.JobServices
 			PublishedCostItemFactory.Initialize();
 			CostItemProgressFactory.Initialize();
 			EmployeeTimeFactory.Initialize();
+			JobServicesActions.Register();
 		}
 	}
 }

@@ -54,10 +54,5 @@ namespace TalvoNix.ResourceServices
 		{
 			get { return !IsZero(UtilizationCount); }
 		}
-
-		public QuoteGroupTag QuoteGroup
-		{
-			get { return QuoteGroupTagFactory.GetFactory().GetQuoteGroupTag(mJob, QuoteGroupUID); }
-		}
 	}
 }
