@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 
 namespace TalvoNix.DataAccess
@@ -78,7 +79,7 @@ namespace TalvoNix.DataAccess
 		private OperatorType mOpType;
 		private BooleanType mBooleanOp;
 		private object mFilterValue;
-		[System.Runtime.Serialization.OptionalField]
+		[OptionalField]
 		private bool mIsLiteral;
 
 		public Condition()
@@ -117,7 +118,7 @@ namespace TalvoNix.DataAccess
 			set { mFilterValue = value; }
 		}
 
-		/// <summary>The value is taken as it stands (a UID, a number), not brought to the column's type as text a user typed.</summary>
+		/// <summary>The value is matched as it is: Like and Not Like take no wildcards from it.</summary>
 		public bool IsLiteral
 		{
 			get { return mIsLiteral; }
@@ -249,9 +250,9 @@ namespace TalvoNix.DataAccess
 			switch (mOpType)
 			{
 				case OperatorType.IsNull:
-					return IsBlank(value);
+					return value == null || (value is string && ((string)value).Length == 0);
 				case OperatorType.IsNotNull:
-					return !IsBlank(value);
+					return !(value == null || (value is string && ((string)value).Length == 0));
 				case OperatorType.EmptyString:
 					return Convert.ToString(value, CultureInfo.CurrentCulture).Length == 0;
 				case OperatorType.NotEmptyString:
@@ -292,12 +293,6 @@ namespace TalvoNix.DataAccess
 			return false;
 		}
 
-		/// <summary>Null, an empty text, or an empty GUID (a reference to nothing, as objects keep it).</summary>
-		private static bool IsBlank(object value)
-		{
-			return value == null || (value is string && ((string)value).Length == 0) || (value is Guid && (Guid)value == Guid.Empty);
-		}
-
 		private bool EvaluateText(string text, string pattern)
 		{
 			switch (mOpType)
@@ -311,9 +306,9 @@ namespace TalvoNix.DataAccess
 				case OperatorType.NotContains:
 					return text.IndexOf(pattern, StringComparison.CurrentCultureIgnoreCase) < 0;
 				case OperatorType.Like:
-					return IsLike(text, pattern);
+					return mIsLiteral ? string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : IsLike(text, pattern);
 				default:
-					return !IsLike(text, pattern);
+					return mIsLiteral ? !string.Equals(text, pattern, StringComparison.CurrentCultureIgnoreCase) : !IsLike(text, pattern);
 			}
 		}
 

@@ -64,13 +64,11 @@ namespace TalvoNix.DataAccess
 			mConditions.Add(condition);
 		}
 
-		/// <summary>Adds a condition joined by And, and gives it back.</summary>
 		public Condition AddCondition(string fieldName, Condition.OperatorType opType, object filterValue)
 		{
 			return AddCondition(fieldName, opType, Condition.BooleanType.And, filterValue);
 		}
 
-		/// <summary>Adds a condition and gives it back.</summary>
 		public Condition AddCondition(string fieldName, Condition.OperatorType opType, Condition.BooleanType booleanOp, object filterValue)
 		{
 			Condition condition = new Condition(fieldName, opType, booleanOp, filterValue);
@@ -246,7 +244,7 @@ namespace TalvoNix.DataAccess
 			string column = "[" + condition.FieldName.Replace("]", @"\]") + "]";
 			DataColumn dataColumn = view?.Table?.Columns[condition.FieldName];
 			object value = condition.FilterValue;
-			if (dataColumn != null && value != null && !condition.IsLiteral)
+			if (dataColumn != null && value != null)
 			{
 				try
 				{
@@ -267,8 +265,8 @@ namespace TalvoNix.DataAccess
 				case Condition.OperatorType.LessOrEqual: return column + " <= " + Literal(value);
 				case Condition.OperatorType.Greater: return column + " > " + Literal(value);
 				case Condition.OperatorType.GreaterOrEqual: return column + " >= " + Literal(value);
-				case Condition.OperatorType.Like: return column + " LIKE '" + text + "'";
-				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + text + "'";
+				case Condition.OperatorType.Like: return column + " LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
+				case Condition.OperatorType.NotLike: return column + " NOT LIKE '" + (condition.IsLiteral ? pattern : text) + "'";
 				case Condition.OperatorType.StartsWith: return column + " LIKE '" + pattern + "%'";
 				case Condition.OperatorType.EndsWith: return column + " LIKE '%" + pattern + "'";
 				case Condition.OperatorType.Contains: return column + " LIKE '%" + pattern + "%'";
