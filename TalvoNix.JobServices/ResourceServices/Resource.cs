@@ -54,19 +54,5 @@ namespace TalvoNix.ResourceServices
 		{
 			get { return !IsZero(UtilizationCount); }
 		}
-
-		/// <summary>The kind of resource.</summary>
-		[DatabaseColumn("ResourceType", SqlDbType.Int, 4)]
-		public int ResourceType
-		{
-			get { return GetColumnInt("ResourceType"); }
-			set { SetColumnValueDirect("ResourceType", value); }
-		}
-
-		/// <summary>The kind of resource as it is shown.</summary>
-		public string ResourceTypeString
-		{
-			get { return GetColumnValueText("ResourceType"); }
-		}
 	}
 }
