@@ -98,5 +98,20 @@ namespace TalvoNix.JobProgressServices
 			get { return GetColumnDouble("RevenueEarnedToDate"); }
 			set { SetColumnValueDirect("RevenueEarnedToDate", value); }
 		}
+
+		/// <summary>The pay period the detail is for.</summary>
+		[DatabaseColumn("PeriodStart", SqlDbType.DateTime, 8, IsDateOnly = true)]
+		public DateTime PeriodStart
+		{
+			get { return GetColumnDateTime("PeriodStart"); }
+			set { SetColumnValueDirect("PeriodStart", value); }
+		}
+
+		[DatabaseColumn("PeriodEnd", SqlDbType.DateTime, 8, IsDateOnly = true)]
+		public DateTime PeriodEnd
+		{
+			get { return GetColumnDateTime("PeriodEnd"); }
+			set { SetColumnValueDirect("PeriodEnd", value); }
+		}
 	}
 }

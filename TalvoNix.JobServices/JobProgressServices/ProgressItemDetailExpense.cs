@@ -263,6 +263,12 @@ namespace TalvoNix.JobProgressServices
 			get { return ResourceUID == Guid.Empty ? null : ResourceFactory.GetFactory().GetResource(mJob, ResourceUID); }
 		}
 
+		/// <summary>The cost (stored) of a cost category; a superior category has its subordinates' sum.</summary>
+		public double GetCostValue(int categoryIndex)
+		{
+			return CostCategoryManager.GetCategoryCost(CostCategoryManager.ParseCosts(Costs), categoryIndex);
+		}
+
 		/// <summary>Sets the cost (stored) of a cost category.</summary>
 		public void SetCostValue(int categoryIndex, double value)
 		{

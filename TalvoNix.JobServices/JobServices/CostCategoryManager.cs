@@ -50,6 +50,12 @@ namespace TalvoNix.JobServices
 			return mCostCategories.FirstOrDefault(category => category.Name == name);
 		}
 
+		/// <summary>The category at the index (its place in a costs array).</summary>
+		public static CostCategory GetCostCategory(int index)
+		{
+			return mCostCategories[index];
+		}
+
 		/// <summary>The index of the category with exactly this name, -1 when there is none.</summary>
 		public static int GetCostCategoryIndex(string name)
 		{

@@ -373,6 +373,7 @@ namespace TalvoNix.JobServices
 				}
 				AcceptChanges();
 				mSaveCount++;
+				RecordSaveTime();
 				mIsJobDirty = false;
 			}
 		}
