@@ -41,6 +41,7 @@ namespace TalvoNix.MainInterface
 			AppConfiguration.Initialize(new DbAppConfigProvider());
 			RegisterActions();
 			JobServicesInitializer.Initialize();
+			TalvoNix.WebServices.TypeMappings.Initialize();
 			ResultModelCreatorEx.InitStatic();
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;

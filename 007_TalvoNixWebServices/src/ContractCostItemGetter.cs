@@ -34,6 +34,10 @@ namespace TalvoNix.WebServices
 		protected override void AddAnyIncludes(Job job, JobData jobData, List<CostItemData> objectList, NameValuePair[] options)
 		{
 			base.AddAnyIncludes(job, jobData, objectList, options);
+			if (options == null)
+			{
+				return;
+			}
 
 			// IncludeInJob lists dotted paths separated by commas; each entry is trimmed, so "A,
 			// B" matches the same as "A,B". Only exact path strings trigger a lookup.

@@ -7,9 +7,7 @@ using AutoMapper;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.ServiceProviders.Api;
-using TalvoNix.ServiceProviders.Api.Utilities;
 using TalvoNix.WebServices.BusinessObjectMapping;
-using HDAPIServerCommon;
 using System.Web;
 
 namespace TalvoNix.WebServices

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TalvoNix.JobServices;
 using TalvoNix.PayItemServices;
-using HDAPIServerCommon;
 
 namespace TalvoNix.WebServices
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using TalvoNix.DataAccess;
 using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
-using HDAPIServerCommon;
 
 namespace TalvoNix.WebServices
 {

@@ -11,17 +11,17 @@ namespace TalvoNix.WebServices.ApiMapping
 
             // These nested types are registered in the global mapper so the contact map can
             // convert its address, bond, license, insurance and certification members.
-            AutoMapper.Mapper.CreateMap<WebContracts.BusinessAddress, ServiceApi.BusinessAddress>();
+            Mapper.CreateMap<WebContracts.BusinessAddress, ServiceApi.BusinessAddress>();
 
-            AutoMapper.Mapper.CreateMap<WebContracts.ContactBond, ServiceApi.ContactBond>();
+            Mapper.CreateMap<WebContracts.ContactBond, ServiceApi.ContactBond>();
 
-            AutoMapper.Mapper.CreateMap<WebContracts.ContactLicense, ServiceApi.ContactLicense>();
+            Mapper.CreateMap<WebContracts.ContactLicense, ServiceApi.ContactLicense>();
 
-            AutoMapper.Mapper.CreateMap<WebContracts.ContactInsurance, ServiceApi.ContactInsurance>();
+            Mapper.CreateMap<WebContracts.ContactInsurance, ServiceApi.ContactInsurance>();
 
             // Each certification entry is built by hand and stays null when the source entry is
             // null, so an absent certification is never sent as an empty object.
-            AutoMapper.Mapper
+            Mapper
                 .CreateMap<WebContracts.ContactCertification, ServiceApi.ContactCertification>()
                 .ForMember(dest => dest.DBE, opt => opt.MapFrom(src => src.DBE == null ? null : new ServiceApi.ContactDBE { Meets = src.DBE.Meets, Number = src.DBE.Number }))
                 .ForMember(dest => dest.MBE, opt => opt.MapFrom(src => src.MBE == null ? null : new ServiceApi.ContactMBE { Meets = src.MBE.Meets, Number = src.MBE.Number }))

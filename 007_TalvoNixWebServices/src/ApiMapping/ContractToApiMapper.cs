@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using AutoMapper;
 using TalvoNix.ServiceProviders.Api;
-using TalvoNix.WebServices.Common;
 
 namespace TalvoNix.WebServices.ApiMapping
 {
@@ -180,7 +179,7 @@ namespace TalvoNix.WebServices.ApiMapping
 
 			apiOps.AddRange(apiObjects);
 
-			// A delete carries no referenced items, so Referenced is created with a null list.
+			// A delete carries no referenced items, so Referenced is created with an empty list.
 			var apiDoc = CreateApiRequestDocument(jobCode, null);
 
 			apiDoc.Jobs[0].DeleteOperations = apiOps;
@@ -206,16 +205,17 @@ namespace TalvoNix.WebServices.ApiMapping
 			{
 				Jobs = new[]
 				{
-					new JobData
+					new TalvoNix.ServiceProviders.Api.JobData
 					{
 						Code = jobCode,
-						Referenced = new ReferencedData
-						{
-							ReferencedItems = referencedItems
-						}
+						Referenced = new ReferencedData()
 					}
 				}
 			};
+			if (referencedItems != null)
+			{
+				apiDoc.Jobs[0].Referenced.ReferencedItems.AddRange(referencedItems);
+			}
 
 			return apiDoc;
 		}

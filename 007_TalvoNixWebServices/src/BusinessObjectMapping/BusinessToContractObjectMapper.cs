@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using System.Web;
 using AutoMapper;
 using TalvoNix.JobServices;
-using TalvoNix.ModelServices;
 using TalvoNix.ServiceProviders.Api;
-using TalvoNix.ServiceProviders.Api.Data;
 using TalvoNix.UnitConversionServices;
 
 namespace TalvoNix.WebServices.BusinessObjectMapping
@@ -77,7 +75,7 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
             {
                 mMapper.ForMember(prop.Name, opt =>
                                                opt.MapFrom(
-                                                    src =>
+                                                    (src, dest) =>
                                                     {
                                                         // A null Quantity maps to 0, so the contract cannot
                                                         // tell a missing quantity from a zero one.

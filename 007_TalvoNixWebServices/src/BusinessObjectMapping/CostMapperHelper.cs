@@ -14,7 +14,7 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
         /// </summary>
         public static Costs SetCosts<TBusObject>(TBusObject busObject, Func<TBusObject, double[]> getValueByCategory)
         {
-            var costCategories = CostCategoryManager.CostCategories.Cast<CostCategory>();
+            var costCategories = CostCategoryManager.CostCategories.Cast<JobServices.CostCategory>();
 
             var costValues = getValueByCategory(busObject);
 

@@ -89,12 +89,12 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
 		{
 			// The enum is looked up by the description text, so that text must match a contract
 			// enum name.
-			return busObject.CostDriver == null ? (CostDriver?)null : GetEnumValueFromStringValue<CostDriver>(busObject.CostDriver.Description);
+			return busObject.CostDriver == null ? (CostDriver?)null : GetEnumValueFromStringValue<CostDriver>(busObject.CostDriver.Name);
 		}
 
 		private CostCurve? SetCostCurve(Resource busObject)
 		{
-			return busObject.CostCurve == null ? (CostCurve?)null : GetEnumValueFromStringValue<CostCurve>(busObject.CostCurve.Description);
+			return busObject.CostCurve == null ? (CostCurve?)null : GetEnumValueFromStringValue<CostCurve>(busObject.CostCurve.Name);
 		}
 
 		private FuelConsumption SetFuelConsumption(Resource busObject)

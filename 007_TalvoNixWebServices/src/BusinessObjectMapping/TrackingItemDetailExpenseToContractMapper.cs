@@ -1,6 +1,5 @@
 using AutoMapper;
 using System;
-using TalvoNix.WebServices.ServiceCall;
 using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
 using System.Linq;
@@ -24,7 +23,7 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
 		{
 			return new Costs
 			{
-				CostValues = (from CostCategory category in CostCategoryManager.CostCategories
+				CostValues = (from JobServices.CostCategory category in CostCategoryManager.CostCategories
 							  let value = getValueByCategory(busObject, category.Index)
 							  where value != 0.0
 							  select new CostData

@@ -73,7 +73,7 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
         {
             // Get the value of each cost category for this object
             var costCategoryNameValue =
-                from category in CostCategoryManager.CostCategories.Cast<CostCategory>()
+                from category in CostCategoryManager.CostCategories.Cast<JobServices.CostCategory>()
                 select new { category, value = getValueByCategory(busObject, category.Index) };
 
             // Exact zero comparison: a category with a value of 0 is left out, so an item with no

@@ -15,7 +15,7 @@ namespace TalvoNix.WebServices.BusinessObjectMapping
             // The enum value is found by name, so the business names must match the contract enum
             // member names.
             mMapper.ForMember(dest => dest.MeasurementType, opt => opt.MapFrom(src => GetEnumValueFromStringValue<MeasureType>(src.MeasurementType.Name)));
-            mMapper.ForMember(dest => dest.MeasurementSystem, opt => opt.MapFrom(src => GetEnumValueFromStringValue<MeasureSystem>(src.MeasurementSystem.Name)));
+            mMapper.ForMember(dest => dest.MeasurementSystem, opt => opt.MapFrom(src => GetEnumValueFromStringValue<MeasureSystem>(src.MeasurementSystem.Description)));
         }
     }
 }

@@ -1,0 +1,7 @@
+namespace TalvoNix.WebServices
+{
+	/// <summary>A contact's business address.</summary>
+	public class BusinessAddress
+	{
+	}
+}

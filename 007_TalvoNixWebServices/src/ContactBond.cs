@@ -1,0 +1,7 @@
+namespace TalvoNix.WebServices
+{
+	/// <summary>A contact's bonding.</summary>
+	public class ContactBond
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace TalvoNix.WebServices
+{
+	/// <summary>A contact's insurance.</summary>
+	public class ContactInsurance
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace TalvoNix.WebServices
+{
+	/// <summary>A contact's license.</summary>
+	public class ContactLicense
+	{
+	}
+}

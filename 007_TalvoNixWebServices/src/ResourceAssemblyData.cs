@@ -1,0 +1,7 @@
+namespace TalvoNix.WebServices
+{
+	/// <summary>An assembly of resources.</summary>
+	public class ResourceAssemblyData : DataContractObject
+	{
+	}
+}
