@@ -277,9 +277,10 @@ namespace TalvoNix.ServiceProviders.Api
         protected override void UpdateObjectInternal(CostItemData apiObject, CostItem busObject, bool wasCreated)
         {
             // check if PhaseCode exists for a CostItem
-            if (apiObject.PhaseCode != null)
+            if (!string.IsNullOrEmpty(apiObject.PhaseCode))
             {
-                // PhaseCode must be unique among cost items. A duplicate aborts the whole record.
+                // PhaseCode must be unique among cost items (a blank one is none, which many items
+                // have). A duplicate aborts the whole record.
                 bool phaseCodeExists = MatchingObjectExists("PhaseCode", apiObject.PhaseCode, busObject);
                 if (phaseCodeExists)
                 {
