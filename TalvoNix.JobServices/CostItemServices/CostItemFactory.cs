@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
+using TalvoNix.UserInterface;
 
 namespace TalvoNix.CostItemServices
 {
@@ -24,6 +25,11 @@ namespace TalvoNix.CostItemServices
 		public static CostItemFactory GetFactory()
 		{
 			return mInstance;
+		}
+
+		public override Type GetRegisterDialogType()
+		{
+			return typeof(GUI.CostItemRegisterDialog);
 		}
 
 		public CostItem GetCostItem(Job job, Guid uid)
@@ -47,6 +53,27 @@ namespace TalvoNix.CostItemServices
 		public bool HasBothParentAndChildCostItems(List<CostItem> costItems)
 		{
 			return costItems.Any(c => costItems.Any(other => other != c && other.IsAncestorOf(c)));
+		}
+
+		/// <summary>
+		/// Whether work may go on for the selected cost items, as an integrator asks before it puts
+		/// values into them: yes when none of them is a cost summary (an item with subordinates;
+		/// the job item is the job's own); otherwise no, unless askUser lets the user decide.
+		/// </summary>
+		public bool GetBranchDecision(ArrayList costItems, bool askUser)
+		{
+			CostItem[] branches = costItems.Cast<CostItem>().Where(c => !c.IsJobItem && c.Children.Count > 0).ToArray();
+			if (branches.Length == 0)
+			{
+				return true;
+			}
+			if (!askUser)
+			{
+				return false;
+			}
+			string message = branches.Length == 1 ? UIContent.ConfirmationGetBranchDecisionSingle
+				: string.Format(UIContent.ConfirmationGetBranchDecisionMultiple, branches.Length);
+			return BusinessObjectManager.Instance.GetConfirmationFromUser(null, message, branches[0], false, false);
 		}
 
 		/// <summary>A new filter that passes the objects quotes can be asked for.</summary>

@@ -166,6 +166,32 @@ namespace TalvoNix.JobServices
 			return selected;
 		}
 
+		/// <summary>
+		/// Selects the rows of the objects that the grid shows: clearSelection unselects the other
+		/// rows first, focus moves the focus to the first of them.
+		/// </summary>
+		public void SelectBusinessObjects(ArrayList businessObjects, bool clearSelection, bool focus)
+		{
+			GridViewEx view = mGridControl.PrimaryView;
+			if (clearSelection)
+			{
+				view.ClearSelection();
+			}
+			foreach (BusinessObject businessObject in businessObjects)
+			{
+				int rowHandle = view.GetRowHandle(mView.IndexOf(businessObject));
+				if (view.IsValidRowHandle(rowHandle))
+				{
+					if (focus)
+					{
+						view.FocusedRowHandle = rowHandle;
+						focus = false;
+					}
+					view.SelectRow(rowHandle);
+				}
+			}
+		}
+
 		/// <summary>The look-up of a Guid column of the factory's objects in the view.</summary>
 		public BusinessObjectLookUpController GetBoluc(GridView view, BusinessObjectFactory factory, string columnName)
 		{

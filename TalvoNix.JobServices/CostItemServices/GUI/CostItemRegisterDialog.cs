@@ -1,0 +1,22 @@
+using TalvoNix.JobServices;
+using TalvoNix.UserInterface;
+
+namespace TalvoNix.CostItemServices.GUI
+{
+	/// <summary>
+	/// The job's cost item register (CBS): its cost items in the grid, in the order of the tree,
+	/// with several selectable at once so actions work on all of them.
+	/// </summary>
+	public class CostItemRegisterDialog : CostItemRegisterForm, IRegisterDialog, IRegisterForm
+	{
+		private RegisterController mCostItemRegisterController;
+
+		public void Init(Job job, BusinessObjectFactory factory)
+		{
+			mCostItemRegisterController = new RegisterController(job, this, CostItemFactory.GetFactory(), gridCostItems);
+			gridCostItems.PrimaryView.OptionsSelection.MultiSelect = true;
+			gridCostItems.PrimaryView.Columns["HiddenSort"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+			Text = string.Format("{0} - Cost Item Register", job.ReadableCode);
+		}
+	}
+}
