@@ -505,8 +505,6 @@ namespace TalvoNix.ServiceProviders.CostItems
 					mdiParent.Refresh();
 
 				string errorCaption = null;
-				// The same builder is used for every job and is never cleared, so each job's error
-				// dialog also repeats the text from the jobs before it.
 				System.Text.StringBuilder errorText = new System.Text.StringBuilder();
 
 				ResponseXmlParser.Result result = ResponseXmlParser.ParseResponseXml(responseXml);
@@ -533,6 +531,7 @@ namespace TalvoNix.ServiceProviders.CostItems
 						foreach (KeyValuePair<string, CompleteJobStatus> pair in result.JobStatuses)
 						{
 							string jobCode = pair.Key;
+							errorText.Clear();
 
 							CompleteJobStatus jobStatus = pair.Value;
 
@@ -556,7 +555,7 @@ namespace TalvoNix.ServiceProviders.CostItems
 							}
 
 							Status readStatus;
-							if (jobStatus.StatusByOperation.TryGetValue(Operation.Read, out readStatus) && readStatus != null && readStatus.Records != null && readStatus.Records.Count > 0)
+							if (jobStatus.StatusByOperation.TryGetValue(Operation.Insert, out readStatus) && readStatus != null && readStatus.Records != null && readStatus.Records.Count > 0)
 							{
 								string UnitOfMeasureType = "UnitOfMeasure";
 								List<string> UOMs = new List<string>();
