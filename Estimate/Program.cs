@@ -45,6 +45,7 @@ namespace TalvoNix.MainInterface
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
+			TalvoNix.ServiceProviders.CostItems.CostItemsServicesInitializer.Initialize();
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
