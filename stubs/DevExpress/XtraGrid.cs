@@ -235,7 +235,15 @@ namespace DevExpress.XtraGrid
 		}
 
 		public BaseView DefaultView => MainView;
-		public BaseView FocusedView { get; set; }
+		private BaseView mFocusedView;
+
+		/// <summary>The view with the focus: the main view until another takes it.</summary>
+		public BaseView FocusedView
+		{
+			get { return mFocusedView ?? MainView; }
+			set { mFocusedView = value; }
+		}
+
 		public ViewCollection Views { get; }
 		public bool IsFocused => ContainsFocus;
 
