@@ -646,6 +646,10 @@ namespace TalvoNix.ServiceProviders.Api
                             // A match found in the library is replaced by its local copy's UID, so
                             // the ref always points into the current job.
                             SetKnownID(objectRef, librInstance.UID);
+                            if (changed)
+                            {
+                                AddRecord(Operation.Insert, this.CreateRecord(librInstance, null, objectRef));
+                            }
                         }
                     }
                 }
