@@ -139,7 +139,7 @@ namespace SqlServer
         {
             var translator = new TSqlTranslator();
             string text = translator.Translate(tokens, Database);
-            foreach (string database in translator.Databases) Attach(database);
+            foreach (string database in translator.Databases) Attach(database, translator.Databases);
             using (SqliteCommand command = mConnection.CreateCommand())
             {
                 command.CommandText = text;
@@ -186,12 +186,23 @@ namespace SqlServer
             }
         }
 
-        void Attach(string database)
+        void Attach(string database, ICollection<string> needed)
         {
             if (mAttached.Contains(database)) return;
             if (!mCatalog.Exists(database))
             {
                 throw new SqlError(911, $"Database '{database}' does not exist. Make sure that the name is entered correctly.");
+            }
+            // SQLite attaches at most ten databases to a connection: outside a transaction, those that this
+            // statement does not name are let go first.
+            if (mAttached.Count >= 9 && SQLitePCL.raw.sqlite3_get_autocommit(mConnection.Handle) != 0)
+            {
+                foreach (string attached in new List<string>(mAttached))
+                {
+                    if (new HashSet<string>(needed, StringComparer.OrdinalIgnoreCase).Contains(attached)) continue;
+                    Raw("DETACH DATABASE [" + attached.Replace("]", "]]") + "]");
+                    mAttached.Remove(attached);
+                }
             }
             using (SqliteCommand command = mConnection.CreateCommand())
             {
