@@ -43,10 +43,12 @@ namespace TalvoNix.MainInterface
 			RegisterActions();
 			JobServicesInitializer.Initialize();
 			QuoteServicesInitializer.Initialize();
+			TalvoNix.WebServices.TypeMappings.Initialize();
 			ResultModelCreatorEx.InitStatic();
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
+			TalvoNix.ServiceProviders.CostItems.CostItemsServicesInitializer.Initialize();
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
