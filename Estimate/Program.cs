@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
+using TalvoNix.QuoteServices;
 using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
@@ -48,14 +49,18 @@ namespace TalvoNix.MainInterface
 			ColumnCaptionManager.Init();
 			RegisterActions();
 			JobServicesInitializer.Initialize();
+			QuoteServicesInitializer.Initialize();
+			TalvoNix.WebServices.TypeMappings.Initialize();
 			ResultModelCreatorEx.InitStatic();
 			HDBaseForm.RibbonCustomizationEnabled = true;
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
+			TalvoNix.ServiceProviders.CostItems.CostItemsServicesInitializer.Initialize();
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
+			DialogManager.Instance.ActiveMdiParent = mainDialog;
 			return mainDialog;
 		}
 

@@ -2,12 +2,21 @@ namespace TalvoNix.QuoteServices
 {
 	/// <summary>
 	/// Initialises the quote factories, which bind them to their tables and hook them to the job
-	/// factory's events. The program's start calls this after JobServicesInitializer.Initialize.
+	/// factory's events, and registers the quote windows' actions. The program's start calls this
+	/// after JobServicesInitializer.Initialize.
 	/// </summary>
 	public static class QuoteServicesInitializer
 	{
+		private static bool mIsInitialized;
+
+		/// <summary>Once a process: the factories hook the job factory's events as they are initialised.</summary>
 		public static void Initialize()
 		{
+			if (mIsInitialized)
+			{
+				return;
+			}
+			mIsInitialized = true;
 			QuoteIgnoreReasonFactory.Initialize();
 			QuoteFactory.Initialize();
 			QuoteNoteFactory.Initialize();
@@ -23,6 +32,7 @@ namespace TalvoNix.QuoteServices
 			RFQAttachmentFactory.Initialize();
 			CommitmentFactory.Initialize();
 			CommitmentDetailFactory.Initialize();
+			GUI.QuoteActions.Register();
 		}
 	}
 }

@@ -238,7 +238,7 @@ namespace TalvoNix.ServiceProviders.Api
                 case "CbsCode":
                 case "WbsCode":
                     {
-                        filter.AddCondition("WbsCode", Condition.OperatorType.EqualTo, value);
+                        filter.AddCondition("WbsCode", Condition.OperatorType.Equal, value);
                         return;
                     }
             }
@@ -277,9 +277,10 @@ namespace TalvoNix.ServiceProviders.Api
         protected override void UpdateObjectInternal(CostItemData apiObject, CostItem busObject, bool wasCreated)
         {
             // check if PhaseCode exists for a CostItem
-            if (apiObject.PhaseCode != null)
+            if (!string.IsNullOrEmpty(apiObject.PhaseCode))
             {
-                // PhaseCode must be unique among cost items. A duplicate aborts the whole record.
+                // PhaseCode must be unique among cost items (a blank one is none, which many items
+                // have). A duplicate aborts the whole record.
                 bool phaseCodeExists = MatchingObjectExists("PhaseCode", apiObject.PhaseCode, busObject);
                 if (phaseCodeExists)
                 {
@@ -721,7 +722,7 @@ namespace TalvoNix.ServiceProviders.Api
 
             if (apiObject.ParentCostItemRef != null)
             {
-                ApiWorker worker = GetWorkerForRef(apiObject.ParentCostItemRef);
+                IApiWorker worker = GetWorkerForRef(apiObject.ParentCostItemRef);
                 // Resolving the parent may create it, so a parent that does not exist yet is built
                 // on demand.
                 parentCostItem = worker.GetOrCreateObjectMatchingRef(apiObject.ParentCostItemRef) as CostItem;

@@ -30,6 +30,12 @@ namespace TalvoNix.SecurityServices
 
 		public Action Parent { get; }
 
+		/// <summary>The identifier of the action this one is under, or null.</summary>
+		public string ParentIdentifier
+		{
+			get { return Parent == null ? null : Parent.Identifier; }
+		}
+
 		public InterfaceFlags Interfaces { get; }
 
 		public InterfacePriority Priority { get; }
@@ -45,6 +51,12 @@ namespace TalvoNix.SecurityServices
 		{
 			get { return mActions; }
 		}
+
+		/// <summary>
+		/// The consumer's method that runs the action (called with the action and the event's arguments), or null when
+		/// the window handles the action's command itself.
+		/// </summary>
+		public string HandlerName { get; set; }
 
 		/// <summary>The dialog the action opens, or null.</summary>
 		public Type DestinationDialogType { get; set; }

@@ -11,7 +11,7 @@ namespace TalvoNix.CostItemServices
 {
 	/// <summary>A cost item of the job's cost breakdown structure: a tree of items under one root.</summary>
 	[Serializable]
-	public class CostItem : QuoteableBusinessObject
+	public partial class CostItem : QuoteableBusinessObject
 	{
 		public delegate bool IsAwardedToPackagePriceQuoteEventHandler(CostItem costItem, out bool hasSpecialConditions);
 
@@ -134,15 +134,16 @@ namespace TalvoNix.CostItemServices
 			}
 		}
 
-		/// <summary>The quantity taken off the drawings.</summary>
-		public Quantity TakeOffQuantity
-		{
-			get { return Quantity; }
-		}
-
 		public PayItem PayItem
 		{
 			get { return PayItemUID == Guid.Empty ? null : (PayItem)PayItemFactory.GetFactory().GetBusinessObject(mJob, PayItemUID); }
+		}
+
+		/// <summary>The line number of the cost item's pay item.</summary>
+		[DatabaseColumn("PayItemLineNumber", SqlDbType.NVarChar, 100, IsDatabaseColumn = false, IsReadOnly = true)]
+		public string PayItemLineNumber
+		{
+			get { return PayItem == null ? null : PayItem.LineID; }
 		}
 
 		/// <summary>Quotes treat it as a leaf when none of its subordinates is quoted.</summary>

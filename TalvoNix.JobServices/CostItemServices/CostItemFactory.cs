@@ -4,11 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using TalvoNix.DataAccess;
 using TalvoNix.JobServices;
+using TalvoNix.UserInterface;
 
 namespace TalvoNix.CostItemServices
 {
 	/// <summary>Makes and finds the cost items.</summary>
-	public class CostItemFactory : BusinessObjectFactory, IQuoteableFactory
+	public partial class CostItemFactory : BusinessObjectFactory, IQuoteableFactory
 	{
 		private static readonly CostItemFactory mInstance = new CostItemFactory();
 
@@ -26,21 +27,53 @@ namespace TalvoNix.CostItemServices
 			return mInstance;
 		}
 
+		public override Type GetRegisterDialogType()
+		{
+			return typeof(GUI.CostItemRegisterDialog);
+		}
+
 		public CostItem GetCostItem(Job job, Guid uid)
 		{
 			return (CostItem)GetBusinessObject(job, uid);
 		}
 
-		/// <summary>The cost item at the top of the job's tree.</summary>
+		/// <summary>The cost item at the top of the job's tree (the job item), made when a loaded job has none yet.</summary>
 		public CostItem GetRootCostItem(Job job)
 		{
-			return (CostItem)GetBusinessObjects(job, "ParentUID", Guid.Empty).Cast<CostItem>().FirstOrDefault();
+			CostItem root = (CostItem)GetBusinessObjects(job, "ParentUID", Guid.Empty).Cast<CostItem>().FirstOrDefault();
+			if (root == null && job != null && job.IsLoaded)
+			{
+				root = (CostItem)CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+				root.Description = job.Code;
+			}
+			return root;
 		}
 
 		/// <summary>Whether the list holds a cost item together with one of its superiors.</summary>
 		public bool HasBothParentAndChildCostItems(List<CostItem> costItems)
 		{
 			return costItems.Any(c => costItems.Any(other => other != c && other.IsAncestorOf(c)));
+		}
+
+		/// <summary>
+		/// Whether work may go on for the selected cost items, as an integrator asks before it puts
+		/// values into them: yes when none of them is a cost summary (an item with subordinates;
+		/// the job item is the job's own); otherwise no, unless askUser lets the user decide.
+		/// </summary>
+		public bool GetBranchDecision(ArrayList costItems, bool askUser)
+		{
+			CostItem[] branches = costItems.Cast<CostItem>().Where(c => !c.IsJobItem && c.Children.Count > 0).ToArray();
+			if (branches.Length == 0)
+			{
+				return true;
+			}
+			if (!askUser)
+			{
+				return false;
+			}
+			string message = branches.Length == 1 ? UIContent.ConfirmationGetBranchDecisionSingle
+				: string.Format(UIContent.ConfirmationGetBranchDecisionMultiple, branches.Length);
+			return BusinessObjectManager.Instance.GetConfirmationFromUser(null, message, branches[0], false, false);
 		}
 
 		/// <summary>A new filter that passes the objects quotes can be asked for.</summary>

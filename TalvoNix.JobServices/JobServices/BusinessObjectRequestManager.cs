@@ -40,6 +40,26 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		public const string JobConsolidationServerRequest = "JobConsolidationServerRequest";
+
+		/// <summary>
+		/// Asks the job consolidation consumer (the warehouse) to take the action ("Update",
+		/// "Remove", "AutoUpdate", "CancelUpdate") on the job; completed is raised when it has the
+		/// request.
+		/// </summary>
+		public static void BeginSendJobConsolidationServerRequest(Guid jobUid, string action, EventHandler completed, object state)
+		{
+			IServerProxy serverProxy = BusinessObjectRequestProcessor.ServerProxy;
+			Request request = new Request(serverProxy.ClientUID, JobConsolidationServerRequest, false, null, null, new[] { jobUid }, new WorkRequest(null, action, null, null, new object[] { jobUid }));
+			serverProxy.BeginSend(request, false, state, (responseState, response) =>
+			{
+				if (completed != null)
+				{
+					completed(responseState, EventArgs.Empty);
+				}
+			});
+		}
+
 		/// <summary>Waits for the requests sent without waiting; they have all run when sent.</summary>
 		public static void CompletePendingRequests()
 		{

@@ -1,9 +1,11 @@
 using System;
 using TalvoNix.CostItemServices;
+using TalvoNix.JobProgressServices;
 using TalvoNix.NetworkServices.Common;
 using TalvoNix.NetworkServices.Transports.Common;
 using TalvoNix.PayItemServices;
 using TalvoNix.ResourceServices;
+using TalvoNix.TimesheetServices;
 using TalvoNix.UnitConversionServices;
 using TalvoNix.UtilityServices.Configuration;
 
@@ -38,6 +40,40 @@ namespace TalvoNix.JobServices
 			CostItemFactory.Initialize();
 			CostItemPlugFactory.Initialize();
 			EmploymentFactory.Initialize();
+			JobSettingFactory.Initialize();
+			PayrollCodeFactory.Initialize();
+			FactoryFactory.Initialize();
+			FieldFactory.Initialize();
+			MeasurementSystemFactory.Initialize();
+			PaymentMethodFactory.Initialize();
+			AccountFactory.Initialize();
+			AccountUtilizationFactory.Initialize();
+			CostSegmentFactory.Initialize();
+			CostItemAddOnFactory.Initialize();
+			TaxAddOnFactory.Initialize();
+			CostDriverFactory.Initialize();
+			CostCurveFactory.Initialize();
+			FuelCostFactory.Initialize();
+			WageZoneFactory.Initialize();
+			OrganizationalCategoryFactory.Initialize();
+			GeographicAreaFactory.Initialize();
+			ResourceFileFactory.Initialize();
+			TimesheetAddOnFactory.Initialize();
+			ResourceAssemblyFactory.Initialize();
+			ResourceAssemblyMemberFactory.Initialize();
+			ActualResourceFactory.Initialize();
+			ProgressItemFactory.Initialize();
+			ProgressItemDetailFactory.Initialize();
+			ProgressItemDetailExpenseFactory.Initialize();
+			WeatherTagFactory.Initialize();
+			PaymentStatusFactory.Initialize();
+			PaymentStatusDetailFactory.Initialize();
+			TimesheetFactory.Initialize();
+			TimesheetDetailFactory.Initialize();
+			PublishedCostItemFactory.Initialize();
+			CostItemProgressFactory.Initialize();
+			EmployeeTimeFactory.Initialize();
+			JobServicesActions.Register();
 		}
 	}
 }

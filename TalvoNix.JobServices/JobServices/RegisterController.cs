@@ -31,8 +31,9 @@ namespace TalvoNix.JobServices
 		[NonDisposable]
 		private ArrayList mRecordBusinessObjects;
 		private readonly BusinessObjectFactory[] mFactories;
-		private readonly Dictionary<string, CellComboBoxLookupUserControl> mLookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
+		private readonly Dictionary<GridView, Dictionary<string, CellComboBoxLookupUserControl>> mLookUps = new Dictionary<GridView, Dictionary<string, CellComboBoxLookupUserControl>>();
 		private BusinessObjectReadOnlyHandler mReadOnlyHandlers;
+		private readonly GridCellStyleController mStyleController;
 
 		/// <summary>Asked for the new object when the user adds one; without a handler the factory makes its default object.</summary>
 		public event NewBusinessObjectRequestEventHandler NewBusinessObjectRequest;
@@ -76,10 +77,13 @@ namespace TalvoNix.JobServices
 				mView.SetDefaultFilter(defaultFilterColumnName, defaultFilterColumnValue);
 			}
 
+			mView.SetDetails(factories.Skip(1));
+
 			mGridControl.AllowSavedViews = isRegister;
 			GridViewEx view = mGridControl.PrimaryView;
-			AddColumns(view);
+			AddColumns(view, mFactory);
 			mGridControl.DataSource = mView;
+			mStyleController = new GridCellStyleController(mGridControl);
 			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
 			view.ShowingEditor += HandleShowingEditor;
 			view.InitNewRow += HandleInitNewRow;
@@ -89,6 +93,26 @@ namespace TalvoNix.JobServices
 			{
 				register.SetGridView(view);
 			}
+
+			// The factory's actions work on the grid's selection.
+			HDBaseForm baseForm = form as HDBaseForm;
+			ActionManager actionManager = baseForm == null ? null : baseForm.ActionManager as ActionManager;
+			if (actionManager != null)
+			{
+				actionManager.AddActionConsumer(mFactory.ActionConsumer, view, this);
+			}
+
+			// The other factories' objects are the details of the grid's objects, each a level of the grid.
+			for (int level = 0; level < mGridControl.DetailViewCount && level + 1 < factories.Length; level++)
+			{
+				GridViewEx detailView = mGridControl.GetDetailView(level);
+				AddColumns(detailView, factories[level + 1]);
+				detailView.ShowingEditor += HandleShowingEditor;
+				if (actionManager != null)
+				{
+					actionManager.AddActionConsumer(factories[level + 1].ActionConsumer, detailView, this);
+				}
+			}
 		}
 
 		/// <summary>
@@ -96,20 +120,23 @@ namespace TalvoNix.JobServices
 		/// order, with their captions and read-only state; a Guid column that refers to a factory
 		/// gets a look-up of that factory's objects.
 		/// </summary>
-		private void AddColumns(GridViewEx view)
+		private void AddColumns(GridViewEx view, BusinessObjectFactory factory)
 		{
 			int visibleIndex = 0;
-			foreach (ColumnInfo info in mFactory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
+			Dictionary<string, CellComboBoxLookupUserControl> lookUps = new Dictionary<string, CellComboBoxLookupUserControl>();
+			mLookUps[view] = lookUps;
+			foreach (ColumnInfo info in factory.ColumnInfos.OrderBy(c => c.IsHumanReadable ? c.HumanReadableIndex : float.MaxValue))
 			{
-				RepositoryItemLookUpEdit lookUpItem = null;
+				RepositoryItem editor = info.mDotNetType == typeof(bool) ? mGridControl.CheckEditor : null;
 				if (info.ReferencedFactory != null && info.mDotNetType == typeof(Guid))
 				{
-					lookUpItem = new RepositoryItemLookUpEdit();
+					RepositoryItemLookUpEdit lookUpItem = new RepositoryItemLookUpEdit();
 					mGridControl.RepositoryItems.Add(lookUpItem);
-					mLookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
+					lookUps[info.mColumnName] = new CellComboBoxLookupUserControl(mJob, info, lookUpItem);
+					editor = lookUpItem;
 				}
 				bool visible = info.IsHumanReadable && !info.IsKeyField;
-				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, mFactory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, lookUpItem, visible);
+				GridColumn column = mGridControl.AddColumn(view, info.mColumnName, factory.GetCaption(mJob, info.mColumnName), visible ? visibleIndex++ : -1, editor, visible);
 				column.OptionsColumn.ReadOnly = info.IsReadOnly(mJob);
 			}
 		}
@@ -117,6 +144,12 @@ namespace TalvoNix.JobServices
 		public GridControlEx GridControl
 		{
 			get { return mGridControl; }
+		}
+
+		/// <summary>Shows the grid's cells in their objects' display styles.</summary>
+		public GridCellStyleController StyleController
+		{
+			get { return mStyleController; }
 		}
 
 		/// <summary>The list the grid shows.</summary>
@@ -166,6 +199,32 @@ namespace TalvoNix.JobServices
 			return selected;
 		}
 
+		/// <summary>
+		/// Selects the rows of the objects that the grid shows: clearSelection unselects the other
+		/// rows first, focus moves the focus to the first of them.
+		/// </summary>
+		public void SelectBusinessObjects(ArrayList businessObjects, bool clearSelection, bool focus)
+		{
+			GridViewEx view = mGridControl.PrimaryView;
+			if (clearSelection)
+			{
+				view.ClearSelection();
+			}
+			foreach (BusinessObject businessObject in businessObjects)
+			{
+				int rowHandle = view.GetRowHandle(mView.IndexOf(businessObject));
+				if (view.IsValidRowHandle(rowHandle))
+				{
+					if (focus)
+					{
+						view.FocusedRowHandle = rowHandle;
+						focus = false;
+					}
+					view.SelectRow(rowHandle);
+				}
+			}
+		}
+
 		/// <summary>The look-up of a Guid column of the factory's objects in the view.</summary>
 		public BusinessObjectLookUpController GetBoluc(GridView view, BusinessObjectFactory factory, string columnName)
 		{
@@ -175,8 +234,9 @@ namespace TalvoNix.JobServices
 
 		public override CellComboBoxLookupUserControl GetBoluc(GridView view, ColumnInfo columnInfo)
 		{
+			Dictionary<string, CellComboBoxLookupUserControl> lookUps;
 			CellComboBoxLookupUserControl lookUp;
-			return view == mGridControl.PrimaryView && mLookUps.TryGetValue(columnInfo.mColumnName, out lookUp) ? lookUp : null;
+			return view != null && mLookUps.TryGetValue(view, out lookUps) && lookUps.TryGetValue(columnInfo.mColumnName, out lookUp) ? lookUp : null;
 		}
 
 		/// <summary>Lets the handler make a cell read-only for an object.</summary>
@@ -241,7 +301,7 @@ namespace TalvoNix.JobServices
 		{
 			GridViewEx view = (GridViewEx)sender;
 			BusinessObject businessObject = GetBusinessObjectFromRowHandle(view, view.FocusedRowHandle);
-			ColumnInfo info = view.FocusedColumn == null ? null : mFactory.GetColumnInfo(view.FocusedColumn.FieldName);
+			ColumnInfo info = view.FocusedColumn == null || businessObject == null ? null : businessObject.Factory.GetColumnInfo(view.FocusedColumn.FieldName);
 			if (businessObject == null || info == null)
 			{
 				return;
@@ -262,6 +322,10 @@ namespace TalvoNix.JobServices
 			{
 				view.ShowingEditor -= HandleShowingEditor;
 				view.InitNewRow -= HandleInitNewRow;
+			}
+			for (int level = 0; level < mGridControl.DetailViewCount; level++)
+			{
+				mGridControl.GetDetailView(level).ShowingEditor -= HandleShowingEditor;
 			}
 			mView.Dispose();
 			base.HDDispose();

@@ -3,8 +3,8 @@
 // the focused row and column, the selection, sorting by columns, filtering by criteria (the columns'
 // filters and the find text together make ActiveFilterCriteria), summaries, cell display texts and
 // styles through its events, popup menus, and layouts saved to and restored from XML. Detail (master-
-// detail) views and group rows are not built; the members about them exist so the program's overrides
-// compile and run.
+// detail) views are shown by the grid (XtraGrid.Details.cs); group rows are not built, their members exist
+// so the program's overrides compile and run.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -468,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	}
 
 	/// <summary>A view with columns: cell values and texts, the focused row, the selection and the filter.</summary>
-	public class ColumnView : BaseView
+	public partial class ColumnView : BaseView
 	{
 		private CriteriaOperator mActiveFilterCriteria;
 		private CriteriaOperator mNonColumnFilterCriteria;
@@ -1182,7 +1182,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool InvertSelection { get; set; }
 		public bool UseIndicatorForSelection { get; set; } = true;
 		public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-		public DefaultBoolean ResetSelectionClickOutsideCheckboxSelector { get; set; }
+		public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
 	}
 
 	public class ColumnViewOptionsFilter : BaseOptions

@@ -235,7 +235,15 @@ namespace DevExpress.XtraGrid
 		}
 
 		public BaseView DefaultView => MainView;
-		public BaseView FocusedView { get; set; }
+		private BaseView mFocusedView;
+
+		/// <summary>The view with the focus: the main view until another takes it.</summary>
+		public BaseView FocusedView
+		{
+			get { return mFocusedView ?? MainView; }
+			set { mFocusedView = value; }
+		}
+
 		public ViewCollection Views { get; }
 		public bool IsFocused => ContainsFocus;
 
@@ -268,6 +276,7 @@ namespace DevExpress.XtraGrid
 				if (mInitializing) return;
 				MainView?.SetDataSource(BindingContext, value, mDataMember);
 				RefreshDisplay();
+				UpdateLevels();
 			}
 		}
 
@@ -373,7 +382,8 @@ namespace DevExpress.XtraGrid
 				mGrid.ReadOnly = !view.OptionsBehavior.Editable;
 				mGrid.MultiSelect = view.OptionsSelection.MultiSelect;
 				mGrid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
-				int rowCount = view.RowCount;
+				// A DataGridView holds no rows without columns.
+				int rowCount = columns.Count == 0 ? 0 : view.RowCount;
 				if (mGrid.RowCount != rowCount)
 				{
 					mGrid.RowCount = rowCount;
