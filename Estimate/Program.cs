@@ -32,19 +32,27 @@ namespace TalvoNix.MainInterface
 
 		/// <summary>
 		/// Sets the program going up to its main window: the log, the database server (the BidMaster
-		/// connection string of the settings file), the user's configuration kept there, the main window's
-		/// actions, the business factories and the ribbon customization; then creates the main window.
+		/// connection string of the settings file) and its lost-connection dialog, the user's configuration
+		/// kept there, the table of custom captions, the main window's actions, the business factories and the
+		/// ribbon customization (which the ribbons offer on a right click); then creates the main window.
 		/// </summary>
 		public static frmMainDialog Start(string connectionString)
 		{
 			LogManager.Initialize(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TalvoNix", "Estimate", "Estimate.log"), Level.Info);
 			DataAccessManager.Initialize(connectionString);
+			// A lost connection shows the lost-connection dialog while it is tried again.
+			DataAccessManager.ConnectionLost -= ConnectionStatusForm.ShowStatus;
+			DataAccessManager.ConnectionLost += ConnectionStatusForm.ShowStatus;
+			DataAccessManager.ConnectionRestored -= ConnectionStatusForm.HideStatus;
+			DataAccessManager.ConnectionRestored += ConnectionStatusForm.HideStatus;
 			AppConfiguration.Initialize(new DbAppConfigProvider());
+			ColumnCaptionManager.Init();
 			RegisterActions();
 			JobServicesInitializer.Initialize();
 			QuoteServicesInitializer.Initialize();
 			TalvoNix.WebServices.TypeMappings.Initialize();
 			ResultModelCreatorEx.InitStatic();
+			HDBaseForm.RibbonCustomizationEnabled = true;
 			// Removed first, so that a second start in the same process subscribes once.
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
@@ -62,8 +70,9 @@ namespace TalvoNix.MainInterface
 		}
 
 		/// <summary>
-		/// The main window's commands (those frmMainForm takes from its action manager), its ribbon (the File
-		/// menu on the application button, the tools on the Tools page) and its security destination.
+		/// The main window's commands (those frmMainForm takes from its action manager and the shell's: settings,
+		/// customize, load and save saved views), its ribbon (the File menu on the application button, the tools
+		/// on the Tools page) and its security destination.
 		/// </summary>
 		private static void RegisterActions()
 		{
@@ -91,11 +100,17 @@ namespace TalvoNix.MainInterface
 			{
 				AddAction("AccruedCategory" + category, accruedCosts, InterfaceFlags.Menu);
 			}
+			Action custom = AddAction("grpCustom", null, InterfaceFlags.Menu);
+			AddAction("Settings", custom, InterfaceFlags.Menu);
+			AddAction("Customize", custom, InterfaceFlags.Menu);
+			Action savedViews = AddAction("SavedViews", null, InterfaceFlags.Menu);
+			AddAction("LoadSavedViews", savedViews, InterfaceFlags.Menu);
+			AddAction("SaveSavedViews", savedViews, InterfaceFlags.Menu);
 
 			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
 			{
 				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
-				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap,
+				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap, custom, savedViews,
 			};
 			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));
 		}

@@ -107,6 +107,7 @@ namespace TalvoNix.JobServices
 			return managed;
 		}
 
+		/// <summary>Adds the consumers' actions, then gives the ribbon the user's layout of it for this kind of form.</summary>
 		public void CreateInterface()
 		{
 			mIsInterfaceCreated = true;
@@ -115,6 +116,7 @@ namespace TalvoNix.JobServices
 				AddActions(consumer.Consumer.GetType());
 			}
 			UpdateActionAvailability();
+			mForm.RibbonEx?.InitSettings(mForm.GetType().Name);
 		}
 
 		/// <summary>The consumer that offers the action: of those of its type, the one whose grid view has the focus, else the first.</summary>
