@@ -184,6 +184,19 @@ namespace TalvoNix.CostItemServices
 			OnBusinessObjectUpdated("TotalCost", null, TotalCost, true);
 		}
 
+		/// <summary>
+		/// Works out the detail unit cost anew: the total costs of the item's employments and of its
+		/// subordinates over its quantity. A change shows the item's costs anew.
+		/// </summary>
+		public void CalculateDetailUnitCost()
+		{
+			double detailCost = Employments.Cast<Employment>().Sum(e => e.TotalCost) + Children.Cast<CostItem>().Sum(c => c.TotalCost);
+			if (SetColumnValueDirect("DetailUnitCost", GetGoodValue(detailCost / Quantity.StoredValue)))
+			{
+				SetCostCalculatorsDirty();
+			}
+		}
+
 		/// <summary>Why the cost source cannot be given to the item, or null when it can.</summary>
 		public string ValidateCostSource(CostSource costSource)
 		{

@@ -93,6 +93,47 @@ namespace TalvoNix.CostItemServices
 			get { return new Filter(); }
 		}
 
+		/// <summary>Keeps the job's detail costs up to date as its cost items and employments change.</summary>
+		public override void PostJobLoaded(Job job)
+		{
+			AddBusinessObjectsChangedEventHandler(job, HandleCostItemsChanged);
+			EmploymentFactory.GetFactory().AddBusinessObjectsChangedEventHandler(job, HandleEmploymentsChanged);
+			base.PostJobLoaded(job);
+		}
+
+		/// <summary>
+		/// An item's new quantity divides its detail cost anew; an item made, deleted or costed anew
+		/// changes the detail cost of its superior.
+		/// </summary>
+		private void HandleCostItemsChanged(BusinessObjectsChangedEventArgs e)
+		{
+			foreach (CostItem costItem in e.GetAffectedBusinessObjects(new[] { "Quantity" }, c => !c.IsDeleted))
+			{
+				costItem.CalculateDetailUnitCost();
+			}
+			foreach (CostItem costItem in e.GetAffectedBusinessObjects(new[] { "Quantity", "TotalCost", "PlugUnitCost", "QuotedTotal", "CostSourceUID", "ParentUID" }, null))
+			{
+				CostItem parent = costItem.Parent;
+				if (parent != null)
+				{
+					parent.CalculateDetailUnitCost();
+				}
+			}
+		}
+
+		/// <summary>An employment made, deleted or costed anew changes the detail cost of the item that employs it.</summary>
+		private void HandleEmploymentsChanged(BusinessObjectsChangedEventArgs e)
+		{
+			foreach (Employment employment in e.GetAffectedBusinessObjects(new[] { "Quantity", "UnitCost", "CostItemUID" }, null))
+			{
+				CostItem costItem = employment.CostItem;
+				if (costItem != null)
+				{
+					costItem.CalculateDetailUnitCost();
+				}
+			}
+		}
+
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
 			return new CostItem(job, columnValues, this);

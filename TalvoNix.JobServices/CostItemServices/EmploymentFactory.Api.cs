@@ -18,6 +18,25 @@ namespace TalvoNix.CostItemServices
 			return employment;
 		}
 
+		/// <summary>Keeps the unit cost of the job's employments of a resource that of the resource.</summary>
+		public override void PostJobLoaded(Job job)
+		{
+			ResourceFactory.GetFactory().AddBusinessObjectsChangedEventHandler(job, HandleResourcesChanged);
+			base.PostJobLoaded(job);
+		}
+
+		/// <summary>A resource's new cost is the unit cost of its employments, as when it was employed.</summary>
+		private void HandleResourcesChanged(BusinessObjectsChangedEventArgs e)
+		{
+			foreach (Resource resource in e.GetAffectedBusinessObjects(new[] { "UnitCosts1" }, r => !r.IsDeleted))
+			{
+				foreach (Employment employment in GetBusinessObjects(e.Job, "ResourceUID", resource.UID))
+				{
+					employment.UnitCost = new UnitQuantity(employment, resource.GetUnitCost(1, 0).StoredValue);
+				}
+			}
+		}
+
 		/// <summary>The cost item's employment of the assembly, the quantity of it.</summary>
 		public Employment CreateEmployment(Job job, ResourceAssembly assembly, double quantity, CostItem costItem)
 		{

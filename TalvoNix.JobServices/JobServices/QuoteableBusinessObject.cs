@@ -81,6 +81,7 @@ namespace TalvoNix.JobServices
 			set { SetColumnValueDirect("PlugUnitCost", value); }
 		}
 
+		/// <summary>The unit cost of the detail; a cost item's is the total cost of its employments and subordinates over its quantity.</summary>
 		[DatabaseColumn("DetailUnitCost", SqlDbType.Float, 8)]
 		public UnitQuantity DetailUnitCost
 		{

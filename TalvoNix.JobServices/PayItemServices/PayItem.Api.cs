@@ -331,11 +331,12 @@ namespace TalvoNix.PayItemServices
 			set { SetColumnValueDirect("RoundingPrecision", value); }
 		}
 
+		/// <summary>The pay quantity at the unit price; a total price given sets the unit price that makes it.</summary>
 		[DatabaseColumn("TotalPrice", SqlDbType.Float, 8, IsCurrencyColumn = true)]
 		public double TotalPrice
 		{
 			get { return GetColumnDouble("TotalPrice"); }
-			set { SetColumnValueDirect("TotalPrice", value); }
+			set { UnitPrice = new UnitQuantity(this, GetGoodValue(value / OriginalPayQuantity.StoredValue)); }
 		}
 
 		[DatabaseColumn("UnitPrice", SqlDbType.Float, 8)]
@@ -363,6 +364,15 @@ namespace TalvoNix.PayItemServices
 		{
 			get { return (PaymentMethod)PaymentMethodFactory.GetFactory().GetBusinessObject(mJob, PaymentMethodUID); }
 			set { PaymentMethodUID = value == null ? Guid.Empty : value.UID; }
+		}
+
+		/// <summary>A new pay quantity or unit price gives the item its total price anew.</summary>
+		protected override void OnBusinessObjectUpdatedEx(string columnName, object oldValue, object newValue, bool alwaysFireEvent)
+		{
+			if (columnName == "OriginalPayQuantity" || columnName == "UnitPrice")
+			{
+				SetColumnValueDirect("TotalPrice", GetGoodValue(OriginalPayQuantity.StoredValue * UnitPrice.StoredValue));
+			}
 		}
 
 		/// <summary>Whether pay items can be made under this one; a subtotal line of the proposal holds none.</summary>
