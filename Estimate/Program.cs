@@ -57,10 +57,15 @@ namespace TalvoNix.MainInterface
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
 			TalvoNix.ServiceProviders.CostItems.CostItemsServicesInitializer.Initialize();
+			TalvoNix.ServiceProviders.Api.ApiServicesInitializer.Initialize();
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
 			DialogManager.Instance.ActiveMdiParent = mainDialog;
+			// The service providers of the settings file. Their own requests are run on the main window's thread through its
+			// handle, which is made here, so that it is there for the first.
+			IntPtr handle = mainDialog.Handle;
+			TalvoNix.ServiceProviders.BidBuild.HDServiceManager.ConnectProviders(AppConfiguration.ServiceProviders);
 			return mainDialog;
 		}
 

@@ -283,13 +283,14 @@ namespace TalvoNix.ServiceProviders.CostItems
 			if (dataSourceAction == null)
 			{
 				TalvoNix.SecurityServices.Action viewAction = ActionRepository.Instance.GetAction(type, "View");
+				// Without a View action of the register's own, DataSource stays where Add places it.
+				dataSourceAction = ActionRepository.Instance.Add(type, "DataSource", UIContent.CostItemsServiceContextManagerDataSourceCaption, InterfacePriority.Priority2);
 				if (viewAction != null)
 				{
 					// This reads the repository's internal list directly, so the new DataSource
 					// action can be moved in front of View. Add places it somewhere else first, so
 					// it is removed and then inserted again at View's index.
 					ArrayList actions = (ArrayList) ActionRepository.Instance.mActionsByType[type];
-					dataSourceAction = ActionRepository.Instance.Add(type, "DataSource", UIContent.CostItemsServiceContextManagerDataSourceCaption, InterfacePriority.Priority2);
 					int idx = actions.IndexOf(dataSourceAction);
 					if (idx >= 0)
 					{

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 
 namespace TalvoNix.UtilityServices.Configuration
 {
@@ -73,6 +75,15 @@ namespace TalvoNix.UtilityServices.Configuration
 		public static string ApplicationServer
 		{
 			get { return ReadSetting("ApplicationServer", string.Empty); }
+		}
+
+		/// <summary>
+		/// The service providers the program connects to: the settings whose keys start with "ServiceProvider.", each with
+		/// its connection string ("host=127.0.0.1;port=8100"); none by default.
+		/// </summary>
+		public static IDictionary<string, string> ServiceProviders
+		{
+			get { return ConfigurationManager.AppSettings.AllKeys.Where(key => key.StartsWith("ServiceProvider.")).ToDictionary(key => key, key => ConfigurationManager.AppSettings[key]); }
 		}
 
 		/// <summary>The folder the program runs from, ending with a separator.</summary>

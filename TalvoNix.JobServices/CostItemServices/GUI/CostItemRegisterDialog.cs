@@ -1,5 +1,8 @@
 using TalvoNix.JobServices;
+using TalvoNix.SecurityServices;
+using TalvoNix.ServiceProviders.BidBuild;
 using TalvoNix.UserInterface;
+using Action = TalvoNix.SecurityServices.Action;
 
 namespace TalvoNix.CostItemServices.GUI
 {
@@ -17,6 +20,12 @@ namespace TalvoNix.CostItemServices.GUI
 			gridCostItems.PrimaryView.OptionsSelection.MultiSelect = true;
 			gridCostItems.PrimaryView.Columns["HiddenSort"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
 			Text = string.Format("{0} - Cost Item Register", job.ReadableCode);
+		}
+
+		/// <summary>Runs a service provider's action (under the DataSource menu) on the register's selection.</summary>
+		private void HandleServiceProviderAction(Action action, ActionEventArgs e)
+		{
+			HDServiceManager.RunAction(action, e);
 		}
 	}
 }

@@ -9,9 +9,10 @@ using TalvoNix.NetworkServices.Transports.Common;
 namespace TalvoNix.NetworkServices.Common
 {
 	/// <summary>
-	/// The program's end of its TCP connection to the application server. Each request goes as one frame, the
-	/// <see cref="Request"/> serialized with the BinaryFormatter; the server answers with a Request whose
-	/// <see cref="Request.ResponseToUID"/> is the request's UID and whose Data is the answer, or the Exception it failed with.
+	/// The program's end of its TCP connection to a server: the application server, or a service provider. Each request
+	/// goes as one frame, the <see cref="Request"/> serialized with the BinaryFormatter; the server answers with a Request
+	/// whose <see cref="Request.ResponseToUID"/> is the request's UID and whose Data is the answer, or the Exception it failed
+	/// with. A request the server sends of its own is answered the same way, by the <see cref="RequestHandler"/>.
 	/// </summary>
 	public class TcpServerProxy : IServerProxy
 	{
@@ -35,7 +36,7 @@ namespace TalvoNix.NetworkServices.Common
 			mConnection = TcpClientToServerConnection.Create(clientUID, connectionString, events);
 			if (!mConnection.Connect())
 			{
-				throw new ApplicationException("The application server cannot be reached: " + mConnection.LastConnectFailureDetails);
+				throw new ApplicationException("The server cannot be reached: " + mConnection.LastConnectFailureDetails);
 			}
 		}
 
@@ -43,6 +44,9 @@ namespace TalvoNix.NetworkServices.Common
 		{
 			get { return mConnection.UID; }
 		}
+
+		/// <summary>Gives the answer to a request the server sends of its own (null: such requests go unanswered).</summary>
+		public Func<Request, object> RequestHandler { get; set; }
 
 		public int CheckForConnectedConsumers(string requestType)
 		{
@@ -69,7 +73,7 @@ namespace TalvoNix.NetworkServices.Common
 			if (!answered.Wait(mSendTimeout))
 			{
 				Take(request.UID);
-				throw new TimeoutException("The application server did not answer the request in time.");
+				throw new TimeoutException("The server did not answer the request in time.");
 			}
 			Exception error = response as Exception;
 			if (error != null)
@@ -81,20 +85,23 @@ namespace TalvoNix.NetworkServices.Common
 
 		private void Post(Request request, Action<object> answer)
 		{
-			byte[] data;
-			using (MemoryStream stream = new MemoryStream())
-			{
-				new BinaryFormatter().Serialize(stream, request);
-				data = stream.ToArray();
-			}
 			lock (mPendingRequests)
 			{
 				mPendingRequests[request.UID] = answer;
 			}
-			if (!mConnection.Send(data))
+			if (!Send(request))
 			{
 				Take(request.UID);
-				throw new ApplicationException("The request cannot be sent: the application server is not connected.");
+				throw new ApplicationException("The request cannot be sent: the server is not connected.");
+			}
+		}
+
+		private bool Send(Request request)
+		{
+			using (MemoryStream stream = new MemoryStream())
+			{
+				new BinaryFormatter().Serialize(stream, request);
+				return mConnection.Send(stream.ToArray());
 			}
 		}
 
@@ -123,6 +130,25 @@ namespace TalvoNix.NetworkServices.Common
 			{
 				Take(response.ResponseToUID)?.Invoke(response.Data);
 			}
+			else if (response != null && RequestHandler != null)
+			{
+				// Answered off the receive thread, which brings the answers to this program's requests meanwhile.
+				ThreadPool.QueueUserWorkItem(s => Answer(response));
+			}
+		}
+
+		private void Answer(Request request)
+		{
+			object answer;
+			try
+			{
+				answer = RequestHandler(request);
+			}
+			catch (Exception e)
+			{
+				answer = e;
+			}
+			Send(new Request(ClientUID, request.RequestType, true, request.UID, new Guid[] { request.SenderUID }, null, answer));
 		}
 
 		private void Connection_ConnectionLost(Guid connectionUID, string message)
@@ -134,7 +160,7 @@ namespace TalvoNix.NetworkServices.Common
 			}
 			foreach (Guid requestUID in pending)
 			{
-				Take(requestUID)?.Invoke(new ApplicationException("The connection to the application server was lost: " + message));
+				Take(requestUID)?.Invoke(new ApplicationException("The connection to the server was lost: " + message));
 			}
 		}
 	}

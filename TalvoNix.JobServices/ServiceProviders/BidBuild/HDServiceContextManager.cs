@@ -51,6 +51,11 @@ namespace TalvoNix.ServiceProviders.BidBuild
 			return new HDServiceRequest(serviceType, null);
 		}
 
+		IHDServiceRequest IHDServiceContextManager.CreateRequest(string serviceType, IHDServiceProvider provider, ActionEventArgs args)
+		{
+			return CreateRequest(serviceType, provider, args);
+		}
+
 		/// <summary>The XML the provider sent, in the form the consumer takes.</summary>
 		protected virtual string ProcessRequestXml(string requestXml, IHDServiceProvider provider, object context)
 		{

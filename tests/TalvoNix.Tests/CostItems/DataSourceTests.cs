@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -7,37 +7,62 @@ using System.Windows.Forms;
 using TalvoNix.CostItemServices;
 using TalvoNix.CostItemServices.GUI;
 using TalvoNix.JobServices;
-using TalvoNix.SecurityServices;
 using TalvoNix.ServiceProviders.BidBuild;
-using TalvoNix.ServiceProviders.Common;
 using TalvoNix.ServiceProviders.CostItems;
 using TalvoNix.Tests.Api;
 using TalvoNix.Tests.Data;
+using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
 using Xunit;
 
 namespace TalvoNix.Tests.CostItems
 {
     /// <summary>
-    /// Job A2: a data source's cost items added to the open job, sent from its cost item register the
-    /// way the program runs a provider's request: through HDServiceManager to the context manager
-    /// CostItemsServicesInitializer registers, its consumer and APIXmlProcessor.
+    /// Job A2: a data source's cost items added to the open job, chosen on its cost item register's DataSource
+    /// menu, which offers the provider the program connected to (the stand-in "Price Book", answering with its
+    /// file) as its start connects to the providers of its settings; the provider's answer goes through
+    /// HDServiceManager to the context manager CostItemsServicesInitializer registers, its consumer and APIXmlProcessor.
     /// </summary>
     [Collection(ApiRequests.Collection)]
-    public class DataSourceTests
+    public class DataSourceTests : IClassFixture<DataSourceTests.PriceBook>
     {
-        sealed class Provider : IHDServiceProvider
+        public sealed class PriceBook : IDisposable
         {
-            public string HumanReadableName
+            public const string Key = "ServiceProvider.PriceBook";
+
+            public readonly string CostItemsFile = Path.GetTempFileName();
+            readonly ServiceProviderStandIn mStandIn;
+
+            public PriceBook()
             {
-                get { return "Price Book"; }
+                mStandIn = new ServiceProviderStandIn("Price Book", CostItemsFile);
+                ApiRequests.Initialize();
+                CostItemsServicesInitializer.Initialize();
+                HDServiceManager.ConnectProviders(new Dictionary<string, string> { { Key, mStandIn.Setting } });
+            }
+
+            public void Dispose()
+            {
+                mStandIn.Dispose();
+                File.Delete(CostItemsFile);
             }
         }
 
-        public DataSourceTests()
+        readonly PriceBook mPriceBook;
+
+        public DataSourceTests(PriceBook priceBook)
         {
+            mPriceBook = priceBook;
             ApiRequests.Initialize();
             CostItemsServicesInitializer.Initialize();
+            // The program's start gives the windows their action managers.
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+        }
+
+        static IActionManager CreateActionManager(HDBaseForm form)
+        {
+            return new ActionManager(form);
         }
 
         /// <summary>A new job with the level-one cost items Footings and Walls, and Forms under Walls.</summary>
@@ -75,13 +100,13 @@ namespace TalvoNix.Tests.CostItems
         }
 
         /// <summary>
-        /// Sends the provider's XML as a request of the service type run from the register's toolbar,
-        /// without a display: ErrorHandler then writes each message it would show into the log instead.
-        /// Gives back the response and what was written.
+        /// Has the provider answer with the XML and chooses its action of the service type on the register's
+        /// toolbar, without a display: ErrorHandler then writes each message it would show into the log instead.
+        /// Gives back what was written.
         /// </summary>
-        static string Send(string serviceType, Form register, string xml, out string messages)
+        string Choose(string serviceType, CostItemRegisterDialog register, string xml)
         {
-            BusinessObjectActionEventArgs args = new BusinessObjectActionEventArgs(null, register, null, InterfaceFlags.Toolbar, null, new ArrayList(), null, null);
+            File.WriteAllText(mPriceBook.CostItemsFile, xml);
             string log = Path.GetTempFileName();
             string previousLog = LogManager.LogFilePath;
             Level previousLevel = LogManager.MinimumLevel;
@@ -90,7 +115,8 @@ namespace TalvoNix.Tests.CostItems
             Environment.SetEnvironmentVariable("DISPLAY", null);
             try
             {
-                return HDServiceManager.ProcessRequest(serviceType, new Provider(), xml, args);
+                register.ActionManager.GetToolBarButton(PriceBook.Key + "." + serviceType).PerformClick();
+                return File.ReadAllText(log);
             }
             finally
             {
@@ -99,7 +125,6 @@ namespace TalvoNix.Tests.CostItems
                 {
                     LogManager.Initialize(previousLog, previousLevel);
                 }
-                messages = File.ReadAllText(log);
                 File.Delete(log);
             }
         }
@@ -114,13 +139,12 @@ namespace TalvoNix.Tests.CostItems
             CostItemRegisterDialog register = ShowRegister(job, Item(job, "Footings"), Item(job, "Forms"));
             try
             {
-                string messages;
-                Assert.NotNull(Send(CostItemsServiceConsumer.AddSubordinateCostItems, register, @"
+                string messages = Choose(CostItemsServiceConsumer.AddSubordinateCostItems, register, @"
 <Provider><HD><Insert>
   <CostItem><Description>Concrete</Description><TOQuantity>10</TOQuantity>
     <UnitOfMeasureRef UseLibrary='true'><Key Name='Name' Value='" + unit + @"'/></UnitOfMeasureRef></CostItem>
   <CostItem><Description>Rebar</Description></CostItem>
-</Insert></HD></Provider>", out messages));
+</Insert></HD></Provider>");
 
                 foreach (string parent in new[] { "Footings", "Forms" })
                 {
@@ -136,7 +160,7 @@ namespace TalvoNix.Tests.CostItems
                 // The register selects the last of the items the cost items went under.
                 Assert.Equal(new object[] { Item(job, "Footings") }, register.GridView.GetSelectedRows().Select(register.GridView.GetRow));
 
-                Send(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><TOQuantity>ten</TOQuantity></CostItem></Insert></HD>", out messages);
+                messages = Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><TOQuantity>ten</TOQuantity></CostItem></Insert></HD>");
                 Assert.Contains("message=Price Book returned an invalid XML response.", messages);
                 Assert.Contains("details=Errors occurred while consuming the Service Framework web services\n\n", messages);
                 Assert.Contains("<TOQuantity>ten", messages);
@@ -156,8 +180,7 @@ namespace TalvoNix.Tests.CostItems
             CostItemRegisterDialog register = ShowRegister(job, Item(job, "Footings"));
             try
             {
-                string messages;
-                Send(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><Description>Site work</Description></CostItem></Insert></HD>", out messages);
+                Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><Description>Site work</Description></CostItem></Insert></HD>");
                 CostItem siteWork = Item(job, "Site work");
                 Assert.True(siteWork.Parent.IsJobItem);
                 Assert.Equal("Price Book", siteWork.DataSource);
@@ -165,8 +188,7 @@ namespace TalvoNix.Tests.CostItems
 
                 // Walls has a subordinate: the whole selection is refused, and nothing is asked or added.
                 register = ShowRegister(job, Item(job, "Footings"), Item(job, "Walls"));
-                Assert.Null(Send(CostItemsServiceConsumer.AddSubordinateCostItems, register, "<HD><Insert><CostItem><Description>Rebar</Description></CostItem></Insert></HD>", out messages));
-                Assert.Equal("", messages);
+                Assert.Equal("", Choose(CostItemsServiceConsumer.AddSubordinateCostItems, register, "<HD><Insert><CostItem><Description>Rebar</Description></CostItem></Insert></HD>"));
                 Assert.DoesNotContain(CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>(), c => c.Description == "Rebar");
             }
             finally
