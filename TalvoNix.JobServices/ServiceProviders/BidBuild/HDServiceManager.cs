@@ -10,8 +10,8 @@ namespace TalvoNix.ServiceProviders.BidBuild
 	/// <summary>
 	/// The service types the program answers, each with the context manager of its consumer. The
 	/// program's start registers its consumers' context managers; a provider's request is then run
-	/// through the one registered for its service type. The providers the program's settings name are connected at
-	/// its start, and their service types offered in the context managers' menus.
+	/// through the one registered for its service type. The start also connects to the providers its
+	/// settings name, whose service types the context managers then offer in the program's menus.
 	/// </summary>
 	public static class HDServiceManager
 	{

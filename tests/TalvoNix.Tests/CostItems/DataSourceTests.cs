@@ -36,7 +36,6 @@ namespace TalvoNix.Tests.CostItems
             public PriceBook()
             {
                 mStandIn = new ServiceProviderStandIn("Price Book", CostItemsFile);
-                ApiRequests.Initialize();
                 CostItemsServicesInitializer.Initialize();
                 HDServiceManager.ConnectProviders(new Dictionary<string, string> { { Key, mStandIn.Setting } });
             }
