@@ -9,11 +9,73 @@ namespace TalvoNix.WebServices
 	{
 		public string WbsCode { get; set; }
 
+		public string Code { get; set; }
+
 		public string PhaseCode { get; set; }
 
 		public string Description { get; set; }
 
 		public int Level { get; set; }
+
+		public string ScheduleID { get; set; }
+
+		public string DataSource { get; set; }
+
+		public string Notes { get; set; }
+
+		public string UserDefined1 { get; set; }
+
+		public string UserDefined2 { get; set; }
+
+		public string UserDefined3 { get; set; }
+
+		public string UserDefined4 { get; set; }
+
+		public string UserDefined5 { get; set; }
+
+		public string UserDefined6 { get; set; }
+
+		public string UserDefined7 { get; set; }
+
+		public string UserDefined8 { get; set; }
+
+		public string UserDefined9 { get; set; }
+
+		public string UserDefined10 { get; set; }
+
+		public string UserDefined11 { get; set; }
+
+		public string UserDefined12 { get; set; }
+
+		public string UserDefined13 { get; set; }
+
+		public string UserDefined14 { get; set; }
+
+		public string UserDefined15 { get; set; }
+
+		public double? ManHourFactor1 { get; set; }
+
+		public double? ManHourFactor2 { get; set; }
+
+		public double? ManHourFactor3 { get; set; }
+
+		public double? ManHourFactor4 { get; set; }
+
+		public double? ManHourFactor5 { get; set; }
+
+		public double? ManHourFactor6 { get; set; }
+
+		public double? ManHourFactor7 { get; set; }
+
+		public double? ManHourFactor8 { get; set; }
+
+		public double? ManHourFactor9 { get; set; }
+
+		public double? ManHourFactor10 { get; set; }
+
+		public double? SecondaryQuantity { get; set; }
+
+		public bool? IsSuspended { get; set; }
 
 		public ObjectReference ParentCostItemRef { get; set; }
 

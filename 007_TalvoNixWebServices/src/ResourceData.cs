@@ -6,11 +6,21 @@ namespace TalvoNix.WebServices
 	/// <summary>A resource of the job.</summary>
 	public class ResourceData : DataContractObject
 	{
+		public string Code { get; set; }
+
+		public string Description { get; set; }
+
 		[HDRefColumn("UnitOfMeasureUID")]
 		[RefType(typeof(UnitOfMeasureData))]
 		public ObjectReference UnitOfMeasureRef { get; set; }
 
 		public ResourceType ResourceType { get; set; }
+
+		public double? Quantity { get; set; }
+
+		public double? WastePercent { get; set; }
+
+		public double? ProductivityFactor { get; set; }
 
 		public string OrgCategory { get; set; }
 
@@ -41,5 +51,13 @@ namespace TalvoNix.WebServices
 		public string UserDefined9 { get; set; }
 
 		public string UserDefined10 { get; set; }
+
+		public string SourceJobCode { get; set; }
+
+		public string SourceSystemName { get; set; }
+
+		public string SourceSystemID { get; set; }
+
+		public string Notes { get; set; }
 	}
 }

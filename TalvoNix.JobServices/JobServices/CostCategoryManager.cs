@@ -114,13 +114,18 @@ namespace TalvoNix.JobServices
 			return string.Join(",", costs.Take(last + 1).Select(cost => cost == 0 ? string.Empty : cost.ToString("R", System.Globalization.CultureInfo.InvariantCulture)));
 		}
 
-		/// <summary>The costs by category of text FormatCosts wrote; an empty array for none.</summary>
+		/// <summary>
+		/// The costs by category of text FormatCosts wrote; an empty array for none. The text is read
+		/// as written: while costs are set a category at a time, a superior need not yet be the sum
+		/// of its subordinates, which an API request's costs must be.
+		/// </summary>
 		public static double[] ParseCosts(string text)
 		{
 			double[] costs = CreateCostsArray();
-			if (!string.IsNullOrEmpty(text) && CostsValidator.Instance.Validate(text))
+			string[] values = (text ?? string.Empty).Split(',');
+			for (int i = 0; i < values.Length && i < costs.Length; i++)
 			{
-				Array.Copy(CostsValidator.Instance.Costs, costs, Math.Min(costs.Length, CostsValidator.Instance.Costs.Length));
+				double.TryParse(values[i], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out costs[i]);
 			}
 			return costs;
 		}

@@ -251,7 +251,20 @@ namespace TalvoNix.WebServices.ApiMapping
 				Mapper.CreateMap(typeof(ObjectReference), refType)
 					  .ForMember(
 						  "XmlID",
-						  opt => opt.MapFrom("InlineID"));
+						  opt => opt.MapFrom("InlineID"))
+					  .AfterMap((src, dest) => AddIDKey((ObjectReference)src, (BusinessObjectRef)dest));
+			}
+		}
+
+		/// <summary>
+		/// A reference by ID only (no inline ID, no keys) is written with its ID as the key, UID,
+		/// which the API finds the object by; an empty ID refers to nothing.
+		/// </summary>
+		private static void AddIDKey(ObjectReference reference, BusinessObjectRef objectRef)
+		{
+			if (objectRef.Keys.Count == 0 && string.IsNullOrEmpty(objectRef.XmlID) && reference.ID.GetValueOrDefault() != Guid.Empty)
+			{
+				objectRef.Keys.Add(new BusinessObjectRefKey { Name = "UID", Value = reference.ID.ToString() });
 			}
 		}
 
@@ -343,7 +356,7 @@ namespace TalvoNix.WebServices.ApiMapping
 			// GetField return null.
 			var enumMember = Attribute.GetCustomAttribute(enumType.GetField(value.ToString()), typeof(EnumMemberAttribute)) as EnumMemberAttribute;
 
-			return enumMember == null ? value.ToString() : enumMember.Value;
+			return enumMember == null || enumMember.Value == null ? value.ToString() : enumMember.Value;
 		}
 
 		#endregion
@@ -379,6 +392,27 @@ namespace TalvoNix.WebServices.ApiMapping
 			mMapper.ForMember(
 				dest => dest.TOQuantity,
 				opt => opt.MapFrom(src => src.TakeOffQuantity));
+
+			mMapper.ForMember(
+				dest => dest.Costs,
+				opt => opt.MapFrom(src => SetPlugCosts(src)));
+		}
+
+		/// <summary>
+		/// The contract gives a cost item's total costs by category; the API takes a plugged item's
+		/// unit costs. Other items take their costs from what they employ or quote.
+		/// </summary>
+		private CostList SetPlugCosts(CostItemData source)
+		{
+			if (source.CostSource != CostSource.Plugged || source.Costs == null)
+			{
+				return null;
+			}
+
+			var costList = new CostList();
+			costList.AddRange(source.Costs.CostValues.Select(cost => Mapper.Map<CostData, TalvoNix.ServiceProviders.Api.CostData>(
+				new CostData { Category = cost.Category, Value = cost.Value / source.TakeOffQuantity.Value })));
+			return costList;
 		}
 	}
 
