@@ -34,7 +34,8 @@ namespace TalvoNix.MainInterface
 		/// Sets the program going up to its main window: the log, the database server (the BidMaster
 		/// connection string of the settings file) and its lost-connection dialog, the user's configuration
 		/// kept there, the table of custom captions, the main window's actions, the business factories and the
-		/// ribbon customization (which the ribbons offer on a right click); then creates the main window.
+		/// ribbon customization (which the ribbons offer on a right click), the library job (made when missing);
+		/// then creates the main window.
 		/// </summary>
 		public static frmMainDialog Start(string connectionString)
 		{
@@ -57,6 +58,9 @@ namespace TalvoNix.MainInterface
 			HDBaseForm.GetActionManager -= CreateActionManager;
 			HDBaseForm.GetActionManager += CreateActionManager;
 			TalvoNix.ServiceProviders.CostItems.CostItemsServicesInitializer.Initialize();
+
+			// A fresh database server has no library job, which holds the address book and the library's units: it is made.
+			JobFactory.LibraryJob.Save();
 
 			frmMainDialog mainDialog = new frmMainDialog();
 			GuiThreadInvoker.Initialize(mainDialog);
@@ -82,8 +86,17 @@ namespace TalvoNix.MainInterface
 				return;
 			}
 			Action fileMenu = AddAction("FileMenu", null, InterfaceFlags.Menu);
+			foreach (string identifier in new[] { "FileNewJob", "OpenJob", "SaveJob", "CloseJob", "CloseAllJobs" })
+			{
+				AddAction(identifier, fileMenu, InterfaceFlags.Menu);
+			}
 			AddAction("FileArchive", fileMenu, InterfaceFlags.Menu);
 			AddAction("Exit", fileMenu, InterfaceFlags.Menu);
+			// The open job's windows.
+			Action costItems = AddAction("FormCBS", null, InterfaceFlags.Menu);
+			Action quoteManagement = AddGroup("grpQuoteManagement", "QuoteRegister", "RFQRegister", "FormCommitments");
+			Action compareAward = AddGroup("grpCompareAward", "CompareAwardCostItems", "CompareAwardResources");
+			Action quoteSetup = AddGroup("grpQuoteSetup", "DFQuoteGrpTags", "LibraryAddressBook");
 			Action blockSelect = AddAction("ToolsBlockSelect", null, InterfaceFlags.Menu | InterfaceFlags.Toolbar);
 			Action windowMenu = AddAction("WindowMenu", null, InterfaceFlags.Menu);
 			Action dataMap = AddAction("HelpDataMap", null, InterfaceFlags.Menu);
@@ -110,9 +123,21 @@ namespace TalvoNix.MainInterface
 			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
 			{
 				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
+				new RibbonPageInfo("rpEstimate", DefaultRibbonCaptions.frmMainDialog_rpEstimate, RibbonPageType.Standard), costItems, quoteManagement, compareAward, quoteSetup,
 				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap, custom, savedViews,
 			};
 			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));
+		}
+
+		/// <summary>A group of the main window's commands (a group of the ribbon, a menu of the menu bar).</summary>
+		private static Action AddGroup(string identifier, params string[] commands)
+		{
+			Action group = AddAction(identifier, null, InterfaceFlags.Menu);
+			foreach (string command in commands)
+			{
+				AddAction(command, group, InterfaceFlags.Menu);
+			}
+			return group;
 		}
 
 		/// <summary>A command of the main window, with its caption from DefaultRibbonCaptions.</summary>

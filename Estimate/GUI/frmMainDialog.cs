@@ -1,16 +1,40 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using TalvoNix.CostItemServices;
+using TalvoNix.JobServices;
+using TalvoNix.QuoteServices;
+using TalvoNix.QuoteServices.GUI;
+using TalvoNix.ResourceServices;
+using TalvoNix.SecurityServices;
 using TalvoNix.UserInterface;
 
 namespace TalvoNix.MainInterface.GUI
 {
 	/// <summary>
 	/// The program's main window: frmMainForm with its commands from the action manager, its ribbon shown
-	/// and the File menu on the ribbon's application button.
+	/// and the File menu on the ribbon's application button. The jobs made or opened in it show their windows
+	/// inside it; the active one (the job of the active window, else the last opened) is in the status bar.
 	/// </summary>
 	public class frmMainDialog : frmMainForm, IfrmMainDialog
 	{
+		/// <summary>The commands that work on the active job, disabled while no job is open.</summary>
+		private static readonly string[] mJobCommands = { "SaveJob", "CloseJob", "CloseAllJobs", "FormCBS", "QuoteRegister", "RFQRegister",
+			"FormCommitments", "CompareAwardCostItems", "CompareAwardResources", "DFQuoteGrpTags" };
+
+		/// <summary>The command that opens the window chosen in Settings to open with a job.</summary>
+		private static readonly Dictionary<DefaultForm, string> mDefaultFormCommands = new Dictionary<DefaultForm, string>
+		{
+			{ DefaultForm.CBSRegister, "FormCBS" },
+			{ DefaultForm.QuoteRegister, "QuoteRegister" },
+			{ DefaultForm.QuoteCompareAndAwardCostItems, "CompareAwardCostItems" },
+			{ DefaultForm.QuoteCompareAndAwardResources, "CompareAwardResources" },
+		};
+
 		private bool mIsNavigatorEnabled = true;
+		/// <summary>The jobs open in the window, in the order they were opened (the library once its address book is shown).</summary>
+		private readonly List<Job> mJobs = new List<Job>();
 
 		public frmMainDialog()
 		{
@@ -24,7 +48,32 @@ namespace TalvoNix.MainInterface.GUI
 			AddCommandHandler("Customize", HandleCustomizeClick);
 			AddCommandHandler("LoadSavedViews", HandleLoadSavedViewsClick);
 			AddCommandHandler("SaveSavedViews", HandleSaveSavedViewsClick);
+			AddCommandHandler("FileNewJob", HandleFileNewJobClick);
+			AddCommandHandler("OpenJob", HandleOpenJobClick);
+			AddCommandHandler("SaveJob", (sender, e) => ActiveJob.Save());
+			AddCommandHandler("CloseJob", (sender, e) => CloseJobs(ActiveJob));
+			AddCommandHandler("CloseAllJobs", (sender, e) => CloseJobs(mJobs.ToArray()));
+			AddCommandHandler("FormCBS", (sender, e) => ShowRegister(ActiveJob, CostItemFactory.GetFactory()));
+			AddCommandHandler("QuoteRegister", (sender, e) => ShowRegister(ActiveJob, QuoteFactory.GetFactory()));
+			AddCommandHandler("RFQRegister", (sender, e) => ShowRegister(ActiveJob, RFQFactory.GetFactory()));
+			AddCommandHandler("FormCommitments", (sender, e) => ShowRegister(ActiveJob, CommitmentFactory.GetFactory()));
+			AddCommandHandler("CompareAwardCostItems", (sender, e) => ShowCompareAward(typeof(CompareAwardCostItemDialog)));
+			AddCommandHandler("CompareAwardResources", (sender, e) => ShowCompareAward(typeof(CompareAwardResourceDialog)));
+			AddCommandHandler("DFQuoteGrpTags", (sender, e) => ShowRegister(ActiveJob, QuoteGroupTagFactory.GetFactory()));
+			AddCommandHandler("LibraryAddressBook", (sender, e) => ShowRegister(JobFactory.LibraryJob, ContactFactory.GetFactory()));
+			MdiChildActivate += (sender, e) => UpdateActiveJob();
+			UpdateActiveJob();
 			SetRibbonVisibility(true);
+		}
+
+		/// <summary>The job of the active window, else the last job opened (the library counts only through its own windows).</summary>
+		public Job ActiveJob
+		{
+			get
+			{
+				Job job = DialogManager.Instance.GetDialogJob(ActiveMdiChild);
+				return job != null && mJobs.Contains(job) ? job : mJobs.LastOrDefault(j => !j.IsLibraryJob);
+			}
 		}
 
 		/// <summary>Runs the handler when the command of that id is chosen (its ribbon button clicks the command too).</summary>
@@ -40,6 +89,175 @@ namespace TalvoNix.MainInterface.GUI
 		private void HandleExitClick(object sender, EventArgs e)
 		{
 			Close();
+		}
+
+		/// <summary>Exit asks to save the modified jobs first; Cancel keeps the program open.</summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			base.OnFormClosing(e);
+			if (!e.Cancel && !SaveModifiedJobs(mJobs))
+			{
+				e.Cancel = true;
+			}
+		}
+
+		public override bool IsActionEnabled(TalvoNix.SecurityServices.Action action, ActionEventArgs e)
+		{
+			return base.IsActionEnabled(action, e) && (ActiveJob != null || !mJobCommands.Contains(action.Identifier));
+		}
+
+		/// <summary>Makes a job with the code the user gives (an empty or taken code is refused) and opens it.</summary>
+		private void HandleFileNewJobClick(object sender, EventArgs e)
+		{
+			string code = AskJobCode(DefaultRibbonCaptions.frmMainDialog_FileNewJob);
+			if (code == null)
+			{
+				return;
+			}
+			Job job = JobFactory.GetFactory().CreateJob(code, true);
+			if (job == null)
+			{
+				ErrorHandler.Instance.ShowMessage(string.Format(UIContent.JobAlreadyExist, code));
+				return;
+			}
+			OpenJob(job);
+		}
+
+		/// <summary>Loads the job kept on the database server with the code the user gives and opens it.</summary>
+		private void HandleOpenJobClick(object sender, EventArgs e)
+		{
+			string code = AskJobCode(DefaultRibbonCaptions.frmMainDialog_OpenJob);
+			if (code == null)
+			{
+				return;
+			}
+			Job job = JobFactory.GetFactory().GetJob(code);
+			if (job == null)
+			{
+				ErrorHandler.Instance.ShowMessage(string.Format(UIContent.ApiErrorJobDoesNotExist, code));
+				return;
+			}
+			OpenJob(job.Load(true, false));
+		}
+
+		/// <summary>The code entered in the prompt; null when it is cancelled or left empty (which is refused).</summary>
+		private string AskJobCode(string caption)
+		{
+			using (JobCodeDialog dialog = new JobCodeDialog(caption))
+			{
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return null;
+				}
+				if (dialog.Code.Length == 0)
+				{
+					ErrorHandler.Instance.ShowMessage(UIContent.InvalidJobCodeEntered);
+					return null;
+				}
+				return dialog.Code;
+			}
+		}
+
+		/// <summary>The job joins the window's jobs and the window chosen in Settings opens with it (None: nothing).</summary>
+		private void OpenJob(Job job)
+		{
+			mJobs.Remove(job);
+			mJobs.Add(job);
+			UpdateActiveJob();
+			string command;
+			if (mDefaultFormCommands.TryGetValue(DefaultFormPreference.GetDefaultForm(), out command))
+			{
+				ActionManager.DoAction(command, InterfaceFlags.Menu);
+			}
+		}
+
+		/// <summary>Asks to save the modified jobs, then closes their windows and the jobs; nothing closes on Cancel.</summary>
+		private void CloseJobs(params Job[] jobs)
+		{
+			if (!SaveModifiedJobs(jobs))
+			{
+				return;
+			}
+			foreach (Job job in jobs)
+			{
+				DialogManager.Instance.CloseDialogs(job);
+				job.Close();
+				mJobs.Remove(job);
+			}
+			UpdateActiveJob();
+		}
+
+		/// <summary>
+		/// Asks whether to save the modified jobs (one: AutoSaveJobDialog, several: AutoSaveJobListDialog) and saves those
+		/// chosen; false when the user cancels.
+		/// </summary>
+		private bool SaveModifiedJobs(IEnumerable<Job> jobs)
+		{
+			Job[] modified = jobs.Where(job => job.IsJobDirty).ToArray();
+			if (modified.Length == 0)
+			{
+				return true;
+			}
+			Job[] chosen = modified;
+			DialogResult result;
+			if (modified.Length == 1)
+			{
+				using (AutoSaveJobDialog dialog = new AutoSaveJobDialog(modified[0]))
+				{
+					result = dialog.ShowDialog(this);
+				}
+			}
+			else
+			{
+				using (AutoSaveJobListDialog dialog = new AutoSaveJobListDialog(modified))
+				{
+					result = dialog.ShowDialog(this);
+					chosen = dialog.CheckedJobs;
+				}
+			}
+			if (result == DialogResult.Yes)
+			{
+				foreach (Job job in chosen)
+				{
+					job.Save();
+				}
+			}
+			return result != DialogResult.Cancel;
+		}
+
+		/// <summary>Shows the job's register of the factory inside the window (once a job).</summary>
+		private void ShowRegister(Job job, BusinessObjectFactory factory)
+		{
+			if (!mJobs.Contains(job))
+			{
+				mJobs.Add(job);
+			}
+			DialogManager.Instance.ShowRegisterDialog(job, factory);
+		}
+
+		/// <summary>Shows the active job's compare and award window of the type inside the window (once a job).</summary>
+		private void ShowCompareAward(Type type)
+		{
+			bool created;
+			DialogManager.Instance.ShowFormAndCache(ActiveJob, type, false, new object[] { ActiveJob }, out created);
+		}
+
+		/// <summary>Shows the active job in the status bar and enables the commands that need one.</summary>
+		private void UpdateActiveJob()
+		{
+			Job job = ActiveJob;
+			stbarCurrentJobPanel.Text = UIContent.MainDialogStatusTextCurrentJob + " " + (job == null ? UIContent.MainDialogStatusTextCurrentJobNone : job.ReadableCode);
+			stbarAppStatus.Invalidate();
+			ActionManager?.UpdateActionAvailability();
+		}
+
+		/// <summary>The current-job panel is drawn by its owner: its text.</summary>
+		protected override void HandleAppStatusBarDrawItem(object sender, StatusBarDrawItemEventArgs sbdevent)
+		{
+			if (sbdevent.Panel == stbarCurrentJobPanel)
+			{
+				TextRenderer.DrawText(sbdevent.Graphics, sbdevent.Panel.Text, sbdevent.Font, sbdevent.Bounds, sbdevent.ForeColor, TextFormatFlags.VerticalCenter);
+			}
 		}
 
 		private void HandleSettingsClick(object sender, EventArgs e)

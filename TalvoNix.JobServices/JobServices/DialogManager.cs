@@ -59,6 +59,14 @@ namespace TalvoNix.JobServices
 			return dialog;
 		}
 
+		/// <summary>Shows the job's register of the factory, made the first time and shown again the next.</summary>
+		public Form ShowRegisterDialog(Job job, BusinessObjectFactory factory)
+		{
+			Form dialog = GetRegisterDialog(job, factory);
+			Show(dialog);
+			return dialog;
+		}
+
 		public SelectionRegister ShowSelectionRegisterDialog(Job job, BusinessObjectFactory factory, bool allowMultiSelect, Form owner)
 		{
 			return ShowSelectionRegisterDialog(job, factory, factory.GetRegisterDialogType(), allowMultiSelect, owner);
@@ -165,6 +173,21 @@ namespace TalvoNix.JobServices
 			{
 				dialog.Close();
 			}
+		}
+
+		/// <summary>Closes the job's windows.</summary>
+		public void CloseDialogs(Job job)
+		{
+			foreach (Form dialog in mOpenDialogs.Where(p => p.Key == job).Select(p => p.Value).ToArray())
+			{
+				CloseDialog(job, dialog);
+			}
+		}
+
+		/// <summary>The job whose window the form is; null for a form that is no job's window.</summary>
+		public Job GetDialogJob(Form dialog)
+		{
+			return mOpenDialogs.Where(p => p.Value == dialog).Select(p => p.Key).FirstOrDefault();
 		}
 
 		#endregion

@@ -69,6 +69,12 @@ namespace TalvoNix.JobServices
 			}
 		}
 
+		/// <summary>Without a window of their own, they are shown in the generic register, rows added and edited in its grid.</summary>
+		public override Type GetRegisterDialogType()
+		{
+			return typeof(StandardRegisterDialog);
+		}
+
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
 			return new QuoteGroupTag(job, columnValues, this);
