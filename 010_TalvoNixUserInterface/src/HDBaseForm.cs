@@ -1415,7 +1415,7 @@ namespace TalvoNix.UserInterface
                         }
                     }
 
-                    if (disposing)
+                    if (disposing && !IsHDDisposed)
                     {
                         // safecall/userdisposes don't do anything here as we allow them to run the base
                         // class form's dispose method - our DXForm's dispose method ALSO call HDDispose.

@@ -66,13 +66,13 @@ namespace TalvoNix.MainInterface.GUI
 			SetRibbonVisibility(true);
 		}
 
-		/// <summary>The job of the active window, else the last job opened (the library counts only through its own windows).</summary>
+		/// <summary>The job of the active window, else the last job opened; never the library.</summary>
 		public Job ActiveJob
 		{
 			get
 			{
 				Job job = DialogManager.Instance.GetDialogJob(ActiveMdiChild);
-				return job != null && mJobs.Contains(job) ? job : mJobs.LastOrDefault(j => !j.IsLibraryJob);
+				return job != null && mJobs.Contains(job) && !job.IsLibraryJob ? job : mJobs.LastOrDefault(j => !j.IsLibraryJob);
 			}
 		}
 

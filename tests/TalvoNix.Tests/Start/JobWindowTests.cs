@@ -26,13 +26,11 @@ namespace TalvoNix.Tests.Start
 			{
 				main.Show();
 				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
-				Form[] windows = { DialogManager.Instance.GetRegisterDialog(job, QuoteFactory.GetFactory()), DialogManager.Instance.GetRegisterDialog(job, RFQFactory.GetFactory()) };
-				foreach (FormWindowState state in new[] { FormWindowState.Normal, FormWindowState.Minimized, FormWindowState.Normal })
+				Form[] windows = { DialogManager.Instance.ShowRegisterDialog(job, QuoteFactory.GetFactory()), DialogManager.Instance.ShowRegisterDialog(job, RFQFactory.GetFactory()) };
+				foreach (FormWindowState state in new[] { FormWindowState.Minimized, FormWindowState.Normal })
 				{
 					foreach (Form window in windows)
 					{
-						window.MdiParent = main;
-						window.Show();
 						window.WindowState = state;
 						Application.DoEvents();
 					}
