@@ -224,8 +224,8 @@ namespace TalvoNix.UserInterface
             // tlpTop
             // 
             resources.ApplyResources(this.tlpTop, "tlpTop");
-            this.tlpTop.Controls.Add(this.txtCode, 0, 0);
-            this.tlpTop.Controls.Add(this.lblCodeAsterisk, 0, 0);
+            this.tlpTop.Controls.Add(this.txtCode, 2, 0);
+            this.tlpTop.Controls.Add(this.lblCodeAsterisk, 1, 0);
             this.tlpTop.Controls.Add(this.lblCode, 0, 0);
             this.tlpTop.Controls.Add(this.lblDescription, 3, 0);
             this.tlpTop.Controls.Add(this.txtDescription, 4, 0);
