@@ -52,21 +52,21 @@ namespace TalvoNix.JobProgressServices
 			set { SetColumnValueDirect("ParentUID", value); }
 		}
 
-		[DatabaseColumn("WbsCode", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("WbsCode", SqlDbType.NVarChar, 50, HumanReadableIndex = 1)]
 		public string WbsCode
 		{
 			get { return GetColumnString("WbsCode"); }
 			set { SetColumnValueDirect("WbsCode", value); }
 		}
 
-		[DatabaseColumn("PhaseCode", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("PhaseCode", SqlDbType.NVarChar, 50, HumanReadableIndex = 2)]
 		public string PhaseCode
 		{
 			get { return GetColumnString("PhaseCode"); }
 			set { SetColumnValueDirect("PhaseCode", value); }
 		}
 
-		[DatabaseColumn("Description", SqlDbType.NVarChar, 255)]
+		[DatabaseColumn("Description", SqlDbType.NVarChar, 255, HumanReadableIndex = 3)]
 		public string Description
 		{
 			get { return GetColumnString("Description"); }

@@ -47,14 +47,14 @@ namespace TalvoNix.JobProgressServices
 			set { SetColumnValueDirect("Entry", value); }
 		}
 
-		[DatabaseColumn("PeriodStart", SqlDbType.DateTime, 8, IsDateOnly = true)]
+		[DatabaseColumn("PeriodStart", SqlDbType.DateTime, 8, HumanReadableIndex = 1, IsDateOnly = true)]
 		public DateTime PeriodStart
 		{
 			get { return GetColumnDateTime("PeriodStart"); }
 			set { SetColumnValueDirect("PeriodStart", value); }
 		}
 
-		[DatabaseColumn("PeriodEnd", SqlDbType.DateTime, 8, IsDateOnly = true)]
+		[DatabaseColumn("PeriodEnd", SqlDbType.DateTime, 8, HumanReadableIndex = 2, IsDateOnly = true)]
 		public DateTime PeriodEnd
 		{
 			get { return GetColumnDateTime("PeriodEnd"); }
@@ -82,7 +82,7 @@ namespace TalvoNix.JobProgressServices
 			set { SetColumnValueDirect("TimesheetNumber", value); }
 		}
 
-		[DatabaseColumn("Foreman", SqlDbType.NVarChar, 100)]
+		[DatabaseColumn("Foreman", SqlDbType.NVarChar, 100, HumanReadableIndex = 9)]
 		public string Foreman
 		{
 			get { return GetColumnString("Foreman"); }
@@ -96,14 +96,14 @@ namespace TalvoNix.JobProgressServices
 			set { SetColumnValueDirect("WeatherTagUID", value); }
 		}
 
-		[DatabaseColumn("Note", SqlDbType.NText, 0, UseMemoEditor = true)]
+		[DatabaseColumn("Note", SqlDbType.NText, 0, HumanReadableIndex = 10, UseMemoEditor = true)]
 		public string Note
 		{
 			get { return GetColumnString("Note"); }
 			set { SetColumnValueDirect("Note", value); }
 		}
 
-		[DatabaseColumn("QuantityCompletePeriod", SqlDbType.Float, 8)]
+		[DatabaseColumn("QuantityCompletePeriod", SqlDbType.Float, 8, HumanReadableIndex = 3)]
 		public Quantity QuantityCompletePeriod
 		{
 			get { return GetColumnQuantity("QuantityCompletePeriod"); }
@@ -114,7 +114,7 @@ namespace TalvoNix.JobProgressServices
 			}
 		}
 
-		[DatabaseColumn("QuantityCompleteToDate", SqlDbType.Float, 8)]
+		[DatabaseColumn("QuantityCompleteToDate", SqlDbType.Float, 8, HumanReadableIndex = 4)]
 		public Quantity QuantityCompleteToDate
 		{
 			get { return GetColumnQuantity("QuantityCompleteToDate"); }
@@ -125,7 +125,7 @@ namespace TalvoNix.JobProgressServices
 			}
 		}
 
-		[DatabaseColumn("QuantityRemaining", SqlDbType.Float, 8)]
+		[DatabaseColumn("QuantityRemaining", SqlDbType.Float, 8, HumanReadableIndex = 6)]
 		public Quantity QuantityRemaining
 		{
 			get { return GetColumnQuantity("QuantityRemaining"); }
@@ -136,7 +136,7 @@ namespace TalvoNix.JobProgressServices
 			}
 		}
 
-		[DatabaseColumn("QuantityCompletePercent", SqlDbType.Float, 8)]
+		[DatabaseColumn("QuantityCompletePercent", SqlDbType.Float, 8, HumanReadableIndex = 5)]
 		public double QuantityCompletePercent
 		{
 			get { return GetColumnDouble("QuantityCompletePercent"); }
@@ -147,14 +147,14 @@ namespace TalvoNix.JobProgressServices
 			}
 		}
 
-		[DatabaseColumn("ManHours", SqlDbType.Float, 8)]
+		[DatabaseColumn("ManHours", SqlDbType.Float, 8, HumanReadableIndex = 7)]
 		public double ManHours
 		{
 			get { return GetColumnDouble("ManHours"); }
 			set { SetColumnValueDirect("ManHours", value); }
 		}
 
-		[DatabaseColumn("EquipHours", SqlDbType.Float, 8)]
+		[DatabaseColumn("EquipHours", SqlDbType.Float, 8, HumanReadableIndex = 8)]
 		public double EquipHours
 		{
 			get { return GetColumnDouble("EquipHours"); }

@@ -31,6 +31,11 @@ namespace TalvoNix.JobProgressServices
 			return mInstance;
 		}
 
+		public override Type GetRegisterDialogType()
+		{
+			return typeof(GUI.JobProgressRegisterDialog);
+		}
+
 		public ProgressItem GetProgressItem(Job job, Guid uid)
 		{
 			return (ProgressItem)GetBusinessObject(job, uid);

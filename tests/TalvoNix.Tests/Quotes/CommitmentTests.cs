@@ -1,8 +1,11 @@
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
+using TalvoNix.JobProgressServices;
+using TalvoNix.JobProgressServices.GUI;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
+using TalvoNix.QuoteServices.GUI;
 using TalvoNix.Tests.Business;
 using TalvoNix.UserInterface;
 using Xunit;
@@ -61,6 +64,38 @@ namespace TalvoNix.Tests.Quotes
                 Assert.True(details.IsDetailView);
                 Assert.Equal(commitment.GetDetails().OrderBy(d => d.HiddenSort),
                     Enumerable.Range(0, details.RowCount).Select(i => details.GetRow(details.GetVisibleRowHandle(i))).Cast<CommitmentDetail>().OrderBy(d => d.HiddenSort));
+            }
+        }
+
+        [Fact]
+        public void AddJobTrackingDetailGivesTheCostItemAProgressDetailThatTheRegisterShows()
+        {
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            // No main window here (the main window tests leave theirs closed): the windows open on their own.
+            DialogManager.Instance.ActiveMdiParent = null;
+            QuoteJob scene = new QuoteJob();
+            Commitment commitment = CommitmentFromAwardedQuote(scene, out Quote quote);
+            // The job's tracking, as an API import activates it.
+            ProgressItemFactory.GetFactory().ActivateJobTracking(scene.Job, false);
+            BusinessObjectFactory.RequestWork(new[] { scene.Job }, commitment, "SetStatusCommitted", true);
+            ProgressItem walls = (ProgressItem)ProgressItemFactory.GetFactory().GetBusinessObject(scene.Job, "CostItemUID", scene.Walls.UID);
+
+            DialogManager.Instance.ShowRecordDialog(scene.Job, new ArrayList { commitment }, false);
+            using (CommitmentRecordDialog record = Application.OpenForms.OfType<CommitmentRecordDialog>().Single())
+            {
+                GridControlEx grid = (GridControlEx)record.Controls.Find("gridDetails", true).Single();
+                grid.PrimaryView.ClearSelection();
+                grid.PrimaryView.SelectRow(grid.GetRowHandleByKey(grid.PrimaryView, commitment.GetDetails().Single(d => d.CostItem == scene.Walls)));
+                record.ActionManager.UpdateActionAvailability();
+                record.ActionManager.GetMenuCommand("AddJobTrackingDetail").PerformClick();
+            }
+
+            ProgressItemDetail added = ProgressItemDetailFactory.GetFactory().GetBusinessObjects(scene.Job, "ProgressItemUID", walls.UID).Cast<ProgressItemDetail>().Single();
+            using (JobProgressRegisterDialog register = Application.OpenForms.OfType<JobProgressRegisterDialog>().Single())
+            {
+                GridViewEx details = ((GridControlEx)register.Controls.Find("gridCostItems", true).Single()).GetDetailView(0);
+                Assert.Equal(added, details.GetRow(details.FocusedRowHandle));
             }
         }
 
