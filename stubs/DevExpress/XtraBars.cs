@@ -1295,7 +1295,7 @@ namespace DevExpress.XtraBars.Docking
 				}
 				Parent = mFloatForm;
 				base.Dock = System.Windows.Forms.DockStyle.Fill;
-				if (mVisibility == DockVisibility.Visible && form != null && form.Visible) mFloatForm.Show(form);
+				if (mVisibility == DockVisibility.Visible && form != null && form.Visible) mFloatForm.Show(form.FindForm());
 				return;
 			}
 			if (mFloatForm != null)
@@ -1317,7 +1317,7 @@ namespace DevExpress.XtraBars.Docking
 		{
 			mVisibility = DockVisibility.Visible;
 			Visible = true;
-			if (mDock == DockingStyle.Float && mFloatForm != null && DockManager?.Form != null) mFloatForm.Show(DockManager.Form);
+			if (mDock == DockingStyle.Float && mFloatForm != null && DockManager?.Form != null) mFloatForm.Show(DockManager.Form.FindForm());
 			DockManager?.RaiseVisibilityChanged(this);
 		}
 
@@ -1364,10 +1364,10 @@ namespace DevExpress.XtraBars.Docking
 		public bool RestoreDockPanelsText { get; set; } = true;
 	}
 
-	/// <summary>Docks panels at the edges of its form; saves and restores where they are as XML.</summary>
+	/// <summary>Docks panels at the edges of its form (or container control); saves and restores where they are as XML.</summary>
 	public class DockManager : Component
 	{
-		private Form mForm;
+		private ContainerControl mForm;
 
 		public DockManager()
 		{
@@ -1378,13 +1378,13 @@ namespace DevExpress.XtraBars.Docking
 			container?.Add(this);
 		}
 
-		public Form Form
+		public ContainerControl Form
 		{
 			get => mForm;
 			set => mForm = value;
 		}
 
-		public ContainerControl Container { get => mForm; set => mForm = value as Form; }
+		public ContainerControl Container { get => mForm; set => mForm = value; }
 		public DockPanelCollection Panels { get; } = new DockPanelCollection();
 		public DockPanelCollection RootPanels => Panels;
 		public DockingOptions DockingOptions { get; } = new DockingOptions();
