@@ -50,10 +50,12 @@ namespace TalvoNix.UserInterface
             string caption = mControlledForm.MdiParent == null ? this.FormCaption : this.TabCaption;
 
             // The log statement below is for support per bug #9661
+            // A missing caption leaves the title the form set itself.
             if (string.IsNullOrEmpty(caption))
             {
                 LogManager.Log(Level.Info,
                     string.Format("Caption for form: {0} is empty or null", mControlledForm));
+                return;
             }
 
             mControlledForm.Text = caption;

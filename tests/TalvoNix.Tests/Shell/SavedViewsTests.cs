@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TalvoNix.DataAccess;
+using TalvoNix.MainInterface.GUI;
 using TalvoNix.Tests.Data;
 using TalvoNix.UserInterface;
 using Xunit;
@@ -55,6 +56,25 @@ namespace TalvoNix.Tests.Shell
 				Assert.DoesNotContain(viewName, Utility.GetViewNames("Items", grid).Cast<string>());
 				Assert.False(Utility.IsViewLocked(viewName, "Items", grid, out bool exists));
 				Assert.False(exists);
+			}
+		}
+
+		[Fact]
+		public void SaveSavedViewsPickerKeepsItsTitleWithoutACaptionOfItsOwn()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				// FileActionForm has no caption in DefaultFormCaptions: the title the command gives it stays.
+				ShellWindow.OnDialog<FileActionForm>(() => ShellWindow.DoCommand(main, "SaveSavedViews"), dialog =>
+				{
+					Assert.Equal(UIContent.MainDialogPromptSaveUserViewsTitle, dialog.Text);
+					ShellWindow.Find<Button>(dialog, "btnCancel").PerformClick();
+				});
+			}
+			finally
+			{
+				main.Close();
 			}
 		}
 
