@@ -11,13 +11,17 @@ namespace TalvoNix.MainInterface.GUI
 	/// The customize dialog: the titles (captions of the control budgets and minority types, job tags, man-hour
 	/// factors) and the colours, each panel under its node of the category tree. OK keeps what changed: a title
 	/// named by its box's tag as a custom caption (ColumnCaptionManager, not removed by a register's reset of
-	/// its captions), job tags and man-hour factors as tag captions, colours as the user's preferences.
+	/// its captions), job tags and man-hour factors as tag captions, colours and the boxes that switch the CBS and
+	/// account level colours on as the user's preferences.
 	/// </summary>
 	public class CustomizeDialog : CustomizeForm
 	{
 		public const string JobFolderUserTagsField = "JobFolderUserTags";
 		public const string ManHourFactorsField = "ManHourFactors";
-		/// <summary>A colour is kept under this prefix and its button's name, as HTML (#RRGGBB or a colour's name).</summary>
+		/// <summary>
+		/// A colour is kept under this prefix and its button's name, as HTML (#RRGGBB or a colour's name); an enable box
+		/// under this prefix and its name, as True or False.
+		/// </summary>
 		public const string ColorPreferencePrefix = "CustomizeColors.";
 
 		private readonly CustomizeTitlesForm mTitles = new CustomizeTitlesForm();
@@ -100,6 +104,12 @@ namespace TalvoNix.MainInterface.GUI
 			return Descendants(mColors).OfType<Button>().Where(button => button.Name.EndsWith("Color"));
 		}
 
+		/// <summary>The boxes that switch the CBS and the account level colours on.</summary>
+		private IEnumerable<CheckBox> EnableBoxes()
+		{
+			return Descendants(mColors).OfType<CheckBox>().Where(box => box.Name.StartsWith("chkEnable"));
+		}
+
 		/// <summary>The boxes of the titles: those whose tag names a caption, the job tags and the man-hour factors.</summary>
 		private IEnumerable<TextBox> TitleBoxes()
 		{
@@ -144,6 +154,10 @@ namespace TalvoNix.MainInterface.GUI
 				{
 					button.BackColor = ColorTranslator.FromHtml(color);
 				}
+			}
+			foreach (CheckBox box in EnableBoxes())
+			{
+				box.Checked = UserPreferences.IsCheckedByDefault(ColorPreferencePrefix + box.Name, false);
 			}
 			foreach (Control control in mDefaults.Keys)
 			{
@@ -211,6 +225,10 @@ namespace TalvoNix.MainInterface.GUI
 			foreach (Button button in ColorButtons().Where(IsChanged))
 			{
 				UserPreferences.SaveUserPreference(ColorPreferencePrefix + button.Name, ColorTranslator.ToHtml(button.BackColor));
+			}
+			foreach (CheckBox box in EnableBoxes())
+			{
+				UserPreferences.SaveBooleanSetting(box.Checked, ColorPreferencePrefix + box.Name, false);
 			}
 			DialogResult = DialogResult.OK;
 		}
