@@ -274,7 +274,10 @@ namespace TalvoNix.UserInterface
 				{
 					LogManager.Log( UtilityServices.Configuration.Level.Info, "Reconnect attempt cancelled.  Shutting down." );
 					ErrorHandler.Instance.ShutDown();
-					GuiThreadInvoker.BeginInvoke( new MethodInvoker(Application.Exit) );
+					// Application.Exit would wait for the main window's thread, which may still be trying to
+					// reconnect, and under Mono it leaves Application.Run waiting when it runs inside a modal
+					// dialog's loop (such as the error dialog of a failed read): the process ends here.
+					Environment.Exit(0);
 				}
 			}
 		}

@@ -195,9 +195,9 @@ namespace TalvoNix.UserInterface
                 }
                 catch (Exception e)
                 {
-                    // The log text says "Saving" although this path reads. The user is shown the
-                    // error and null is returned, so callers fall back to their defaults.
-                    LogManager.LogThread(Level.Error, String.Format("Error Saving user preference '{0}': {1}\n{2}", name, e.Message, System.Environment.StackTrace));
+                    // The user is shown the error and null is returned, so callers fall back to
+                    // their defaults.
+                    LogManager.LogThread(Level.Error, String.Format("Error retrieving user preference '{0}': {1}\n{2}", name, e.Message, System.Environment.StackTrace));
                     ErrorHandler.Instance.ShowError("Error retrieving user preference.", e.ToString());
                 }
             }

@@ -62,6 +62,13 @@ namespace TalvoNix.Tests.Shell
 			{
 				Task<string> read = Task.Run(() => UserPreferences.GetUserPreference(name));
 				Assert.True(WaitFor(() => StatusForms().Any()), "The lost-connection dialog was not shown.");
+				// Cancel Reconnect asks each time; No keeps reconnecting.
+				for (int click = 0; click < 2; click++)
+				{
+					Form question = CancelReconnect();
+					question.Invoke(new MethodInvoker(question.Controls.OfType<Button>().Single(button => button.Text == "No").PerformClick));
+					Assert.True(WaitFor(() => !question.Visible), "The question stayed.");
+				}
 				Assert.False(read.IsCompleted);
 
 				using (new Forwarder(port, ShellWindow.Server))
@@ -76,6 +83,16 @@ namespace TalvoNix.Tests.Shell
 				DataAccessManager.Initialize("Data Source=" + ShellWindow.Server);
 				main.Close();
 			}
+		}
+
+		/// <summary>Clicks Cancel Reconnect (on the lost-connection dialog's thread) and returns the question it asks.</summary>
+		static Form CancelReconnect()
+		{
+			ConnectionStatusForm status = StatusForms().Single();
+			status.BeginInvoke(new MethodInvoker(ShellWindow.Find<Button>(status, "btnCancelReconnect").PerformClick));
+			Form question = null;
+			Assert.True(WaitFor(() => (question = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Text == "Cancel Reconnect?")) != null), "Cancel Reconnect did not ask.");
+			return question;
 		}
 
 		static ConnectionStatusForm[] StatusForms()
