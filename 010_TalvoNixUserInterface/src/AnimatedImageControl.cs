@@ -18,7 +18,7 @@ namespace TalvoNix.UserInterface
 		}
 
 		// We need to cache the base Text property get our own get always returns an empty string
-		public override String Text { get; set; }
+		public override String Text { get; set; } = String.Empty;
 
 		// The number of milliseconds between animation frames
 		public virtual Int32 FrameInterval { get; set; } = 100;
