@@ -30,6 +30,8 @@ namespace TalvoNix.UserInterface
 			btnOk = new Button { Text = DefaultActionCaptions.HDYesNoForm_Ok, DialogResult = DialogResult.OK, Anchor = AnchorStyles.Top | AnchorStyles.Right, Name = "btnOk" };
 			btnPrint = new Button { Text = "Print...", Anchor = AnchorStyles.Top | AnchorStyles.Right, Name = "btnPrint" };
 			btnPrint.Click += HandlePrintClick;
+			lblHeader.TextChanged += HandleLabelTextChanged;
+			lblFooter.TextChanged += HandleLabelTextChanged;
 
 			pnlMain.Controls.Add(lbAffectedItems);
 			pnlMain.Controls.Add(lblFooter);
@@ -48,6 +50,14 @@ namespace TalvoNix.UserInterface
 			MinimizeBox = false;
 			MaximizeBox = false;
 			ShowInTaskbar = false;
+		}
+
+		/// <summary>Gives a header or footer label the height of its text wrapped at its maximum width (Mono's AutoSize measures one line).</summary>
+		private static void HandleLabelTextChanged(object sender, EventArgs e)
+		{
+			Label label = (Label)sender;
+			label.AutoSize = false;
+			label.Height = TextRenderer.MeasureText(label.Text, label.Font, new Size(label.MaximumSize.Width, 0), TextFormatFlags.WordBreak).Height + label.Padding.Vertical;
 		}
 
 		private void HandlePrintClick(object sender, EventArgs e)

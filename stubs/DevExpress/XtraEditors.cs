@@ -1595,10 +1595,11 @@ namespace DevExpress.XtraEditors.Popup
 		public override void ShowPopupForm()
 		{
 			var embedded = EmbeddedControl;
-			if (embedded != null && embedded.Parent != this)
+			if (embedded != null)
 			{
+				if (embedded.Parent != this) Controls.Add(embedded);
 				embedded.Dock = DockStyle.Fill;
-				Controls.Add(embedded);
+				embedded.Visible = true;
 				embedded.BringToFront();
 			}
 			base.ShowPopupForm();
