@@ -79,8 +79,9 @@ namespace TalvoNix.MainInterface
 		}
 
 		/// <summary>
-		/// The main window's commands (those frmMainForm takes from its action manager and the shell's: settings,
-		/// customize, load and save saved views), its ribbon (the File menu on the application button, the tools
+		/// The main window's commands (the job commands, the job's windows, those of frmMainForm's commands whose work
+		/// the program holds: Exit, Block Select and Window, and the shell's: settings, customize, load and save saved
+		/// views; frmMainForm leaves the others null), its ribbon (the File menu on the application button, the tools
 		/// on the Tools page) and its security destination.
 		/// </summary>
 		private static void RegisterActions()
@@ -95,7 +96,6 @@ namespace TalvoNix.MainInterface
 			{
 				AddAction(identifier, fileMenu, InterfaceFlags.Menu);
 			}
-			AddAction("FileArchive", fileMenu, InterfaceFlags.Menu);
 			AddAction("Exit", fileMenu, InterfaceFlags.Menu);
 			// The open job's windows.
 			Action costItems = AddAction("FormCBS", null, InterfaceFlags.Menu);
@@ -104,20 +104,6 @@ namespace TalvoNix.MainInterface
 			Action quoteSetup = AddGroup("grpQuoteSetup", "DFQuoteGrpTags", "LibraryAddressBook");
 			Action blockSelect = AddAction("ToolsBlockSelect", null, InterfaceFlags.Menu | InterfaceFlags.Toolbar);
 			Action windowMenu = AddAction("WindowMenu", null, InterfaceFlags.Menu);
-			Action dataMap = AddAction("HelpDataMap", null, InterfaceFlags.Menu);
-			foreach (string identifier in new[] { "English", "Metric", "Normal", "Alternate" })
-			{
-				AddAction(identifier, null, InterfaceFlags.Menu);
-			}
-			Action accruedCosts = AddAction("AccruedCosts", null, InterfaceFlags.Menu);
-			foreach (string identifier in new[] { "AccruedShow", "AccruedSelectAll", "AccruedUnselectAll" })
-			{
-				AddAction(identifier, accruedCosts, InterfaceFlags.Menu);
-			}
-			for (int category = 1; category <= 10; category++)
-			{
-				AddAction("AccruedCategory" + category, accruedCosts, InterfaceFlags.Menu);
-			}
 			Action custom = AddAction("grpCustom", null, InterfaceFlags.Menu);
 			AddAction("Settings", custom, InterfaceFlags.Menu);
 			AddAction("Customize", custom, InterfaceFlags.Menu);
@@ -129,7 +115,7 @@ namespace TalvoNix.MainInterface
 			{
 				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
 				new RibbonPageInfo("rpEstimate", DefaultRibbonCaptions.frmMainDialog_rpEstimate, RibbonPageType.Standard), costItems, quoteManagement, compareAward, quoteSetup,
-				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, dataMap, custom, savedViews,
+				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, custom, savedViews,
 			};
 			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));
 		}

@@ -79,6 +79,8 @@ namespace TalvoNix.UserInterface
         public static IInputController mInputController;
 
         private static ArrayList mAllForms = new ArrayList();
+        /// <summary>The block select that SetBlockSelectAllForms last set, which a form takes when it is shown.</summary>
+        private static bool mIsBlockSelectEnabled;
 
         /// <summary>
         /// User window state preference.
@@ -778,6 +780,11 @@ namespace TalvoNix.UserInterface
                 }
             }
 
+            if (Visible)
+            {
+                RecurseSetBlockSelect(this, mIsBlockSelectEnabled);
+            }
+
             RestoreWindowStatePreference();
         }
         #endregion
@@ -1185,6 +1192,7 @@ namespace TalvoNix.UserInterface
         public void SetBlockSelectAllForms(bool value)
         {
             ArrayList allForms = null;
+            mIsBlockSelectEnabled = value;
 
             lock (mAllForms.SyncRoot)
             {

@@ -33,6 +33,8 @@ namespace TalvoNix.MainInterface.GUI
 		};
 
 		private bool mIsNavigatorEnabled = true;
+		/// <summary>The Window menu's list as the ribbon's Window command shows it.</summary>
+		private readonly ContextMenuStrip mWindowList = new ContextMenuStrip();
 		/// <summary>The jobs open in the window, in the order they were opened (the library once its address book is shown).</summary>
 		private readonly List<Job> mJobs = new List<Job>();
 
@@ -61,6 +63,14 @@ namespace TalvoNix.MainInterface.GUI
 			AddCommandHandler("CompareAwardResources", (sender, e) => ShowCompareAward(typeof(CompareAwardResourceDialog)));
 			AddCommandHandler("DFQuoteGrpTags", (sender, e) => ShowRegister(ActiveJob, QuoteGroupTagFactory.GetFactory()));
 			AddCommandHandler("LibraryAddressBook", (sender, e) => ShowRegister(JobFactory.LibraryJob, ContactFactory.GetFactory()));
+			AddCommandHandler("ToolsBlockSelect", HandleToolsBlockSelectClick);
+			if (tlbarBtnBlockSelect != null)
+			{
+				tlbarBtnBlockSelect.Click += HandleToolsBlockSelectClick;
+			}
+			// The Window menu lists the open windows (the menu strip keeps the list) and activates the one chosen.
+			MenuControlEx.MdiWindowListItem = mnuItemWindowMenu;
+			AddCommandHandler("WindowMenu", HandleWindowMenuClick);
 			MdiChildActivate += (sender, e) => UpdateActiveJob();
 			UpdateActiveJob();
 			SetRibbonVisibility(true);
@@ -258,6 +268,25 @@ namespace TalvoNix.MainInterface.GUI
 			{
 				TextRenderer.DrawText(sbdevent.Graphics, sbdevent.Panel.Text, sbdevent.Font, sbdevent.Bounds, sbdevent.ForeColor, TextFormatFlags.VerticalCenter);
 			}
+		}
+
+		/// <summary>Turns block select on or off: every open window's grids select blocks of cells, and so do those of windows opened after.</summary>
+		private void HandleToolsBlockSelectClick(object sender, EventArgs e)
+		{
+			bool enabled = !mnuItemToolsBlockSelect.Checked;
+			ActionManager.SetCheckStatus("ToolsBlockSelect", enabled);
+			SetBlockSelectAllForms(enabled);
+		}
+
+		/// <summary>Shows the Window menu's list of the open windows at the pointer (the menu bar is hidden under the ribbon).</summary>
+		private void HandleWindowMenuClick(object sender, EventArgs e)
+		{
+			mWindowList.Items.Clear();
+			foreach (ToolStripMenuItem entry in mnuItemWindowMenu.DropDownItems)
+			{
+				mWindowList.Items.Add(new ToolStripMenuItem(entry.Text, null, (s, args) => entry.PerformClick()) { Checked = entry.Checked });
+			}
+			mWindowList.Show(Cursor.Position);
 		}
 
 		private void HandleSettingsClick(object sender, EventArgs e)

@@ -17,7 +17,7 @@ namespace TalvoNix.Tests.Start
 	public class JobCommandTests
 	{
 		/// <summary>Runs the File command, which asks for a job's code, and enters the code.</summary>
-		static void EnterJobCode(frmMainDialog main, string command, string code)
+		internal static void EnterJobCode(frmMainDialog main, string command, string code)
 		{
 			ShellWindow.OnDialog<JobCodeDialog>(() => ShellWindow.DoCommand(main, command), dialog =>
 			{

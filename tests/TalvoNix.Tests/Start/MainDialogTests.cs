@@ -43,11 +43,11 @@ namespace TalvoNix.Tests.Start
             frmMainDialog dialog = StartAndShow();
             Assert.Equal("TalvoNix Estimate", dialog.Text);
             Assert.Equal(new[] { "Estimate", "Tools" }, dialog.Ribbon.Pages.Select(p => p.Text));
-            Assert.Equal(new[] { "Block Select", "Window", "Help Data Map", "Settings", "Customize", "Load", "Save" },
+            Assert.Equal(new[] { "Block Select", "Window", "Settings", "Customize", "Load", "Save" },
                 dialog.Ribbon.Pages["rpTools"].Groups.SelectMany(g => g.ItemLinks).Select(l => l.Item.Caption));
             Assert.Equal("File", dialog.Ribbon.ApplicationButtonText);
             var fileMenu = (BackstageViewControl)dialog.Ribbon.ApplicationButtonDropDownControl;
-            Assert.Equal(new[] { "New Job", "Open Job", "Save Job", "Close Job", "Close All Jobs", "File Archive...", "Exit" }, fileMenu.Items.Select(i => i.Caption));
+            Assert.Equal(new[] { "New Job", "Open Job", "Save Job", "Close Job", "Close All Jobs", "Exit" }, fileMenu.Items.Select(i => i.Caption));
             dialog.DesktopBounds = placement;
             Exit(dialog);
 
