@@ -99,6 +99,7 @@ namespace TalvoNix.MainInterface
 			AddAction("Exit", fileMenu, InterfaceFlags.Menu);
 			// The open job's windows.
 			Action costItems = AddAction("FormCBS", null, InterfaceFlags.Menu);
+			Action jobProgress = AddAction("FormJobProgress", null, InterfaceFlags.Menu);
 			Action quoteManagement = AddGroup("grpQuoteManagement", "QuoteRegister", "RFQRegister", "FormCommitments");
 			Action compareAward = AddGroup("grpCompareAward", "CompareAwardCostItems", "CompareAwardResources");
 			Action quoteSetup = AddGroup("grpQuoteSetup", "DFQuoteGrpTags", "LibraryAddressBook");
@@ -114,7 +115,7 @@ namespace TalvoNix.MainInterface
 			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
 			{
 				new RibbonPageInfo("rpFile", DefaultRibbonCaptions.frmMainDialog_rpFile, RibbonPageType.ApplicationMenu), fileMenu,
-				new RibbonPageInfo("rpEstimate", DefaultRibbonCaptions.frmMainDialog_rpEstimate, RibbonPageType.Standard), costItems, quoteManagement, compareAward, quoteSetup,
+				new RibbonPageInfo("rpEstimate", DefaultRibbonCaptions.frmMainDialog_rpEstimate, RibbonPageType.Standard), costItems, jobProgress, quoteManagement, compareAward, quoteSetup,
 				new RibbonPageInfo("rpTools", DefaultRibbonCaptions.frmMainDialog_rpTools, RibbonPageType.Standard), blockSelect, windowMenu, custom, savedViews,
 			};
 			ActionDestinationRepository.Instance.Add(new ActionDestination(type, DefaultFormCaptions.ResourceManager.GetString(type.Name)));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TalvoNix.CostItemServices;
+using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
@@ -20,7 +21,7 @@ namespace TalvoNix.MainInterface.GUI
 	public class frmMainDialog : frmMainForm, IfrmMainDialog
 	{
 		/// <summary>The commands that work on the active job, disabled while no job is open.</summary>
-		private static readonly string[] mJobCommands = { "SaveJob", "CloseJob", "CloseAllJobs", "FormCBS", "QuoteRegister", "RFQRegister",
+		private static readonly string[] mJobCommands = { "SaveJob", "CloseJob", "CloseAllJobs", "FormCBS", "FormJobProgress", "QuoteRegister", "RFQRegister",
 			"FormCommitments", "CompareAwardCostItems", "CompareAwardResources", "DFQuoteGrpTags" };
 
 		/// <summary>The command that opens the window chosen in Settings to open with a job.</summary>
@@ -56,6 +57,7 @@ namespace TalvoNix.MainInterface.GUI
 			AddCommandHandler("CloseJob", (sender, e) => CloseJobs(ActiveJob));
 			AddCommandHandler("CloseAllJobs", (sender, e) => CloseJobs(mJobs.ToArray()));
 			AddCommandHandler("FormCBS", (sender, e) => ShowRegister(ActiveJob, CostItemFactory.GetFactory()));
+			AddCommandHandler("FormJobProgress", (sender, e) => ShowRegister(ActiveJob, ProgressItemFactory.GetFactory()));
 			AddCommandHandler("QuoteRegister", (sender, e) => ShowRegister(ActiveJob, QuoteFactory.GetFactory()));
 			AddCommandHandler("RFQRegister", (sender, e) => ShowRegister(ActiveJob, RFQFactory.GetFactory()));
 			AddCommandHandler("FormCommitments", (sender, e) => ShowRegister(ActiveJob, CommitmentFactory.GetFactory()));
@@ -113,7 +115,10 @@ namespace TalvoNix.MainInterface.GUI
 
 		public override bool IsActionEnabled(TalvoNix.SecurityServices.Action action, ActionEventArgs e)
 		{
-			return base.IsActionEnabled(action, e) && (ActiveJob != null || !mJobCommands.Contains(action.Identifier));
+			// The job tracking register opens while the job's tracking is active.
+			Job job = ActiveJob;
+			return base.IsActionEnabled(action, e) && (job != null || !mJobCommands.Contains(action.Identifier))
+				&& (action.Identifier != "FormJobProgress" || job.IsJobTrackingActive);
 		}
 
 		/// <summary>Makes a job with the code the user gives (an empty or taken code is refused) and opens it.</summary>
