@@ -40,7 +40,7 @@ namespace TalvoNix.UserInterface
 			Controls.SetChildIndex(tlpLists, 0);
 
 			ClientSize = new Size(760, 480);
-			btnCancel.Location = new Point(ClientSize.Width - btnCancel.Width - 8, 8);
+			btnCancel.Location = new Point(pnlBottom.Width - btnCancel.Width - 8, 8);
 			btnOK.Location = new Point(btnCancel.Left - btnOK.Width - 6, 8);
 			AcceptButton = btnOK;
 			CancelButton = btnCancel;

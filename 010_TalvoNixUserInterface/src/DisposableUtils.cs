@@ -10,7 +10,7 @@ namespace TalvoNix.UserInterface
 		/////////////////////////////////////
 
 		private static readonly BindingFlags FieldFlags = 
-		  BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+		  BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 
 		/// <summary>
 		/// Shared by all calls, so a nested Dispose clears it for the outer walk too.

@@ -30,7 +30,7 @@ namespace TalvoNix.JobServices
 		private readonly HDBaseForm mForm;
 		private readonly List<ManagedConsumer> mConsumers = new List<ManagedConsumer>();
 		private readonly HashSet<Type> mConsumerTypesShown = new HashSet<Type>();
-		private readonly Dictionary<string, Action> mActions = new Dictionary<string, Action>();
+		private readonly HashSet<Action> mActions = new HashSet<Action>();
 		private readonly Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>> mItems = new Dictionary<InterfaceFlags, Dictionary<string, ToolStripItem>>();
 		private readonly Dictionary<string, BarItem> mRibbonItems = new Dictionary<string, BarItem>();
 		private readonly Dictionary<string, BackstageViewButtonItem> mApplicationMenuItems = new Dictionary<string, BackstageViewButtonItem>();
@@ -99,6 +99,13 @@ namespace TalvoNix.JobServices
 		{
 			ManagedConsumer managed = new ManagedConsumer(consumer, view, controller);
 			mConsumers.Add(managed);
+			if (view != null)
+			{
+				// The actions follow the view's selection; a right click on its grid offers the context menu commands.
+				view.SelectionChanged += (sender, e) => UpdateActionAvailability();
+				view.FocusedRowChanged += (sender, e) => UpdateActionAvailability();
+				view.GridControl.ContextMenuStrip = mContextMenu;
+			}
 			if (mIsInterfaceCreated)
 			{
 				AddActions(consumer.GetType());
@@ -182,7 +189,7 @@ namespace TalvoNix.JobServices
 			{
 				return;
 			}
-			foreach (Action action in mActions.Values)
+			foreach (Action action in mActions)
 			{
 				ManagedConsumer managed = GetConsumer(action);
 				IActionConsumer consumer = managed == null ? null : managed.Consumer;
@@ -192,20 +199,20 @@ namespace TalvoNix.JobServices
 				foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
 				{
 					ToolStripItem item = GetItem(action.Identifier, chosenInterface);
-					if (item != null)
+					if (item != null && item.Tag == action)
 					{
 						item.Enabled = isEnabled;
 						item.Visible = isVisible;
 					}
 				}
 				BarItem ribbonItem;
-				if (mRibbonItems.TryGetValue(action.Identifier, out ribbonItem))
+				if (mRibbonItems.TryGetValue(action.Identifier, out ribbonItem) && ribbonItem.Tag == action)
 				{
 					ribbonItem.Enabled = isEnabled;
 					ribbonItem.Visibility = isVisible ? BarItemVisibility.Always : BarItemVisibility.Never;
 				}
 				BackstageViewButtonItem applicationMenuItem;
-				if (mApplicationMenuItems.TryGetValue(action.Identifier, out applicationMenuItem))
+				if (mApplicationMenuItems.TryGetValue(action.Identifier, out applicationMenuItem) && applicationMenuItem.Tag == action)
 				{
 					applicationMenuItem.Enabled = isEnabled;
 					applicationMenuItem.Visible = isVisible;
@@ -352,6 +359,8 @@ namespace TalvoNix.JobServices
 			{
 				if ((action.Interfaces & chosenInterface) == 0)
 				{
+					// Its sub-actions offered on the interface take its place (a context menu lists the commands of the menus).
+					AddMenuCommands(items, action.Actions, chosenInterface);
 					continue;
 				}
 				// A menu that another consumer offers too (Edit, View, ...) is one menu holding both's commands.
@@ -363,7 +372,7 @@ namespace TalvoNix.JobServices
 					items.Add(item);
 				}
 				mItems[chosenInterface][action.Identifier] = item;
-				mActions[action.Identifier] = action;
+				mActions.Add(action);
 				AddMenuCommands(item.DropDownItems, action.Actions, chosenInterface);
 			}
 		}
@@ -379,7 +388,7 @@ namespace TalvoNix.JobServices
 					button.Click += (sender, e) => RunAction(action, sender, InterfaceFlags.Toolbar);
 					mForm.MainToolBar.Items.Add(button);
 					mItems[InterfaceFlags.Toolbar][action.Identifier] = button;
-					mActions[action.Identifier] = action;
+					mActions.Add(action);
 				}
 				AddToolBarButtons(action.Actions);
 			}
@@ -486,7 +495,7 @@ namespace TalvoNix.JobServices
 			ribbon.Items.Add(item);
 			group.ItemLinks.Add(item);
 			mRibbonItems[action.Identifier] = item;
-			mActions[action.Identifier] = action;
+			mActions.Add(action);
 		}
 
 		/// <summary>The application menu lists the action's sub-actions (or the action itself when it has none).</summary>
@@ -503,7 +512,7 @@ namespace TalvoNix.JobServices
 				item.ItemClick += (sender, e) => DoAction(command.Identifier, GetCommandInterface(command));
 				applicationMenu.Items.Add(item);
 				mApplicationMenuItems[command.Identifier] = item;
-				mActions[command.Identifier] = command;
+				mActions.Add(command);
 			}
 		}
 	}

@@ -424,9 +424,10 @@ namespace TalvoNix.JobServices
 			throw new NotSupportedException();
 		}
 
+		/// <summary>A grid offers its new item row; the grid's controller makes the object when the row is started (InitNewRow).</summary>
 		public bool AllowNew
 		{
-			get { return false; }
+			get { return true; }
 		}
 
 		public bool AllowEdit
@@ -469,9 +470,10 @@ namespace TalvoNix.JobServices
 			get { return IsSorted && mSort.Split(',')[0].Trim().EndsWith(" DESC", StringComparison.OrdinalIgnoreCase) ? ListSortDirection.Descending : ListSortDirection.Ascending; }
 		}
 
+		/// <summary>Adds nothing: the object of a new row is made by the controller, and the view lists it with the factory's objects.</summary>
 		public object AddNew()
 		{
-			throw new NotSupportedException();
+			return null;
 		}
 
 		public void AddIndex(PropertyDescriptor property)

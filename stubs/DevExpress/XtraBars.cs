@@ -485,6 +485,9 @@ namespace DevExpress.XtraBars.Ribbon
 			mCustomizationMenu.Items.Add("Customize the Ribbon...", null, (s, e) => ShowCustomizationForm());
 			mCustomizationMenu.Opening += (s, e) => e.Cancel = !ShowCustomizationOption;
 			mTabs.ContextMenuStrip = mCustomizationMenu;
+			// A minimized ribbon shows its page headers: a click on one opens the pages until an item or another control is clicked.
+			mTabs.MouseClick += (s, e) => { if (mMinimized && e.Button == MouseButtons.Left) Height = Height > 26 ? 26 : 116; };
+			mTabs.Leave += (s, e) => UpdateHeight();
 			Controls.Add(mTabs);
 			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
 			Controls.Add(mApplicationButton);
@@ -621,7 +624,7 @@ namespace DevExpress.XtraBars.Ribbon
 							var item = link.Item.CreateToolStripItem();
 							item.TextImageRelation = TextImageRelation.ImageAboveText;
 							var current = link;
-							item.Click += (s, e) => current.Item.OnClick(current);
+							item.Click += (s, e) => { UpdateHeight(); current.Item.OnClick(current); };
 							link.ToolStripItem = item;
 							link.Update();
 							strip.Items.Add(item);

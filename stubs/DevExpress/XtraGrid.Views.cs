@@ -864,9 +864,13 @@ namespace DevExpress.XtraGrid.Views.Base
 			var bindingList = DataController.ListSource as IBindingList;
 			if (bindingList != null && bindingList.AllowNew)
 			{
+				var before = new HashSet<object>(bindingList.Cast<object>());
 				bindingList.AddNew();
 				FocusedRowHandle = GetRowHandle(bindingList.Count - 1);
 				InitNewRow?.Invoke(this, new InitNewRowEventArgs(FocusedRowHandle));
+				// The new row takes the focus, also when the list made it elsewhere (in the InitNewRow handlers).
+				object added = bindingList.Cast<object>().LastOrDefault(row => !before.Contains(row));
+				if (added != null) FocusedRowHandle = GetRowHandle(bindingList.IndexOf(added));
 			}
 		}
 

@@ -171,7 +171,7 @@ namespace DevExpress.XtraGrid
 
 		public GridControl()
 		{
-			mGrid = new DataGridView
+			mGrid = new RowDisplay
 			{
 				Dock = DockStyle.Fill,
 				VirtualMode = true,
@@ -207,6 +207,21 @@ namespace DevExpress.XtraGrid
 
 		/// <summary>The DataGridView that shows the rows.</summary>
 		protected DataGridView Display => mGrid;
+
+		/// <summary>
+		/// The rows' display. It is no text box: a form's select-all on entering a control (as HDBaseForm's
+		/// reflection on SelectAll does) leaves its rows alone; the view selects them.
+		/// </summary>
+		private sealed class RowDisplay : DataGridView
+		{
+			public new void SelectAll()
+			{
+			}
+		}
+
+		/// <summary>The new item row (below the rows) is shown when the view asks for it and its list can take new rows.</summary>
+		private static bool ShowsNewItemRow(GridView view) => view.OptionsView.NewItemRowPosition != NewItemRowPosition.None && view.OptionsBehavior.Editable
+			&& (view.DataController.ListSource as IBindingList)?.AllowNew == true;
 
 		private GridView MainViewGrid => mMainView as GridView;
 
@@ -383,7 +398,7 @@ namespace DevExpress.XtraGrid
 				mGrid.MultiSelect = view.OptionsSelection.MultiSelect;
 				mGrid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
 				// A DataGridView holds no rows without columns.
-				int rowCount = columns.Count == 0 ? 0 : view.RowCount;
+				int rowCount = columns.Count == 0 ? 0 : view.RowCount + (ShowsNewItemRow(view) ? 1 : 0);
 				if (mGrid.RowCount != rowCount)
 				{
 					mGrid.RowCount = rowCount;
@@ -419,6 +434,11 @@ namespace DevExpress.XtraGrid
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
 			if (view == null || column == null) return;
+			if (e.RowIndex >= view.RowCount)
+			{
+				e.Value = e.ColumnIndex == 0 ? view.OptionsView.NewItemRowText ?? "Click here to add a new row" : null;
+				return;
+			}
 			e.Value = view.GetRowCellDisplayText(view.GetVisibleRowHandle(e.RowIndex), column);
 		}
 
@@ -426,7 +446,7 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
-			if (view == null || column == null) return;
+			if (view == null || column == null || e.RowIndex >= view.RowCount) return;
 			int handle = view.GetVisibleRowHandle(e.RowIndex);
 			object value = e.Value;
 			if (value is string && column.ColumnType != typeof(string) && column.ColumnType != typeof(object))
@@ -444,6 +464,9 @@ namespace DevExpress.XtraGrid
 			{
 				if (type == typeof(Guid)) return new Guid(text);
 				if (type.IsEnum) return Enum.Parse(type, text, true);
+				// A type that is no plain value (a quantity) takes the number typed through its conversion from double.
+				var fromNumber = type.GetMethod("op_Implicit", new[] { typeof(double) });
+				if (fromNumber != null && fromNumber.ReturnType == type) return fromNumber.Invoke(null, new object[] { double.Parse(text, CultureInfo.CurrentCulture) });
 				return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
 			}
 			catch (Exception error) when (error is FormatException || error is InvalidCastException || error is OverflowException || error is ArgumentException)
@@ -456,7 +479,7 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
-			if (view == null || column == null || e.RowIndex < 0) return;
+			if (view == null || column == null || e.RowIndex < 0 || e.RowIndex >= view.RowCount) return;
 			var appearance = view.GetRowCellAppearance(view.GetVisibleRowHandle(e.RowIndex), column);
 			if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
 			if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
@@ -469,6 +492,12 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			if (view == null || mSyncing || mGrid.CurrentCell == null) return;
+			if (mGrid.CurrentCell.RowIndex >= view.RowCount)
+			{
+				// Entering the new item row starts a new row (after the click), then the focus goes to it.
+				BeginInvoke(new MethodInvoker(() => { view.AddNewRow(); RefreshDisplay(); }));
+				return;
+			}
 			mSyncing = true;
 			try
 			{
@@ -486,7 +515,7 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect) return;
-			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
+			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < view.RowCount).Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
 			view.SetSelection(rows);
 		}
 

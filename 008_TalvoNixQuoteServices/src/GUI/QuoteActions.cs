@@ -41,7 +41,8 @@ namespace TalvoNix.QuoteServices.GUI
 			type = typeof(QuoteItemFactoryActionConsumer);
 			edit = Add(type, "Edit", null, Menu, null);
 			Add(type, "AddToNewPackage", edit, Command, "AddToNewPackage");
-			Add(type, "Refresh", edit, Command, "Refresh");
+			// On the items grid's context menu only: the record's menus and ribbon run the record's own Refresh.
+			Add(type, "Refresh", edit, InterfaceFlags.ContextMenu, "Refresh");
 			foreach (string identifier in new[] { "UnitPriceFromDetail", "UnitPriceFromPlug", "UnitPriceFromCurrentBudget", "UnitPriceFromOriginalBudget" })
 			{
 				Add(type, identifier, edit, Command, "FillUnitPrice");
