@@ -8,7 +8,7 @@ namespace TalvoNix.UserInterface
 	{
 		public CustomDockManager(ContainerControl container)
 		{
-			Form = container as Form ?? container?.FindForm();
+			Form = container;
 		}
 	}
 }

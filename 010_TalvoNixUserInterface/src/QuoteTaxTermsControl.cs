@@ -46,17 +46,20 @@ namespace TalvoNix.UserInterface
 			// 
 			this.chkAddTaxes.AutoSize = true;
 			this.chkAddTaxes.Name = "chkAddTaxes";
+			this.chkAddTaxes.Text = "Prices include taxes";
 			// 
 			// chkApplyQuoteTax
 			// 
 			this.chkApplyQuoteTax.AutoSize = true;
 			this.chkApplyQuoteTax.Name = "chkApplyQuoteTax";
+			this.chkApplyQuoteTax.Text = "Apply the quote's tax";
 			// 
 			// lblTaxRate
 			// 
 			this.lblTaxRate.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.lblTaxRate.AutoSize = true;
 			this.lblTaxRate.Name = "lblTaxRate";
+			this.lblTaxRate.Text = "Tax rate:";
 			// 
 			// txtTaxRate
 			// 
@@ -68,6 +71,7 @@ namespace TalvoNix.UserInterface
 			this.lblTaxTotal.Anchor = System.Windows.Forms.AnchorStyles.Left;
 			this.lblTaxTotal.AutoSize = true;
 			this.lblTaxTotal.Name = "lblTaxTotal";
+			this.lblTaxTotal.Text = "Tax total:";
 			// 
 			// txtTaxTotal
 			// 

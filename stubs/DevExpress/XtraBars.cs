@@ -614,7 +614,7 @@ namespace DevExpress.XtraBars.Ribbon
 				foreach (var page in Pages.Concat(mMergedPages).Concat(PageCategories.SelectMany(c => c.Pages)).Where(p => p.Visible))
 				{
 					var tab = new TabPage(page.Text ?? page.Name) { Tag = page };
-					var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
+					var strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
 					foreach (var group in page.Groups.Where(g => g.Visible))
 					{
 						if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -1238,6 +1238,7 @@ namespace DevExpress.XtraBars.Docking
 		private DockingStyle mDock;
 		private DockVisibility mVisibility;
 		private Form mFloatForm;
+		private TabControl mTabs;
 
 		public DockPanel()
 		{
@@ -1249,6 +1250,45 @@ namespace DevExpress.XtraBars.Docking
 
 		public DockManager DockManager { get; internal set; }
 		public ControlContainer ControlContainer { get; }
+
+		/// <summary>The tab container this panel is a tab of; null for a panel docked on its own.</summary>
+		public DockPanel ParentPanel { get; private set; }
+
+		/// <summary>Whether the panel is a tab container, which shows its child panels as tabs.</summary>
+		public bool Tabbed => mTabs != null;
+
+		/// <summary>The index of a tab container's tab in front.</summary>
+		public int ActiveChildIndex
+		{
+			get => mTabs?.SelectedIndex ?? -1;
+			set { if (mTabs != null) mTabs.SelectedIndex = value; }
+		}
+
+		/// <summary>
+		/// Docks this panel as a tab of the panel's tab container; a panel that is in none first gets one
+		/// in its place, with itself as the first tab. Gives the container.
+		/// </summary>
+		public DockPanel DockAsTab(DockPanel panel)
+		{
+			var container = panel.Tabbed ? panel : panel.ParentPanel;
+			if (container == null)
+			{
+				container = DockManager.AddPanel(panel.Dock);
+				container.Size = panel.Size;
+				container.MakeTabbed();
+				panel.ParentPanel = container;
+				panel.ApplyDock();
+			}
+			ParentPanel = container;
+			ApplyDock();
+			return container;
+		}
+
+		internal void MakeTabbed()
+		{
+			mTabs = new TabControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			ControlContainer.Controls.Add(mTabs);
+		}
 		public string TabText { get; set; }
 		public string Hint { get; set; }
 		public Guid ID { get; set; } = Guid.NewGuid();
@@ -1282,6 +1322,15 @@ namespace DevExpress.XtraBars.Docking
 		internal void ApplyDock()
 		{
 			var form = DockManager?.Form;
+			if (ParentPanel != null)
+			{
+				var page = Parent as TabPage ?? new TabPage();
+				page.Text = Text;
+				if (page.Parent == null) ParentPanel.mTabs.TabPages.Add(page);
+				Parent = page;
+				base.Dock = System.Windows.Forms.DockStyle.Fill;
+				return;
+			}
 			if (mDock == DockingStyle.Float)
 			{
 				if (mFloatForm == null)
@@ -1298,7 +1347,7 @@ namespace DevExpress.XtraBars.Docking
 				}
 				Parent = mFloatForm;
 				base.Dock = System.Windows.Forms.DockStyle.Fill;
-				if (mVisibility == DockVisibility.Visible && form != null && form.Visible) mFloatForm.Show(form);
+				if (mVisibility == DockVisibility.Visible && form != null && form.Visible) mFloatForm.Show(form.FindForm());
 				return;
 			}
 			if (mFloatForm != null)
@@ -1320,7 +1369,8 @@ namespace DevExpress.XtraBars.Docking
 		{
 			mVisibility = DockVisibility.Visible;
 			Visible = true;
-			if (mDock == DockingStyle.Float && mFloatForm != null && DockManager?.Form != null) mFloatForm.Show(DockManager.Form);
+			if (ParentPanel != null) ParentPanel.mTabs.SelectedTab = (TabPage)Parent;
+			if (mDock == DockingStyle.Float && mFloatForm != null && DockManager?.Form != null) mFloatForm.Show(DockManager.Form.FindForm());
 			DockManager?.RaiseVisibilityChanged(this);
 		}
 
@@ -1367,10 +1417,10 @@ namespace DevExpress.XtraBars.Docking
 		public bool RestoreDockPanelsText { get; set; } = true;
 	}
 
-	/// <summary>Docks panels at the edges of its form; saves and restores where they are as XML.</summary>
+	/// <summary>Docks panels at the edges of its form (or container control); saves and restores where they are as XML.</summary>
 	public class DockManager : Component
 	{
-		private Form mForm;
+		private ContainerControl mForm;
 
 		public DockManager()
 		{
@@ -1381,13 +1431,13 @@ namespace DevExpress.XtraBars.Docking
 			container?.Add(this);
 		}
 
-		public Form Form
+		public ContainerControl Form
 		{
 			get => mForm;
 			set => mForm = value;
 		}
 
-		public ContainerControl Container { get => mForm; set => mForm = value as Form; }
+		public ContainerControl Container { get => mForm; set => mForm = value; }
 		public DockPanelCollection Panels { get; } = new DockPanelCollection();
 		public DockPanelCollection RootPanels => Panels;
 		public DockingOptions DockingOptions { get; } = new DockingOptions();
@@ -1438,9 +1488,11 @@ namespace DevExpress.XtraBars.Docking
 			var document = new XmlDocument();
 			var root = document.CreateElement("DockManager");
 			document.AppendChild(root);
-			foreach (var panel in Panels)
+			foreach (var panel in Panels.OrderBy(p => p.Tabbed ? 0 : 1))
 			{
 				var element = document.CreateElement("Panel");
+				if (panel.Tabbed) element.SetAttribute("Tabbed", "true");
+				if (panel.ParentPanel != null) element.SetAttribute("ParentID", panel.ParentPanel.ID.ToString());
 				element.SetAttribute("ID", panel.ID.ToString());
 				element.SetAttribute("Name", panel.Name ?? string.Empty);
 				element.SetAttribute("Dock", panel.Dock.ToString());
@@ -1458,7 +1510,7 @@ namespace DevExpress.XtraBars.Docking
 			using (var stream = File.OpenRead(xmlFile)) RestoreLayoutFromStream(stream);
 		}
 
-		/// <summary>Puts the panels (matched by ID, else by name) where the layout says.</summary>
+		/// <summary>Puts the panels (matched by ID, else by name) where the layout says; a tab container it names is made, a panel it names a container of is docked as its tab.</summary>
 		public void RestoreLayoutFromStream(Stream stream)
 		{
 			var document = new XmlDocument();
@@ -1468,13 +1520,22 @@ namespace DevExpress.XtraBars.Docking
 				Guid id;
 				var panel = Guid.TryParse(element.GetAttribute("ID"), out id) ? Panels.FirstOrDefault(p => p.ID == id) : null;
 				panel = panel ?? Panels.FirstOrDefault(p => !string.IsNullOrEmpty(p.Name) && p.Name == element.GetAttribute("Name"));
+				if (panel == null && element.GetAttribute("Tabbed") == "true")
+				{
+					panel = AddPanel(DockingStyle.Right);
+					panel.ID = id;
+					panel.MakeTabbed();
+				}
 				if (panel == null) continue;
+				var container = Guid.TryParse(element.GetAttribute("ParentID"), out id) ? Panels.FirstOrDefault(p => p.ID == id && p.Tabbed) : null;
+				if (container != null) panel.DockAsTab(container);
 				panel.Width = XmlConvert.ToInt32(element.GetAttribute("Width"));
 				panel.Height = XmlConvert.ToInt32(element.GetAttribute("Height"));
 				if (SerializationOptions.RestoreDockPanelsText) panel.Text = element.GetAttribute("Text");
 				panel.Dock = (DockingStyle)Enum.Parse(typeof(DockingStyle), element.GetAttribute("Dock"));
 				panel.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), element.GetAttribute("Visibility"));
 			}
+			foreach (var container in Panels.Where(p => p.Tabbed)) container.ActiveChildIndex = 0;
 		}
 	}
 }

@@ -177,7 +177,7 @@ namespace TalvoNix.QuoteServices.GUI
 			cmbQuoteSource.TabIndex = 23;
 			tlpHeader.SetColumnSpan( cmbQuoteSource, tlpHeader.GetColumnSpan( lblQuoteSource ) );
 
-			lblQuoteSource.Visible = false;
+			tlpHeader.Controls.Remove( lblQuoteSource );
 			tlpHeader.Controls.Add( cmbQuoteSource );
 
 			ResumeLayout( false );
