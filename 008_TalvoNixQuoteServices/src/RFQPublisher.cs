@@ -348,7 +348,15 @@ namespace TalvoNix.QuoteServices
 							if (fileSellerList.Count > 1)
 								singlePublicationFullPath = Path.Combine(multiplePublicationFolderPath, seller.DocFileName + "." + sourceExtension);
 							
-							Process.Start(new ProcessStartInfo(singlePublicationFullPath) { WindowStyle = ProcessWindowStyle.Normal });
+							try
+							{
+								Process.Start(new ProcessStartInfo(singlePublicationFullPath) { WindowStyle = ProcessWindowStyle.Normal });
+							}
+							catch (System.ComponentModel.Win32Exception exc)
+							{
+								// No program opens the document here; it stays published where it was saved.
+								UtilityServices.Configuration.LogManager.Log(exc);
+							}
 						}
 					}
 				}

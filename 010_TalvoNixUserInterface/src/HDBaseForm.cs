@@ -1367,8 +1367,8 @@ namespace TalvoNix.UserInterface
                 // if form is modal or this form always disposes, then go ahead and dispose.  
                 if (Modal || AlwaysDispose)
                 {
-                    // The teardown runs once, guarded by IsDisposed. HDDispose can still run again
-                    // on later calls when disposing is true.
+                    // The teardown runs once, guarded by IsDisposed; HDDispose too, guarded by
+                    // IsHDDisposed (Mono disposes a closed MDI child twice).
                     if (!IsDisposed)
                     {
                         if (AboutToDispose != null)
@@ -1415,7 +1415,7 @@ namespace TalvoNix.UserInterface
                         }
                     }
 
-                    if (disposing)
+                    if (disposing && !IsHDDisposed)
                     {
                         // safecall/userdisposes don't do anything here as we allow them to run the base
                         // class form's dispose method - our DXForm's dispose method ALSO call HDDispose.

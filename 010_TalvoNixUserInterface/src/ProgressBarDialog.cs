@@ -4,11 +4,14 @@ namespace TalvoNix.UserInterface
 {
 	/// <summary>
 	/// The program's progress window for a long piece of work: Init shows it with the number of steps,
-	/// each Step advances the bar and says what is being done, WorkCompleted hides it.
+	/// each Step advances the bar and says what is being done, WorkCompleted hides it. A piece of work
+	/// started inside another (publishing's line items) shows in the same window, which the outer
+	/// work's WorkCompleted hides.
 	/// </summary>
 	public class ProgressBarDialog : ProgressBarForm
 	{
 		private static ProgressBarDialog mInstance;
+		private int mWorkDepth;
 
 		private ProgressBarDialog()
 		{
@@ -35,6 +38,7 @@ namespace TalvoNix.UserInterface
 		/// <summary>Starts a piece of work of the number of steps, under the title, and shows the window.</summary>
 		public void Init(int stepCount, string title)
 		{
+			mWorkDepth++;
 			StepCount = stepCount;
 			StepsDone = 0;
 			Text = title;
@@ -69,9 +73,13 @@ namespace TalvoNix.UserInterface
 			Application.DoEvents();
 		}
 
-		/// <summary>The work is done: the window is hidden.</summary>
+		/// <summary>The work is done: the window is hidden (once the work it was started in is done too).</summary>
 		public void WorkCompleted()
 		{
+			if (mWorkDepth > 0 && --mWorkDepth > 0)
+			{
+				return;
+			}
 			if (pbarMainTask != null && Visible)
 			{
 				Hide();

@@ -69,6 +69,8 @@ namespace TalvoNix.JobServices
 			mFactory.AddBusinessObjectsUpdatedEventHandler(Job, mUpdatedHandler);
 			mForm.FormClosing += HandleFormClosing;
 			mForm.Shown += HandleFormShown;
+			AddButtonHandler("btnOk", HandleOk);
+			AddButtonHandler("btnCancel", HandleCancel);
 			if (mForm is INavigableRecord)
 			{
 				AddButtonHandler("btnPrevious", HandlePrevious);
@@ -314,7 +316,8 @@ namespace TalvoNix.JobServices
 		/// <summary>Sets the property of all the objects to the control's value, keeping the request that undoes it.</summary>
 		private void HandleControlChanged(PropertyBinding binding)
 		{
-			if (mIsUpdatingControls || mBusinessObjects == null || mBusinessObjects.Count == 0)
+			// A closed dialog's controller is disposed: the focused control's change that Mono validates as the window goes is not applied.
+			if (IsHDDisposed || mIsUpdatingControls || mBusinessObjects == null || mBusinessObjects.Count == 0)
 			{
 				return;
 			}
@@ -442,6 +445,28 @@ namespace TalvoNix.JobServices
 				{
 					args.ControlToFocus.Focus();
 				}
+			}
+		}
+
+		/// <summary>OK closes the dialog, keeping its changes (a changed record once it validates).</summary>
+		private void HandleOk(object sender, EventArgs e)
+		{
+			CloseWith(DialogResult.OK);
+		}
+
+		/// <summary>Cancel (and Escape, the form's cancel button) closes the dialog, undoing its changes.</summary>
+		private void HandleCancel(object sender, EventArgs e)
+		{
+			CloseWith(DialogResult.Cancel);
+		}
+
+		/// <summary>A modal dialog closes with its result; a window of its own (an MDI child) is closed too.</summary>
+		private void CloseWith(DialogResult result)
+		{
+			mForm.DialogResult = result;
+			if (!mForm.Modal)
+			{
+				mForm.Close();
 			}
 		}
 

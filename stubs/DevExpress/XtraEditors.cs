@@ -477,6 +477,13 @@ namespace DevExpress.XtraEditors
 			if (index >= 0 && index < Properties.Items.Count) EditValue = Properties.Items[index];
 		}
 
+		/// <summary>A list the user cannot type in shows only its items: they are filled before the value's text is shown.</summary>
+		protected override void UpdateInnerCore()
+		{
+			if (Box.DropDownStyle == ComboBoxStyle.DropDownList) FillItems();
+			base.UpdateInnerCore();
+		}
+
 		protected override void OnEditValueChanged()
 		{
 			base.OnEditValueChanged();
