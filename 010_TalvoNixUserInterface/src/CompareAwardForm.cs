@@ -30,6 +30,7 @@ namespace TalvoNix.UserInterface
 			Controls.Add(pnlWorkspace);
 			Controls.SetChildIndex(pnlWorkspace, 0);
 			Utility.AddGridControl("CompareAwardQuoteGroups", pnlQuoteGroups, ref gridQuoteGroups);
+			ClientSize = new System.Drawing.Size(1000, 600);
 			Name = "CompareAwardForm";
 			ResumeLayout(false);
 		}

@@ -3,9 +3,11 @@
 // (DevExpress WinForms). The ribbon shows its pages as tabs, each page's groups as a tool strip with
 // separators and each item as a button; clicking an item raises its ItemClick. The application button
 // (left of the pages) drops its control down, the backstage view with its commands as a column of
-// buttons. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
-// there until unmerged). The dock manager adds panels to its form's edges (or floating forms) that host
-// controls, and saves and restores which panels are shown where as XML. The customization model is
+// buttons. A minimized ribbon shows its page headers; a click on one opens the pages until an item or
+// another control is clicked. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
+// there until unmerged). The dock manager adds panels to the edges of its form or container control
+// (or floating forms) that host controls, a panel docked as a tab of another shows in their tab
+// container, and saves and restores which panels are shown where (and in which tab container) as XML. The customization model is
 // saved and read with the XML serializer. A ribbon that allows customization offers "Customize the Ribbon..." on a
 // right click; its form lists the pages, groups and items with a check box each, and the unchecked ones are hidden.
 // View infos and painters exist for the program's overrides and draw nothing.

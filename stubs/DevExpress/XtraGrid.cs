@@ -3,7 +3,8 @@
 // main view in a DataGridView (virtual mode): the view's visible columns, each cell's display text
 // (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
 // selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
-// a right click raises PopupMenuShowing. The view reads its rows through its data controller, filters
+// a click turns a check box cell, a right click raises PopupMenuShowing. Under the rows, the new item
+// row that the view asks for starts a new row (AddNewRow) when it is entered. The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
 // focused row and the selection, calculates the footer summaries and saves and restores its layout
 // (column order, widths, sorting, filter) as XML.
@@ -191,6 +192,7 @@ namespace DevExpress.XtraGrid
 			mGrid.CurrentCellChanged += HandleCurrentCellChanged;
 			mGrid.SelectionChanged += HandleSelectionChanged;
 			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
+			mGrid.CellClick += HandleCellClick;
 			mGrid.MouseUp += HandleMouseUp;
 			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(e);
 			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(e);
@@ -517,6 +519,16 @@ namespace DevExpress.XtraGrid
 			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect) return;
 			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < view.RowCount).Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
 			view.SetSelection(rows);
+		}
+
+		/// <summary>A click on a cell of a check box column (its editor a check edit) turns the box, as DevExpress's check edit does.</summary>
+		private void HandleCellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(e.ColumnIndex);
+			if (view == null || column == null || e.RowIndex < 0 || e.RowIndex >= view.RowCount || !(column.RealColumnEdit is RepositoryItemCheckEdit) || mGrid.Columns[e.ColumnIndex].ReadOnly) return;
+			int handle = view.GetVisibleRowHandle(e.RowIndex);
+			view.SetRowCellValue(handle, column, !(view.GetRowCellValue(handle, column) is bool && (bool)view.GetRowCellValue(handle, column)));
 		}
 
 		private void HandleColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

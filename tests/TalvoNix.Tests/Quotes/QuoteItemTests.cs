@@ -1,14 +1,26 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
+using TalvoNix.QuoteServices.GUI;
 using TalvoNix.Tests.Business;
+using TalvoNix.Tests.Shell;
+using TalvoNix.UserInterface;
 using Xunit;
 
 namespace TalvoNix.Tests.Quotes
 {
-    /// <summary>Entering a quote's unit prices as the quote record's grid does.</summary>
-    [Collection(BusinessLayer.Collection)]
+    /// <summary>Entering a quote's unit prices, in the quote record's grid (its window is shown: the class runs alone).</summary>
+    [Collection("MainWindow")]
     public class QuoteItemTests
     {
+        static IActionManager CreateActionManager(HDBaseForm form)
+        {
+            return new ActionManager(form);
+        }
+
         static void Enter(QuoteItem item, string columnName, object value)
         {
             bool processed;
@@ -27,6 +39,35 @@ namespace TalvoNix.Tests.Quotes
             Enter(footings, "Free", true);
             Enter(footings, "UnitPrice", 7.0);
             Assert.NotEqual(7, footings.UnitPrice.StoredValue);
+        }
+
+        [Fact]
+        public void UnitPriceTypedIntoTheQuoteRecordsItemCellReachesTheItem()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote quote = scene.QuoteFrom("Acme Concrete");
+            QuoteItem footings = scene.Item(quote, scene.Footings);
+            // As the program's start makes them, the windows have their action managers; the record opens in a
+            // window of its own (no main window is open).
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            DialogManager.Instance.ActiveMdiParent = null;
+            DialogManager.Instance.ShowRecordDialog(scene.Job, new ArrayList { quote }, false);
+            QuoteRecordDialog record = Application.OpenForms.OfType<QuoteRecordDialog>().Single();
+            GridControlEx grid = ShellWindow.Find<GridControlEx>(record, "gridCostItems");
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+
+            int row = grid.PrimaryView.GetVisibleIndex(grid.GetRowHandleByKey(grid.PrimaryView, footings));
+            int column = cells.Columns.Cast<DataGridViewColumn>().Single(c => ((GridColumn)c.Tag).FieldName == "UnitPrice").Index;
+            cells.CurrentCell = cells.Rows[row].Cells[column];
+            cells.BeginEdit(true);
+            cells.EditingControl.Text = "9";
+            cells.EndEdit();
+            Assert.Equal(9, footings.UnitPrice.StoredValue);
+
+            ShellWindow.Find<Button>(record, "btnOk").PerformClick();
+            Assert.True(record.IsDisposed);
+            Assert.Equal(9, footings.UnitPrice.StoredValue);
         }
     }
 }
