@@ -3,9 +3,11 @@
 // (DevExpress WinForms). The ribbon shows its pages as tabs, each page's groups as a tool strip with
 // separators and each item as a button; clicking an item raises its ItemClick. The application button
 // (left of the pages) drops its control down, the backstage view with its commands as a column of
-// buttons. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
-// there until unmerged). The dock manager adds panels to its form's edges (or floating forms) that host
-// controls, and saves and restores which panels are shown where as XML. The customization model is
+// buttons. A minimized ribbon shows its page headers; a click on one opens the pages until an item or
+// another control is clicked. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
+// there until unmerged). The dock manager adds panels to the edges of its form or container control
+// (or floating forms) that host controls, a panel docked as a tab of another shows in their tab
+// container, and saves and restores which panels are shown where (and in which tab container) as XML. The customization model is
 // saved and read with the XML serializer. A ribbon that allows customization offers "Customize the Ribbon..." on a
 // right click; its form lists the pages, groups and items with a check box each, and the unchecked ones are hidden.
 // View infos and painters exist for the program's overrides and draw nothing.
@@ -485,6 +487,9 @@ namespace DevExpress.XtraBars.Ribbon
 			mCustomizationMenu.Items.Add("Customize the Ribbon...", null, (s, e) => ShowCustomizationForm());
 			mCustomizationMenu.Opening += (s, e) => e.Cancel = !ShowCustomizationOption;
 			mTabs.ContextMenuStrip = mCustomizationMenu;
+			// A minimized ribbon shows its page headers: a click on one opens the pages until an item or another control is clicked.
+			mTabs.MouseClick += (s, e) => { if (mMinimized && e.Button == MouseButtons.Left) Height = Height > 26 ? 26 : 116; };
+			mTabs.Leave += (s, e) => UpdateHeight();
 			Controls.Add(mTabs);
 			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
 			Controls.Add(mApplicationButton);
@@ -611,7 +616,7 @@ namespace DevExpress.XtraBars.Ribbon
 				foreach (var page in Pages.Concat(mMergedPages).Concat(PageCategories.SelectMany(c => c.Pages)).Where(p => p.Visible))
 				{
 					var tab = new TabPage(page.Text ?? page.Name) { Tag = page };
-					var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
+					var strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
 					foreach (var group in page.Groups.Where(g => g.Visible))
 					{
 						if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -621,7 +626,7 @@ namespace DevExpress.XtraBars.Ribbon
 							var item = link.Item.CreateToolStripItem();
 							item.TextImageRelation = TextImageRelation.ImageAboveText;
 							var current = link;
-							item.Click += (s, e) => current.Item.OnClick(current);
+							item.Click += (s, e) => { UpdateHeight(); current.Item.OnClick(current); };
 							link.ToolStripItem = item;
 							link.Update();
 							strip.Items.Add(item);
@@ -1235,6 +1240,7 @@ namespace DevExpress.XtraBars.Docking
 		private DockingStyle mDock;
 		private DockVisibility mVisibility;
 		private Form mFloatForm;
+		private TabControl mTabs;
 
 		public DockPanel()
 		{
@@ -1246,6 +1252,45 @@ namespace DevExpress.XtraBars.Docking
 
 		public DockManager DockManager { get; internal set; }
 		public ControlContainer ControlContainer { get; }
+
+		/// <summary>The tab container this panel is a tab of; null for a panel docked on its own.</summary>
+		public DockPanel ParentPanel { get; private set; }
+
+		/// <summary>Whether the panel is a tab container, which shows its child panels as tabs.</summary>
+		public bool Tabbed => mTabs != null;
+
+		/// <summary>The index of a tab container's tab in front.</summary>
+		public int ActiveChildIndex
+		{
+			get => mTabs?.SelectedIndex ?? -1;
+			set { if (mTabs != null) mTabs.SelectedIndex = value; }
+		}
+
+		/// <summary>
+		/// Docks this panel as a tab of the panel's tab container; a panel that is in none first gets one
+		/// in its place, with itself as the first tab. Gives the container.
+		/// </summary>
+		public DockPanel DockAsTab(DockPanel panel)
+		{
+			var container = panel.Tabbed ? panel : panel.ParentPanel;
+			if (container == null)
+			{
+				container = DockManager.AddPanel(panel.Dock);
+				container.Size = panel.Size;
+				container.MakeTabbed();
+				panel.ParentPanel = container;
+				panel.ApplyDock();
+			}
+			ParentPanel = container;
+			ApplyDock();
+			return container;
+		}
+
+		internal void MakeTabbed()
+		{
+			mTabs = new TabControl { Dock = System.Windows.Forms.DockStyle.Fill };
+			ControlContainer.Controls.Add(mTabs);
+		}
 		public string TabText { get; set; }
 		public string Hint { get; set; }
 		public Guid ID { get; set; } = Guid.NewGuid();
@@ -1279,6 +1324,15 @@ namespace DevExpress.XtraBars.Docking
 		internal void ApplyDock()
 		{
 			var form = DockManager?.Form;
+			if (ParentPanel != null)
+			{
+				var page = Parent as TabPage ?? new TabPage();
+				page.Text = Text;
+				if (page.Parent == null) ParentPanel.mTabs.TabPages.Add(page);
+				Parent = page;
+				base.Dock = System.Windows.Forms.DockStyle.Fill;
+				return;
+			}
 			if (mDock == DockingStyle.Float)
 			{
 				if (mFloatForm == null)
@@ -1317,6 +1371,7 @@ namespace DevExpress.XtraBars.Docking
 		{
 			mVisibility = DockVisibility.Visible;
 			Visible = true;
+			if (ParentPanel != null) ParentPanel.mTabs.SelectedTab = (TabPage)Parent;
 			if (mDock == DockingStyle.Float && mFloatForm != null && DockManager?.Form != null) mFloatForm.Show(DockManager.Form.FindForm());
 			DockManager?.RaiseVisibilityChanged(this);
 		}
@@ -1435,9 +1490,11 @@ namespace DevExpress.XtraBars.Docking
 			var document = new XmlDocument();
 			var root = document.CreateElement("DockManager");
 			document.AppendChild(root);
-			foreach (var panel in Panels)
+			foreach (var panel in Panels.OrderBy(p => p.Tabbed ? 0 : 1))
 			{
 				var element = document.CreateElement("Panel");
+				if (panel.Tabbed) element.SetAttribute("Tabbed", "true");
+				if (panel.ParentPanel != null) element.SetAttribute("ParentID", panel.ParentPanel.ID.ToString());
 				element.SetAttribute("ID", panel.ID.ToString());
 				element.SetAttribute("Name", panel.Name ?? string.Empty);
 				element.SetAttribute("Dock", panel.Dock.ToString());
@@ -1455,7 +1512,7 @@ namespace DevExpress.XtraBars.Docking
 			using (var stream = File.OpenRead(xmlFile)) RestoreLayoutFromStream(stream);
 		}
 
-		/// <summary>Puts the panels (matched by ID, else by name) where the layout says.</summary>
+		/// <summary>Puts the panels (matched by ID, else by name) where the layout says; a tab container it names is made, a panel it names a container of is docked as its tab.</summary>
 		public void RestoreLayoutFromStream(Stream stream)
 		{
 			var document = new XmlDocument();
@@ -1465,13 +1522,22 @@ namespace DevExpress.XtraBars.Docking
 				Guid id;
 				var panel = Guid.TryParse(element.GetAttribute("ID"), out id) ? Panels.FirstOrDefault(p => p.ID == id) : null;
 				panel = panel ?? Panels.FirstOrDefault(p => !string.IsNullOrEmpty(p.Name) && p.Name == element.GetAttribute("Name"));
+				if (panel == null && element.GetAttribute("Tabbed") == "true")
+				{
+					panel = AddPanel(DockingStyle.Right);
+					panel.ID = id;
+					panel.MakeTabbed();
+				}
 				if (panel == null) continue;
+				var container = Guid.TryParse(element.GetAttribute("ParentID"), out id) ? Panels.FirstOrDefault(p => p.ID == id && p.Tabbed) : null;
+				if (container != null) panel.DockAsTab(container);
 				panel.Width = XmlConvert.ToInt32(element.GetAttribute("Width"));
 				panel.Height = XmlConvert.ToInt32(element.GetAttribute("Height"));
 				if (SerializationOptions.RestoreDockPanelsText) panel.Text = element.GetAttribute("Text");
 				panel.Dock = (DockingStyle)Enum.Parse(typeof(DockingStyle), element.GetAttribute("Dock"));
 				panel.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), element.GetAttribute("Visibility"));
 			}
+			foreach (var container in Panels.Where(p => p.Tabbed)) container.ActiveChildIndex = 0;
 		}
 	}
 }
