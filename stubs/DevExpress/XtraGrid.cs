@@ -162,7 +162,7 @@ namespace DevExpress.XtraGrid
 		public const int NewItemRowHandle = DataControllerBase.NewItemRow;
 		public const int AutoFilterRowHandle = int.MinValue + 2;
 
-		private readonly DataGridView mGrid;
+		private readonly RowDisplay mGrid;
 		private BaseView mMainView;
 		private object mDataSource;
 		private string mDataMember = string.Empty;
@@ -216,8 +216,24 @@ namespace DevExpress.XtraGrid
 		/// </summary>
 		private sealed class RowDisplay : DataGridView
 		{
+			/// <summary>Whether the display is placing its current cell itself, as it does when its window is made.</summary>
+			public bool IsPlacingCurrentCell { get; private set; }
+
 			public new void SelectAll()
 			{
+			}
+
+			protected override void OnHandleCreated(EventArgs e)
+			{
+				IsPlacingCurrentCell = true;
+				try
+				{
+					base.OnHandleCreated(e);
+				}
+				finally
+				{
+					IsPlacingCurrentCell = false;
+				}
 			}
 		}
 
@@ -496,8 +512,10 @@ namespace DevExpress.XtraGrid
 			if (view == null || mSyncing || mGrid.CurrentCell == null) return;
 			if (mGrid.CurrentCell.RowIndex >= view.RowCount)
 			{
-				// Entering the new item row starts a new row (after the click), then the focus goes to it.
-				BeginInvoke(new MethodInvoker(() => { view.AddNewRow(); RefreshDisplay(); }));
+				// Entering the new item row starts a new row (after the click), then the focus goes to it. The display's own
+				// placing of its current cell there, when the window of an empty grid is made, enters nothing: the cell is let go.
+				if (mGrid.IsPlacingCurrentCell) BeginInvoke(new MethodInvoker(() => mGrid.CurrentCell = null));
+				else BeginInvoke(new MethodInvoker(() => { view.AddNewRow(); RefreshDisplay(); }));
 				return;
 			}
 			mSyncing = true;

@@ -37,6 +37,7 @@ namespace TalvoNix.Tests.Quotes
             using (Form register = DialogManager.Instance.GetRegisterDialog(scene.Job, QuoteFactory.GetFactory()))
             {
                 register.Show();
+                Application.DoEvents();
                 GridControlEx grid = ShellWindow.Find<GridControlEx>(register, "gridQuotes");
                 DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
 
