@@ -45,6 +45,8 @@ namespace TalvoNix.CostItemServices
 			{
 				root = (CostItem)CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
 				root.Description = job.Code;
+				// The job item's quantity is never zero (the API refuses it): it totals the job's items once.
+				root.Quantity = new Quantity(root, 1);
 			}
 			return root;
 		}

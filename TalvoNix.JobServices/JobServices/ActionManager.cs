@@ -374,6 +374,12 @@ namespace TalvoNix.JobServices
 				mItems[chosenInterface][action.Identifier] = item;
 				mActions.Add(action);
 				AddMenuCommands(item.DropDownItems, action.Actions, chosenInterface);
+				if (action.Actions.Count > 0 && item.DropDownItems.Count == 0)
+				{
+					// None of its sub-actions is offered on the interface (DataSource's providers are on the ribbon): nothing to choose.
+					items.Remove(item);
+					mItems[chosenInterface].Remove(action.Identifier);
+				}
 			}
 		}
 

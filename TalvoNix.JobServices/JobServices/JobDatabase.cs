@@ -117,7 +117,8 @@ namespace TalvoNix.JobServices
 			}
 		}
 
-		private static void EnsureDatabase(string code)
+		/// <summary>Makes the job's database on the server, if it has none (a new job has one before it is saved, as the API attaches it).</summary>
+		internal static void EnsureDatabase(string code)
 		{
 			using (SqlConnection connection = DataAccessManager.GetBidMasterConnection())
 			using (SqlCommand command = DataAccessManager.CreateSqlCommand("CREATE DATABASE " + Quote(code), connection))

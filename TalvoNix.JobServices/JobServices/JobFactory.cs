@@ -97,6 +97,7 @@ namespace TalvoNix.JobServices
 					return null;
 				}
 				Job job = new Job(this, code);
+				JobDatabase.EnsureDatabase(code);
 				mJobs[code] = job;
 				if (load)
 				{

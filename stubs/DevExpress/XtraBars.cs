@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars, DevExpress.XtraBars.Ribbon (with its ViewInfo, Customization,
 // Internal and Drawing namespaces), DevExpress.XtraBars.Docking and DevExpress.XtraBars.Customization
 // (DevExpress WinForms). The ribbon shows its pages as tabs, each page's groups as a tool strip with
-// separators and each item as a button; clicking an item raises its ItemClick. The application button
+// separators (each group's caption under it) and each item as a button; clicking an item raises its ItemClick. The application button
 // (left of the pages) drops its control down, the backstage view with its commands as a column of
 // buttons. A minimized ribbon shows its page headers; a click on one opens the pages until an item or
 // another control is clicked. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
@@ -617,9 +617,11 @@ namespace DevExpress.XtraBars.Ribbon
 				{
 					var tab = new TabPage(page.Text ?? page.Name) { Tag = page };
 					var strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), ContextMenuStrip = mCustomizationMenu };
+					var groupItems = new List<KeyValuePair<RibbonPageGroup, ToolStripItem[]>>();
 					foreach (var group in page.Groups.Where(g => g.Visible))
 					{
 						if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+						int first = strip.Items.Count;
 						foreach (var link in group.ItemLinks)
 						{
 							if (link.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -631,7 +633,23 @@ namespace DevExpress.XtraBars.Ribbon
 							link.Update();
 							strip.Items.Add(item);
 						}
+						// A group is as wide as its caption, which shows under its items.
+						var items = strip.Items.Cast<ToolStripItem>().Skip(first).ToArray();
+						int room = TextRenderer.MeasureText(group.Text ?? string.Empty, strip.Font).Width - items.Sum(i => i.GetPreferredSize(Size.Empty).Width + i.Margin.Horizontal);
+						if (items.Length > 0 && room > 0) items[items.Length - 1].Margin += new Padding(0, 0, room, 0);
+						groupItems.Add(new KeyValuePair<RibbonPageGroup, ToolStripItem[]>(group, items));
 					}
+					tab.Paint += (s, e) =>
+					{
+						foreach (var pair in groupItems)
+						{
+							var shown = pair.Value.Where(i => i.Available).ToArray();
+							if (shown.Length == 0) continue;
+							var bounds = new Rectangle(strip.Left + shown[0].Bounds.Left, strip.Bottom + 2, shown[shown.Length - 1].Bounds.Right + shown[shown.Length - 1].Margin.Right - shown[0].Bounds.Left, strip.Font.Height + 2);
+							TextRenderer.DrawText(e.Graphics, pair.Key.Text, strip.Font, bounds, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+						}
+					};
+					strip.Layout += (s, e) => tab.Invalidate();
 					tab.Controls.Add(strip);
 					mTabs.TabPages.Add(tab);
 				}

@@ -77,6 +77,9 @@ namespace TalvoNix.ServiceProviders.BidBuild
 							Status operationStatus = new Status();
 							operationStatus.ReadXml(element);
 							status.StatusByOperation[operation] = operationStatus;
+							// The job's final status, which the consumers show, holds the messages of its operations and their records too.
+							status.JobStatus.Errors.AddRange(operationStatus.Errors.Concat(operationStatus.Records.Select(r => r.Error)).Where(m => !string.IsNullOrEmpty(m)));
+							status.JobStatus.Warnings.AddRange(operationStatus.Warnings.Concat(operationStatus.Records.Select(r => r.Warning)).Where(m => !string.IsNullOrEmpty(m)));
 						}
 					}
 					result.JobStatuses[(string)job.Attribute("Code") ?? string.Empty] = status;

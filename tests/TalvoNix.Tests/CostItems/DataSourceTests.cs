@@ -159,11 +159,34 @@ namespace TalvoNix.Tests.CostItems
                 // The register selects the last of the items the cost items went under.
                 Assert.Equal(new object[] { Item(job, "Footings") }, register.GridView.GetSelectedRows().Select(register.GridView.GetRow));
 
+                // A cost item refused (its record's error) is shown too.
+                messages = Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><Description>Mesh</Description><UnitOfMeasureRef UseLibrary='true'><Key Name='Name' Value='NOSUCHUNIT'/></UnitOfMeasureRef></CostItem></Insert></HD>");
+                Assert.Contains("message=The operation completed with errors." + Environment.NewLine + "details=The reference UnitOfMeasureRef 'Name: NOSUCHUNIT' could not be resolved.", messages);
+
                 messages = Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><TOQuantity>ten</TOQuantity></CostItem></Insert></HD>");
                 Assert.Contains("message=Price Book returned an invalid XML response.", messages);
                 Assert.Contains("details=Errors occurred while consuming the Service Framework web services\n\n", messages);
                 Assert.Contains("<TOQuantity>ten", messages);
                 Assert.Equal(4, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().Count(c => !string.IsNullOrEmpty(c.DataSource)));
+            }
+            finally
+            {
+                register.Close();
+                job.Close();
+            }
+        }
+
+        /// <summary>A job just made (File > New Job), not saved yet, takes them too, and its job item totals them.</summary>
+        [Fact]
+        public void ANewJobTakesTheProvidersCostItemsAndItsJobItemTotalsThem()
+        {
+            Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("DN"), true);
+            CostItemRegisterDialog register = ShowRegister(job);
+            try
+            {
+                Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><Description>Site work</Description><TOQuantity>2</TOQuantity><CostSource>Plug</CostSource><Costs><Value>50</Value></Costs></CostItem></Insert></HD>");
+                Assert.Equal(100, Item(job, "Site work").TotalCost);
+                Assert.Equal(100, CostItemFactory.GetFactory().GetRootCostItem(job).TotalCost);
             }
             finally
             {
