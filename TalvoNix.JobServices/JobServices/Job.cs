@@ -378,7 +378,7 @@ namespace TalvoNix.JobServices
 			}
 		}
 
-		/// <summary>Tells every factory the job is closing, then lets go of its objects (and of the job, if it was never saved).</summary>
+		/// <summary>Tells every factory the job is closing, then lets go of its objects.</summary>
 		public void Close()
 		{
 			lock (mLoadLock)
@@ -398,11 +398,6 @@ namespace TalvoNix.JobServices
 				}
 				mIsLoaded = false;
 				mIsJobDirty = false;
-				// A job closed before it was ever saved is gone: its code is free again.
-				if (!JobDatabase.Exists(Code))
-				{
-					JobFactory.GetFactory().Forget(this);
-				}
 			}
 		}
 
