@@ -29,7 +29,7 @@ namespace TalvoNix.UserInterface
 			btnUp = new Button { Location = new Point(8, 8), Size = new Size(75, 23), Text = "Up", Name = "btnUp" };
 			btnDown = new Button { Location = new Point(8, 37), Size = new Size(75, 23), Text = "Down", Name = "btnDown" };
 			rbTop = new RadioButton { Location = new Point(12, 10), AutoSize = true, Text = "Top", Name = "rbTop" };
-			rbBottom = new RadioButton { Location = new Point(90, 10), AutoSize = true, Text = "Bottom", Name = "rbBottom" };
+			rbBottom = new RadioButton { Location = new Point(120, 10), AutoSize = true, Text = "Bottom", Name = "rbBottom" };
 			btnOk = new Button { Anchor = AnchorStyles.Top | AnchorStyles.Right, Size = new Size(75, 23), Text = DefaultActionCaptions.HDYesNoForm_Ok, Name = "btnOk" };
 
 			pnlMove.Controls.AddRange(new Control[] { btnUp, btnDown });
@@ -40,6 +40,8 @@ namespace TalvoNix.UserInterface
 			Utility.AddGridControl("CompareAwardConfigureTotals", pnlGrid, ref mGrid);
 
 			ClientSize = new Size(420, 360);
+			// OK keeps its place at the right of the bottom panel, which is as wide as the window.
+			pnlBottom.Width = ClientSize.Width;
 			btnOk.Location = new Point(ClientSize.Width - btnOk.Width - 8, 8);
 			AcceptButton = btnOk;
 			ShowInTaskbar = false;

@@ -212,6 +212,9 @@ namespace TalvoNix.UserInterface
 			{
 				mWriteWhenInsertColumns = value ?? new string[0];
 				UpdateReadOnlyColumns();
+				// They are writable as the new-item row takes the focus, and read-only again as another row does.
+				PrimaryView.FocusedRowChanged -= HandleFocusedRowChangedForInsert;
+				PrimaryView.FocusedRowChanged += HandleFocusedRowChangedForInsert;
 			}
 		}
 
@@ -225,6 +228,8 @@ namespace TalvoNix.UserInterface
 				UpdateReadOnlyColumns();
 			}
 		}
+
+		private void HandleFocusedRowChangedForInsert(object sender, FocusedRowChangedEventArgs e) => UpdateReadOnlyColumns();
 
 		/// <summary>
 		/// Makes the columns read-only or writable for the focused row: in the new-item row the

@@ -34,6 +34,7 @@ namespace TalvoNix.UserInterface
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
 			Name = "SubstituteRankingForm";
+			Text = "Substitute Ranking";
 		}
 
 		/// <summary>Each item's text, after a square of its colour when it has one.</summary>

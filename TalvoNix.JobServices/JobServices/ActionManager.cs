@@ -104,6 +104,8 @@ namespace TalvoNix.JobServices
 				// The actions follow the view's selection; a right click on its grid offers the context menu commands.
 				view.SelectionChanged += (sender, e) => UpdateActionAvailability();
 				view.FocusedRowChanged += (sender, e) => UpdateActionAvailability();
+				// Some act on the focused cell's column (compare and award: the quote of the column).
+				view.FocusedColumnChanged += (sender, e) => UpdateActionAvailability();
 				view.GridControl.ContextMenuStrip = mContextMenu;
 			}
 			if (mIsInterfaceCreated)
@@ -177,6 +179,11 @@ namespace TalvoNix.JobServices
 				throw new MissingMethodException(consumer.Consumer.GetType().FullName, action.HandlerName);
 			}
 			handler.Invoke(consumer.Consumer, new object[] { action, CreateEventArgs(action, consumer, source, chosenInterface) });
+			// What the action changed (an award) may enable others (lock it).
+			if (!mForm.IsDisposed)
+			{
+				UpdateActionAvailability();
+			}
 		}
 
 		/// <summary>

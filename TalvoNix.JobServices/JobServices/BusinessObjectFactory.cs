@@ -955,10 +955,34 @@ namespace TalvoNix.JobServices
 						}
 						created.Add(businessObject);
 					}
+					else if (columnName != null)
+					{
+						created = InsertReferencedObject(job, defaultParents, columnName, proposedValue);
+					}
 				}
 			}
 			PostCreateBusinessObjects(created);
 			return created;
+		}
+
+		/// <summary>
+		/// The objects made under the parents from the object a column's value names, as dropping that object on them makes
+		/// them: for objects made only from it (a quote item from its cost item, a seller from its contact in the library).
+		/// </summary>
+		private List<BusinessObject> InsertReferencedObject(Job job, ArrayList defaultParents, string columnName, object proposedValue)
+		{
+			ColumnInfo info = GetColumnInfo(columnName);
+			BusinessObjectFactory referenced = info == null ? null : info.ReferencedFactory;
+			BusinessObject picked = referenced == null || !(proposedValue is Guid) || defaultParents == null || defaultParents.Count == 0 ? null
+				: referenced.GetBusinessObject(info.Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : job, (Guid)proposedValue);
+			ArrayList objects = new ArrayList { picked };
+			Hashtable userResponses = new Hashtable();
+			InsertActionFlags action = picked == null ? InsertActionFlags.None : GetAllowedInsertAction(job, UseArrayListInGetAllowedInsertAction ? objects : (object)picked, defaultParents[0]);
+			if (action == InsertActionFlags.None || !PreInsertBusinessObjects(job, defaultParents, objects, action, userResponses))
+			{
+				return new List<BusinessObject>();
+			}
+			return (InsertBusinessObjects(job, defaultParents, objects, action, userResponses) ?? new ArrayList()).OfType<BusinessObject>().ToList();
 		}
 
 		#endregion

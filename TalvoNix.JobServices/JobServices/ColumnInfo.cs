@@ -166,7 +166,8 @@ namespace TalvoNix.JobServices
 				double stored = value == null || value is DBNull ? 0 : Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
 				return type == typeof(UnitQuantity) ? new UnitQuantity(parentObject, stored) : new Quantity(parentObject, stored);
 			}
-			if (value == null || value is DBNull)
+			// An empty text (a cleared time) is no value.
+			if (value == null || value is DBNull || (value as string) == string.Empty && type != typeof(string))
 			{
 				return type.IsValueType ? Activator.CreateInstance(type) : null;
 			}

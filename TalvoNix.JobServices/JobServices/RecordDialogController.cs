@@ -138,7 +138,9 @@ namespace TalvoNix.JobServices
 			}
 			if (control is LookUpEdit && info != null && info.ReferencedFactory != null)
 			{
-				binding.LookUpController = new BusinessObjectLookUpController(Job, info.ReferencedFactory, ((LookUpEdit)control).Properties, isNullAllowed);
+				// A column that picks from the library (a seller from the address book) offers the library's objects.
+				Job lookUpJob = info.Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : Job;
+				binding.LookUpController = new BusinessObjectLookUpController(lookUpJob, info.ReferencedFactory, ((LookUpEdit)control).Properties, isNullAllowed);
 			}
 			mBindings.Add(binding);
 			UpdateControl(binding);

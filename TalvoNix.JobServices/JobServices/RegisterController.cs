@@ -87,6 +87,7 @@ namespace TalvoNix.JobServices
 			view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
 			view.ShowingEditor += HandleShowingEditor;
 			view.InitNewRow += HandleInitNewRow;
+			view.CellValueChanged += HandleCellValueChanged;
 
 			SelectionRegister register = form as SelectionRegister;
 			if (register != null)
@@ -297,6 +298,20 @@ namespace TalvoNix.JobServices
 			CreateNewBusinessObject();
 		}
 
+		/// <summary>A value given in the new item row, where no object was made without it, makes the object from it.</summary>
+		private void HandleCellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+		{
+			if (e.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+			{
+				return;
+			}
+			List<BusinessObject> created = mFactory.InsertNewObjects(mJob, mRecordBusinessObjects, e.Column.FieldName, e.Value, false);
+			if (created != null && created.Count > 0)
+			{
+				HandleUndoRequest(BusinessObjectFactory.GetWorkRequest(new Job[] { mJob }, mFactory, "DeleteBusinessObjects", false, true, false, false, "Undo new", null, mJob, new ArrayList(created), false, true));
+			}
+		}
+
 		private void HandleShowingEditor(object sender, CancelEventArgs e)
 		{
 			GridViewEx view = (GridViewEx)sender;
@@ -322,6 +337,7 @@ namespace TalvoNix.JobServices
 			{
 				view.ShowingEditor -= HandleShowingEditor;
 				view.InitNewRow -= HandleInitNewRow;
+				view.CellValueChanged -= HandleCellValueChanged;
 			}
 			for (int level = 0; level < mGridControl.DetailViewCount; level++)
 			{

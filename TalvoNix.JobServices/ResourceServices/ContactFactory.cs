@@ -34,6 +34,12 @@ namespace TalvoNix.ResourceServices
 			return typeof(StandardRegisterDialog);
 		}
 
+		/// <summary>A contact stands in lists (a seller's look-up) for its company.</summary>
+		public override string ColumnNameToDisplay
+		{
+			get { return "CompanyName"; }
+		}
+
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
 			return new Contact(job, columnValues, this);

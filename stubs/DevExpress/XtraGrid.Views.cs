@@ -866,7 +866,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			{
 				var before = new HashSet<object>(bindingList.Cast<object>());
 				bindingList.AddNew();
-				FocusedRowHandle = GetRowHandle(bindingList.Count - 1);
+				// The row the list added, else the new item row, whose values make the row (InitNewRow made none).
+				FocusedRowHandle = bindingList.Count > before.Count ? GetRowHandle(bindingList.Count - 1) : GridControl.NewItemRowHandle;
 				InitNewRow?.Invoke(this, new InitNewRowEventArgs(FocusedRowHandle));
 				// The new row takes the focus, also when the list made it elsewhere (in the InitNewRow handlers).
 				object added = bindingList.Cast<object>().LastOrDefault(row => !before.Contains(row));

@@ -4,7 +4,7 @@
 // (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
 // selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
 // a click turns a check box cell, a right click raises PopupMenuShowing. Under the rows, the new item
-// row that the view asks for starts a new row (AddNewRow) when it is entered. The view reads its rows through its data controller, filters
+// row that the view asks for starts a new row (AddNewRow) when it is clicked or typed in. The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
 // focused row and the selection, calculates the footer summaries and saves and restores its layout
 // (column order, widths, sorting, filter) as XML.
@@ -190,6 +190,7 @@ namespace DevExpress.XtraGrid
 			mGrid.CellValuePushed += HandleCellValuePushed;
 			mGrid.CellFormatting += HandleCellFormatting;
 			mGrid.CurrentCellChanged += HandleCurrentCellChanged;
+			mGrid.CellBeginEdit += HandleCellBeginEdit;
 			mGrid.SelectionChanged += HandleSelectionChanged;
 			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
 			mGrid.CellClick += HandleCellClick;
@@ -219,8 +220,37 @@ namespace DevExpress.XtraGrid
 			/// <summary>Whether the display is placing its current cell itself, as it does when its window is made.</summary>
 			public bool IsPlacingCurrentCell { get; private set; }
 
+			/// <summary>Whether a key is moving the current cell (onto the new item row, it starts no row there).</summary>
+			public bool IsMovingByKey { get; private set; }
+
 			public new void SelectAll()
 			{
+			}
+
+			protected override bool ProcessDialogKey(Keys keyData)
+			{
+				IsMovingByKey = true;
+				try
+				{
+					return base.ProcessDialogKey(keyData);
+				}
+				finally
+				{
+					IsMovingByKey = false;
+				}
+			}
+
+			protected override void OnKeyDown(KeyEventArgs e)
+			{
+				IsMovingByKey = true;
+				try
+				{
+					base.OnKeyDown(e);
+				}
+				finally
+				{
+					IsMovingByKey = false;
+				}
 			}
 
 			protected override void OnHandleCreated(EventArgs e)
@@ -407,7 +437,7 @@ namespace DevExpress.XtraGrid
 					var gridColumn = mGrid.Columns[i];
 					gridColumn.HeaderText = column.GetCaption();
 					gridColumn.Width = Math.Max(gridColumn.MinimumWidth, column.Width);
-					gridColumn.ReadOnly = !view.OptionsBehavior.Editable || column.ReadOnly || !column.OptionsColumn.AllowEdit;
+					gridColumn.ReadOnly = IsReadOnly(view, column);
 					gridColumn.Frozen = column.Fixed == FixedStyle.Left;
 					gridColumn.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending
 						: column.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
@@ -464,14 +494,17 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
-			if (view == null || column == null || e.RowIndex >= view.RowCount) return;
-			int handle = view.GetVisibleRowHandle(e.RowIndex);
+			if (view == null || column == null) return;
+			// A value typed in the new item row, where the list made no row, is the new item row's: its owner makes the row from it.
+			int handle = e.RowIndex >= view.RowCount ? NewItemRowHandle : view.GetVisibleRowHandle(e.RowIndex);
 			object value = e.Value;
 			if (value is string && column.ColumnType != typeof(string) && column.ColumnType != typeof(object))
 			{
 				value = ParseCellText((string)value, column);
 			}
-			view.SetRowCellValue(handle, column, value);
+			// The row its owner makes is shown once the display has ended its edit.
+			if (handle == NewItemRowHandle) BeginInvoke(new MethodInvoker(() => view.SetRowCellValue(handle, column, value)));
+			else view.SetRowCellValue(handle, column, value);
 		}
 
 		private static object ParseCellText(string text, GridColumn column)
@@ -480,11 +513,17 @@ namespace DevExpress.XtraGrid
 			Type type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
 			try
 			{
+				// A look-up's cell takes the display text of one of its rows, as its auto-complete picks it.
+				var lookUp = column.RealColumnEdit as RepositoryItemLookUpEditBase;
+				object row = lookUp?.GetRows().Cast<object>().FirstOrDefault(r => string.Equals(lookUp.GetDisplayTextByRow(r), text.Trim(), StringComparison.CurrentCultureIgnoreCase));
+				if (row != null) return lookUp.GetValueByRow(row);
 				if (type == typeof(Guid)) return new Guid(text);
 				if (type.IsEnum) return Enum.Parse(type, text, true);
 				// A type that is no plain value (a quantity) takes the number typed through its conversion from double.
 				var fromNumber = type.GetMethod("op_Implicit", new[] { typeof(double) });
 				if (fromNumber != null && fromNumber.ReturnType == type) return fromNumber.Invoke(null, new object[] { double.Parse(text, CultureInfo.CurrentCulture) });
+				// One without it takes the number itself, which the row's column turns into its type.
+				if (!typeof(IConvertible).IsAssignableFrom(type)) return double.Parse(text, CultureInfo.CurrentCulture);
 				return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
 			}
 			catch (Exception error) when (error is FormatException || error is InvalidCastException || error is OverflowException || error is ArgumentException)
@@ -512,10 +551,12 @@ namespace DevExpress.XtraGrid
 			if (view == null || mSyncing || mGrid.CurrentCell == null) return;
 			if (mGrid.CurrentCell.RowIndex >= view.RowCount)
 			{
-				// Entering the new item row starts a new row (after the click), then the focus goes to it. The display's own
-				// placing of its current cell there, when the window of an empty grid is made, enters nothing: the cell is let go.
+				// Entering the new item row starts a new row (after the click), then the focus goes to it, in the cell entered. The
+				// display's own placing of its current cell there, when the window of an empty grid is made, enters nothing: the cell
+				// is let go. A key moving onto it starts no row: typing there does (HandleCellBeginEdit).
+				var entered = ColumnAt(mGrid.CurrentCell.ColumnIndex);
 				if (mGrid.IsPlacingCurrentCell) BeginInvoke(new MethodInvoker(() => mGrid.CurrentCell = null));
-				else BeginInvoke(new MethodInvoker(() => { view.AddNewRow(); RefreshDisplay(); }));
+				else if (!mGrid.IsMovingByKey) BeginInvoke(new MethodInvoker(() => { if (mGrid.CurrentCell?.RowIndex >= view.RowCount) StartNewRow(view, entered); }));
 				return;
 			}
 			mSyncing = true;
@@ -524,11 +565,32 @@ namespace DevExpress.XtraGrid
 				view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
 				var column = ColumnAt(mGrid.CurrentCell.ColumnIndex);
 				if (column != null) view.FocusedColumn = column;
+				// The columns a row may write can change with the focus (those only the new item row writes).
+				foreach (DataGridViewColumn gridColumn in mGrid.Columns)
+				{
+					if (gridColumn.Tag is GridColumn) gridColumn.ReadOnly = IsReadOnly(view, (GridColumn)gridColumn.Tag);
+				}
 			}
 			finally
 			{
 				mSyncing = false;
 			}
+		}
+
+		private static bool IsReadOnly(GridView view, GridColumn column) => !view.OptionsBehavior.Editable || column.ReadOnly || !column.OptionsColumn.AllowEdit;
+
+		private void StartNewRow(GridView view, GridColumn column)
+		{
+			view.AddNewRow();
+			if (column != null) view.FocusedColumn = column;
+			RefreshDisplay();
+		}
+
+		/// <summary>Typing in the new item row starts a new row, which takes what is typed.</summary>
+		private void HandleCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+		{
+			var view = MainViewGrid;
+			if (view != null && e.RowIndex >= view.RowCount) StartNewRow(view, ColumnAt(e.ColumnIndex));
 		}
 
 		private void HandleSelectionChanged(object sender, EventArgs e)

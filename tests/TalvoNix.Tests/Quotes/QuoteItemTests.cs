@@ -2,6 +2,7 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
@@ -68,6 +69,33 @@ namespace TalvoNix.Tests.Quotes
             ShellWindow.Find<Button>(record, "btnOk").PerformClick();
             Assert.True(record.IsDisposed);
             Assert.Equal(9, footings.UnitPrice.StoredValue);
+        }
+
+        [Fact]
+        public void CostItemTypedIntoTheQuoteRecordsNewItemRowBecomesAnItemOfTheQuote()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote quote = scene.QuoteFrom("Acme Concrete");
+            CostItem slab = QuoteJob.NewCostItem(scene.Job, scene.Concrete, "3", "Slab", 10);
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            DialogManager.Instance.ActiveMdiParent = null;
+            DialogManager.Instance.ShowRecordDialog(scene.Job, new ArrayList { quote }, false);
+            QuoteRecordDialog record = Application.OpenForms.OfType<QuoteRecordDialog>().Single();
+            DataGridView cells = ShellWindow.Find<GridControlEx>(record, "gridCostItems").Controls.OfType<DataGridView>().Single();
+
+            // The item column of the new item row (the last row) takes the cost item's name.
+            int column = cells.Columns.Cast<DataGridViewColumn>().Single(c => ((GridColumn)c.Tag).FieldName == "ItemUID").Index;
+            cells.CurrentCell = cells.Rows[cells.Rows.Count - 1].Cells[column];
+            Application.DoEvents();
+            cells.BeginEdit(true);
+            cells.EditingControl.Text = "Slab";
+            cells.EndEdit();
+            Application.DoEvents();
+            Assert.NotNull(scene.Item(quote, slab));
+
+            ShellWindow.Find<Button>(record, "btnOk").PerformClick();
+            Assert.NotNull(scene.Item(quote, slab));
         }
     }
 }
