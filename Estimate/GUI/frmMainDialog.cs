@@ -38,6 +38,8 @@ namespace TalvoNix.MainInterface.GUI
 		private readonly ContextMenuStrip mWindowList = new ContextMenuStrip();
 		/// <summary>The jobs open in the window, in the order they were opened (the library once its address book is shown).</summary>
 		private readonly List<Job> mJobs = new List<Job>();
+		/// <summary>The job being made or opened while the window chosen in Settings opens with it.</summary>
+		private Job mOpeningJob;
 
 		public frmMainDialog()
 		{
@@ -83,7 +85,7 @@ namespace TalvoNix.MainInterface.GUI
 		{
 			get
 			{
-				Job job = DialogManager.Instance.GetDialogJob(ActiveMdiChild);
+				Job job = mOpeningJob ?? DialogManager.Instance.GetDialogJob(ActiveMdiChild);
 				return job != null && mJobs.Contains(job) && !job.IsLibraryJob ? job : mJobs.LastOrDefault(j => !j.IsLibraryJob);
 			}
 		}
@@ -182,7 +184,16 @@ namespace TalvoNix.MainInterface.GUI
 			string command;
 			if (mDefaultFormCommands.TryGetValue(DefaultFormPreference.GetDefaultForm(), out command))
 			{
-				ActionManager.DoAction(command, InterfaceFlags.Menu);
+				// The window opens for this job, whichever job's window is active.
+				mOpeningJob = job;
+				try
+				{
+					ActionManager.DoAction(command, InterfaceFlags.Menu);
+				}
+				finally
+				{
+					mOpeningJob = null;
+				}
 			}
 		}
 
@@ -289,7 +300,8 @@ namespace TalvoNix.MainInterface.GUI
 			mWindowList.Items.Clear();
 			foreach (ToolStripMenuItem entry in mnuItemWindowMenu.DropDownItems)
 			{
-				mWindowList.Items.Add(new ToolStripMenuItem(entry.Text, null, (s, args) => entry.PerformClick()) { Checked = entry.Checked });
+				// A window's caption shows its ampersands (Compare & Award), which a menu would take for mnemonics.
+				mWindowList.Items.Add(new ToolStripMenuItem(entry.Text.Replace(" & ", " && "), null, (s, args) => entry.PerformClick()) { Checked = entry.Checked });
 			}
 			mWindowList.Show(Cursor.Position);
 		}

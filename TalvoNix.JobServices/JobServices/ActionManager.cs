@@ -270,6 +270,10 @@ namespace TalvoNix.JobServices
 			{
 				((BarCheckItem)ribbonItem).Checked = isChecked;
 			}
+			else if (ribbonItem is BarButtonItem)
+			{
+				((BarButtonItem)ribbonItem).Down = isChecked;
+			}
 		}
 
 		/// <summary>

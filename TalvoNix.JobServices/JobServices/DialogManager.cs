@@ -219,9 +219,16 @@ namespace TalvoNix.JobServices
 			return mOpenDialogs.Where(p => p.Key == job && p.Value.GetType() == type).Select(p => p.Value).FirstOrDefault();
 		}
 
+		/// <summary>Keeps the window as the job's; its title names the job, as the user's setting (Title Bars Show) says.</summary>
 		private void Track(Job job, Form dialog)
 		{
 			mOpenDialogs.Add(new KeyValuePair<Job, Form>(job, dialog));
+			ICaptionController form = dialog as ICaptionController;
+			if (form != null)
+			{
+				form.CaptionController.CustomizeTabCaption += (controller, window, caption) =>
+					string.IsNullOrEmpty(caption) ? null : CaptionController.AddJobInfoToCaption(caption, job.ReadableCode, job.Description);
+			}
 		}
 
 		private void Show(Form dialog)

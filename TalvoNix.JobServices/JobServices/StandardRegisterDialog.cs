@@ -10,9 +10,9 @@ namespace TalvoNix.JobServices
 		public void Init(Job job, BusinessObjectFactory factory)
 		{
 			mRegisterController = new RegisterController(job, this, factory, gridControl);
-			// The register is named after the factory's objects.
+			// The register is named after the factory's objects (and its job, as the other registers are).
 			mCaptionController.CustomizeFormCaption += (controller, form, caption) => factory.PluralHumanReadableName;
-			mCaptionController.CustomizeTabCaption += (controller, form, caption) => factory.PluralHumanReadableName;
+			mCaptionController.CustomizeTabCaption += (controller, form, caption) => CaptionController.AddJobInfoToCaption(factory.PluralHumanReadableName, job.ReadableCode, job.Description);
 		}
 	}
 }

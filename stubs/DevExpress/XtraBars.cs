@@ -113,8 +113,21 @@ namespace DevExpress.XtraBars
 			Caption = caption;
 		}
 
+		private bool mDown;
+
 		public BarButtonStyle ButtonStyle { get; set; }
 		public Utils.Menu.DXPopupMenu DropDownControl { get; set; }
+
+		/// <summary>Whether the button is pressed (a check button shown checked).</summary>
+		public bool Down
+		{
+			get => mDown;
+			set
+			{
+				mDown = value;
+				foreach (var link in Links) link.Update();
+			}
+		}
 	}
 
 	public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
@@ -223,6 +236,7 @@ namespace DevExpress.XtraBars
 			ToolStripItem.Visible = mVisible && Item.Visibility != BarItemVisibility.Never && Item.Visibility != BarItemVisibility.OnlyInCustomizing;
 			ToolStripItem.Image = Item.ImageOptions.Image ?? Item.ImageOptions.LargeImage;
 			if (ToolStripItem is ToolStripButton && Item is BarCheckItem) ((ToolStripButton)ToolStripItem).Checked = ((BarCheckItem)Item).Checked;
+			if (ToolStripItem is ToolStripButton && Item is BarButtonItem) ((ToolStripButton)ToolStripItem).Checked = ((BarButtonItem)Item).Down;
 		}
 	}
 
@@ -467,6 +481,7 @@ namespace DevExpress.XtraBars.Ribbon
 		private readonly ContextMenuStrip mCustomizationMenu = new ContextMenuStrip();
 		private readonly Button mApplicationButton = new Button { Dock = DockStyle.Left, Width = 64, Visible = false, FlatStyle = FlatStyle.Flat, BackColor = Color.FromArgb(43, 87, 154), ForeColor = Color.White };
 		private ToolStripDropDown mApplicationMenu;
+		private readonly ToolStrip mMdiChildButtons = new ToolStrip { Dock = DockStyle.None, Anchor = AnchorStyles.Top | AnchorStyles.Right, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
 		private readonly List<RibbonPage> mMergedPages = new List<RibbonPage>();
 		private RibbonControl mMergedRibbon;
 		private bool mMinimized;
@@ -493,6 +508,20 @@ namespace DevExpress.XtraBars.Ribbon
 			Controls.Add(mTabs);
 			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
 			Controls.Add(mApplicationButton);
+			Controls.Add(mMdiChildButtons);
+		}
+
+		/// <summary>Shows the buttons of the form's maximized child window (minimize, restore, close) at the right of the page headers.</summary>
+		internal void ShowMdiChildButtons(Form child)
+		{
+			mMdiChildButtons.Items.Clear();
+			mMdiChildButtons.Visible = AllowMdiChildButtons && child != null && child.WindowState == FormWindowState.Maximized;
+			if (!mMdiChildButtons.Visible) return;
+			mMdiChildButtons.Items.Add("\u2013", null, (s, e) => child.WindowState = FormWindowState.Minimized);
+			mMdiChildButtons.Items.Add("\u2750", null, (s, e) => child.WindowState = FormWindowState.Normal);
+			mMdiChildButtons.Items.Add("\u00d7", null, (s, e) => child.Close());
+			mMdiChildButtons.Location = new Point(Width - mMdiChildButtons.PreferredSize.Width, 0);
+			mMdiChildButtons.BringToFront();
 		}
 
 		/// <summary>Drops the application button's control (the backstage view) down under the button.</summary>
@@ -754,6 +783,21 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public bool AllowFormGlass { get; set; }
 		public RibbonStatusBar StatusBar { get; set; }
+
+		/// <summary>The ribbon shows the buttons of the active child window while it is maximized.</summary>
+		protected override void OnMdiChildActivate(EventArgs e)
+		{
+			base.OnMdiChildActivate(e);
+			Form child = ActiveMdiChild;
+			if (child != null)
+			{
+				child.SizeChanged -= HandleMdiChildSizeChanged;
+				child.SizeChanged += HandleMdiChildSizeChanged;
+			}
+			mRibbon?.ShowMdiChildButtons(child);
+		}
+
+		private void HandleMdiChildSizeChanged(object sender, EventArgs e) => mRibbon?.ShowMdiChildButtons(ActiveMdiChild);
 	}
 
 	public class RibbonStatusBar : StatusStrip

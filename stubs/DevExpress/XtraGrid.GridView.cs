@@ -166,6 +166,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 	public class GridViewAppearances
 	{
+		/// <summary>The skin's colours of the rows, of the selected rows and of a selection whose grid has no focus.</summary>
+		public GridViewAppearances()
+		{
+			Row.BackColor = SystemColors.Window;
+			Row.ForeColor = SystemColors.WindowText;
+			SelectedRow.BackColor = SystemColors.Highlight;
+			SelectedRow.ForeColor = SystemColors.HighlightText;
+			HideSelectionRow.BackColor = SystemColors.InactiveCaption;
+			HideSelectionRow.ForeColor = SystemColors.InactiveCaptionText;
+		}
+
 		public AppearanceObject Row { get; } = new AppearanceObject();
 		public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
 		public AppearanceObject FocusedRow { get; } = new AppearanceObject();

@@ -501,6 +501,12 @@ namespace DevExpress.XtraGrid
 			var appearance = view.GetRowCellAppearance(view.GetVisibleRowHandle(e.RowIndex), column);
 			if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
 			if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
+			// A back colour the row's or cell's style gives (not the column's own, e.g. a block select's block) shows over the grid's own selection.
+			if (appearance.Options.UseBackColor && appearance.BackColor != column.AppearanceCell.BackColor)
+			{
+				e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+				e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+			}
 			if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;
 			if (appearance.TextOptions.HAlignment == HorzAlignment.Far) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 			else if (appearance.TextOptions.HAlignment == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -84,6 +84,26 @@ namespace TalvoNix.Tests.Start
 		}
 
 		[Fact]
+		public void AJobMadeWhileAnotherJobsWindowIsActiveOpensItsOwnDefaultWindow()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			DefaultForm previous = DefaultFormPreference.GetDefaultForm();
+			try
+			{
+				DefaultFormPreference.SetDefaultForm(DefaultForm.QuoteRegister);
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Job first = main.ActiveJob;
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Assert.Equal(new[] { first, main.ActiveJob }, main.MdiChildren.OfType<QuoteDialog>().Select(DialogManager.Instance.GetDialogJob));
+			}
+			finally
+			{
+				DefaultFormPreference.SetDefaultForm(previous);
+				ShellWindow.OnDialog<AutoSaveJobListDialog>(() => main.Close(), dialog => ((Button)dialog.AcceptButton).PerformClick());
+			}
+		}
+
+		[Fact]
 		public void AnEmptyCodeIsRefusedAndNoJobIsMade()
 		{
 			frmMainDialog main = ShellWindow.Start();
