@@ -91,12 +91,7 @@ namespace TalvoNix.MainInterface
 			{
 				return;
 			}
-			Action fileMenu = AddAction("FileMenu", null, InterfaceFlags.Menu);
-			foreach (string identifier in new[] { "FileNewJob", "OpenJob", "SaveJob", "CloseJob", "CloseAllJobs" })
-			{
-				AddAction(identifier, fileMenu, InterfaceFlags.Menu);
-			}
-			AddAction("Exit", fileMenu, InterfaceFlags.Menu);
+			Action fileMenu = AddGroup("FileMenu", "FileNewJob", "OpenJob", "SaveJob", "CloseJob", "CloseAllJobs", "Exit");
 			// The open job's windows.
 			Action costItems = AddAction("FormCBS", null, InterfaceFlags.Menu);
 			Action jobProgress = AddAction("FormJobProgress", null, InterfaceFlags.Menu);
@@ -105,12 +100,8 @@ namespace TalvoNix.MainInterface
 			Action quoteSetup = AddGroup("grpQuoteSetup", "DFQuoteGrpTags", "LibraryAddressBook");
 			Action blockSelect = AddAction("ToolsBlockSelect", null, InterfaceFlags.Menu | InterfaceFlags.Toolbar);
 			Action windowMenu = AddAction("WindowMenu", null, InterfaceFlags.Menu);
-			Action custom = AddAction("grpCustom", null, InterfaceFlags.Menu);
-			AddAction("Settings", custom, InterfaceFlags.Menu);
-			AddAction("Customize", custom, InterfaceFlags.Menu);
-			Action savedViews = AddAction("SavedViews", null, InterfaceFlags.Menu);
-			AddAction("LoadSavedViews", savedViews, InterfaceFlags.Menu);
-			AddAction("SaveSavedViews", savedViews, InterfaceFlags.Menu);
+			Action custom = AddGroup("grpCustom", "Settings", "Customize");
+			Action savedViews = AddGroup("SavedViews", "LoadSavedViews", "SaveSavedViews");
 
 			RibbonUtil.RibbonLayoutInfosByType[type] = new ArrayList
 			{

@@ -974,7 +974,7 @@ namespace TalvoNix.JobServices
 			ColumnInfo info = GetColumnInfo(columnName);
 			BusinessObjectFactory referenced = info == null ? null : info.ReferencedFactory;
 			BusinessObject picked = referenced == null || !(proposedValue is Guid) || defaultParents == null || defaultParents.Count == 0 ? null
-				: referenced.GetBusinessObject(info.Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : job, (Guid)proposedValue);
+				: referenced.GetBusinessObject(info.GetPickJob(job), (Guid)proposedValue);
 			ArrayList objects = new ArrayList { picked };
 			Hashtable userResponses = new Hashtable();
 			InsertActionFlags action = picked == null ? InsertActionFlags.None : GetAllowedInsertAction(job, UseArrayListInGetAllowedInsertAction ? objects : (object)picked, defaultParents[0]);

@@ -6,7 +6,7 @@ namespace TalvoNix.JobServices
 	public class CellComboBoxLookupUserControl : BusinessObjectLookUpController
 	{
 		public CellComboBoxLookupUserControl(Job job, ColumnInfo columnInfo, RepositoryItemLookUpEdit repositoryItem)
-			: base(columnInfo.Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : job, columnInfo.ReferencedFactory, repositoryItem, columnInfo.IsNullAllowed)
+			: base(columnInfo.GetPickJob(job), columnInfo.ReferencedFactory, repositoryItem, columnInfo.IsNullAllowed)
 		{
 			ColumnInfo = columnInfo;
 		}

@@ -112,6 +112,12 @@ namespace TalvoNix.JobServices
 			get { return string.IsNullOrEmpty(FactoryName) ? null : BusinessObjectManager.Instance.GetFactoryByTypeName(FactoryName); }
 		}
 
+		/// <summary>The job whose objects the column picks from: the library for a column that picks from it, else the job.</summary>
+		public Job GetPickJob(Job job)
+		{
+			return Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : job;
+		}
+
 		/// <summary>The column shown for a referenced object in look-up lists.</summary>
 		public string LookupDisplayMember
 		{

@@ -139,8 +139,7 @@ namespace TalvoNix.JobServices
 			if (control is LookUpEdit && info != null && info.ReferencedFactory != null)
 			{
 				// A column that picks from the library (a seller from the address book) offers the library's objects.
-				Job lookUpJob = info.Attribute.UseLibraryJobInPickRegister ? JobFactory.LibraryJob : Job;
-				binding.LookUpController = new BusinessObjectLookUpController(lookUpJob, info.ReferencedFactory, ((LookUpEdit)control).Properties, isNullAllowed);
+				binding.LookUpController = new BusinessObjectLookUpController(info.GetPickJob(Job), info.ReferencedFactory, ((LookUpEdit)control).Properties, isNullAllowed);
 			}
 			mBindings.Add(binding);
 			UpdateControl(binding);

@@ -285,12 +285,18 @@ namespace TalvoNix.JobServices
 				return handler(this, mFactory, mRecordBusinessObjects);
 			}
 			List<BusinessObject> created = mFactory.InsertNewObjects(mJob, mRecordBusinessObjects);
+			return KeepUndoNew(created) ? created[0] : null;
+		}
+
+		/// <summary>Keeps the request that deletes the objects just made, for Undo; false when none was made.</summary>
+		private bool KeepUndoNew(List<BusinessObject> created)
+		{
 			if (created == null || created.Count == 0)
 			{
-				return null;
+				return false;
 			}
 			HandleUndoRequest(BusinessObjectFactory.GetWorkRequest(new Job[] { mJob }, mFactory, "DeleteBusinessObjects", false, true, false, false, "Undo new", null, mJob, new ArrayList(created), false, true));
-			return created[0];
+			return true;
 		}
 
 		private void HandleInitNewRow(object sender, DevExpress.XtraGrid.Views.Base.InitNewRowEventArgs e)
@@ -305,11 +311,7 @@ namespace TalvoNix.JobServices
 			{
 				return;
 			}
-			List<BusinessObject> created = mFactory.InsertNewObjects(mJob, mRecordBusinessObjects, e.Column.FieldName, e.Value, false);
-			if (created != null && created.Count > 0)
-			{
-				HandleUndoRequest(BusinessObjectFactory.GetWorkRequest(new Job[] { mJob }, mFactory, "DeleteBusinessObjects", false, true, false, false, "Undo new", null, mJob, new ArrayList(created), false, true));
-			}
+			KeepUndoNew(mFactory.InsertNewObjects(mJob, mRecordBusinessObjects, e.Column.FieldName, e.Value, false));
 		}
 
 		private void HandleShowingEditor(object sender, CancelEventArgs e)

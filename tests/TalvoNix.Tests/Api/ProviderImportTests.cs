@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Xml.Linq;
 using TalvoNix.CostItemServices;
 using TalvoNix.CostItemServices.GUI;
@@ -15,6 +13,7 @@ using TalvoNix.ServiceProviders.Api;
 using TalvoNix.ServiceProviders.BidBuild;
 using TalvoNix.Tests.Data;
 using TalvoNix.Tests.Shell;
+using TalvoNix.Tests.Tester;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
 using Xunit;
@@ -68,10 +67,7 @@ namespace TalvoNix.Tests.Api
         [Fact]
         public void AProviderThatCannotBeReachedIsLoggedAndLeftOut()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            string setting = "host=127.0.0.1;port=" + ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            string setting = "host=127.0.0.1;port=" + DataProviderFixture.FreePort();
             string log = Path.GetTempFileName();
             string previousLog = LogManager.LogFilePath;
             LogManager.Initialize(log, Level.Info);

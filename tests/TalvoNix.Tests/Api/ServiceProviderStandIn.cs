@@ -1,11 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using TalvoNix.Tests.Tester;
 using Xunit;
 
 namespace TalvoNix.Tests.Api
@@ -24,10 +23,7 @@ namespace TalvoNix.Tests.Api
 
         public ServiceProviderStandIn(string name, string costItemsFile, string importFile = null)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = DataProviderFixture.FreePort();
             mProcess = Process.Start(new ProcessStartInfo("mono", $"\"{Exe}\" {port} \"{name}\" \"{costItemsFile}\"" + (importFile == null ? "" : $" \"{importFile}\""))
             {
                 UseShellExecute = false,

@@ -2,10 +2,9 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using TalvoNix.NetworkServices.Common;
 using TalvoNix.NetworkServices.Transports.Common;
+using TalvoNix.Tests.Tester;
 
 namespace TalvoNix.Tests.Suite
 {
@@ -46,10 +45,7 @@ namespace TalvoNix.Tests.Suite
 
         static Process Start(string settingsArgument, out int port)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            port = DataProviderFixture.FreePort();
             Process process = Process.Start(new ProcessStartInfo("mono", $"\"{Exe}\" {port}{settingsArgument}")
             {
                 UseShellExecute = false,

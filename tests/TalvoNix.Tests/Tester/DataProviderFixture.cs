@@ -31,7 +31,8 @@ namespace TalvoNix.Tests.Tester
 
         public int TcpPort { get; }
 
-        static int FreePort()
+        /// <summary>A port on this machine that nothing listens on.</summary>
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
