@@ -114,8 +114,9 @@ namespace TalvoNix.ServiceProviders.Api
 					}
 				}
 
-				// Job Tracking Mode.
-				JobTrackingType? trackingType = jobData.JobProperties.TrackingType;
+				// Job Tracking Mode. A new job's default (the properties pass sets it there too) is
+				// checked and recorded here, because the properties pass sets only a recorded mode.
+				JobTrackingType? trackingType = jobData.JobProperties.TrackingType ?? (jobData.Create ? JobTrackingType.PhaseCode : (JobTrackingType?)null);
 				if (trackingType != null)
 				{
 					bool jobVarianceCalculated;
@@ -123,7 +124,7 @@ namespace TalvoNix.ServiceProviders.Api
 					// flag it returns is not used here.
 					if (JobFactory.GetFactory().ValidateJobTrackingMode(job, trackingType == JobTrackingType.Account, out jobVarianceCalculated))
 					{
-						mCompleteStatus.ExtraData.Add("TrackingType", jobData.JobProperties.TrackingType.ToString());
+						mCompleteStatus.ExtraData.Add("TrackingType", trackingType.ToString());
 					}
 					else
 					{
@@ -536,9 +537,9 @@ namespace TalvoNix.ServiceProviders.Api
 
 						#region Job Options
 						string str;
-						// Needs both the property and the ExtraData entry. The property can hold
-						// the creation default PhaseCode, but without an entry from the job pass
-						// nothing is set. Unknown strings are ignored.
+						// Needs both the property and the ExtraData entry: the job pass records
+						// the mode (or a new job's default PhaseCode) only when the job accepts
+						// it. Unknown strings are ignored.
 						if (props.TrackingType != null && GetReferencedString("TrackingType", out str) && !String.IsNullOrEmpty(str))
 						{
 							switch (str)
