@@ -69,28 +69,28 @@ namespace TalvoNix.ResourceServices
 			set { SetColumnValueDirect("DoNotUse", value); }
 		}
 
-		[DatabaseColumn("Email", SqlDbType.NVarChar, 255)]
+		[DatabaseColumn("Email", SqlDbType.NVarChar, 255, HumanReadableIndex = 3)]
 		public string Email
 		{
 			get { return GetColumnString("Email"); }
 			set { SetColumnValueDirect("Email", value); }
 		}
 
-		[DatabaseColumn("BusinessPhoneNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("BusinessPhoneNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 4)]
 		public string BusinessPhoneNumber
 		{
 			get { return GetColumnString("BusinessPhoneNumber"); }
 			set { SetColumnValueDirect("BusinessPhoneNumber", value); }
 		}
 
-		[DatabaseColumn("MobilePhoneNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("MobilePhoneNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 5)]
 		public string MobilePhoneNumber
 		{
 			get { return GetColumnString("MobilePhoneNumber"); }
 			set { SetColumnValueDirect("MobilePhoneNumber", value); }
 		}
 
-		[DatabaseColumn("BusinessFaxNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("BusinessFaxNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 6)]
 		public string BusinessFaxNumber
 		{
 			get { return GetColumnString("BusinessFaxNumber"); }
