@@ -1444,10 +1444,10 @@ namespace TalvoNix.JobServices
 		#region Changing columns
 
 		/// <summary>
-		/// Applies a user's change of one column to one object (or an ArrayList of objects) on the
-		/// business-object thread: the factory and each object check and adjust the proposed value,
-		/// then the column's property is set. Gives back the request that undoes the change, or null
-		/// when the change was refused.
+		/// Applies a user's change of one column to one object (or an ArrayList of objects): the factory
+		/// and each object check and adjust the proposed value, then the column's property is set on the
+		/// business-object thread. Gives back the request that undoes the change, or null when the change
+		/// was refused.
 		/// </summary>
 		public IRequest ProcessDataColumnEvent(object target, string columnName, object proposedValue, InputSource inputSource, out bool processed)
 		{
@@ -1463,6 +1463,29 @@ namespace TalvoNix.JobServices
 			{
 				request.ColumnChangeInfos.Add(new ColumnChangeInfo(businessObject, proposedValue));
 			}
+			// The checks run where the change is made, before it is sent (a contact picked from the library becomes
+			// the job's copy of it there); the objects that refuse the value are left out.
+			if (GetColumnInfo(columnName) == null || !PreProcessDataColumnEvents(job, columnName, request.ColumnChangeInfos))
+			{
+				return null;
+			}
+			foreach (ColumnChangeInfo change in request.ColumnChangeInfos.ToArray())
+			{
+				BusinessObject businessObject = request.GetBusinessObject(change);
+				TalvoNix.UserInterface.ValidationResult validation = new TalvoNix.UserInterface.ValidationResult();
+				if ((businessObject.IsColumnReadOnly(columnName, inputSource) && inputSource != InputSource.Code) || !businessObject.PreProcessDataColumnEvent(columnName, inputSource, ref change.mProposedValue, ref validation))
+				{
+					if (validation != null && validation.ContainsErrors)
+					{
+						throw new BusinessObjectValidationException(validation);
+					}
+					request.ColumnChangeInfos.Remove(change);
+				}
+			}
+			if (request.ColumnChangeInfos.Count == 0)
+			{
+				return null;
+			}
 			GetUserResponsesEx(request);
 			object result = RequestWork(new Job[] { job }, this, "ApplyColumnChange", true, request, inputSource);
 			processed = result != null;
@@ -1473,10 +1496,6 @@ namespace TalvoNix.JobServices
 		{
 			Job job = request.Job;
 			ColumnInfo info = GetColumnInfo(request.mColumnName);
-			if (info == null || !PreProcessDataColumnEvents(job, request.mColumnName, request.ColumnChangeInfos))
-			{
-				return null;
-			}
 			ArrayList undoObjects = new ArrayList();
 			ArrayList undoValues = new ArrayList();
 			using (new BatchHelper(job, this))
@@ -1484,23 +1503,9 @@ namespace TalvoNix.JobServices
 				foreach (ColumnChangeInfo change in request.ColumnChangeInfos)
 				{
 					BusinessObject businessObject = request.GetBusinessObject(change);
-					if (businessObject.IsColumnReadOnly(request.mColumnName, inputSource) && inputSource != InputSource.Code)
-					{
-						continue;
-					}
-					object value = change.mProposedValue;
-					TalvoNix.UserInterface.ValidationResult validation = new TalvoNix.UserInterface.ValidationResult();
-					if (!businessObject.PreProcessDataColumnEvent(request.mColumnName, inputSource, ref value, ref validation))
-					{
-						if (validation != null && validation.ContainsErrors)
-						{
-							throw new BusinessObjectValidationException(validation);
-						}
-						continue;
-					}
 					undoObjects.Add(businessObject);
 					undoValues.Add(info.Property.GetValue(businessObject, null));
-					info.SetPropertyOnBusinessObject(businessObject, value);
+					info.SetPropertyOnBusinessObject(businessObject, change.mProposedValue);
 					if (HasSecurityFields)
 					{
 						businessObject.UpdateSecurityFields();

@@ -435,6 +435,20 @@ namespace TalvoNix.ResourceServices
 			get { return DefaultSellerSettingFactory.GetFactory().GetBusinessObjects(mJob, "ContactUID", UID); }
 		}
 
+		/// <summary>
+		/// The contact that stands for this one in the given job: the library contact and the jobs' copies
+		/// of it are alike, a copy naming the library contact's UID in OutlookEntryID (null when there is none).
+		/// </summary>
+		public override BusinessObject GetLikeInstance(Job job, BusinessObject parent)
+		{
+			Guid libraryUid;
+			if (job == mJob || job == null || !Guid.TryParse(mJob.IsLibraryJob ? UID.ToString() : OutlookEntryID, out libraryUid))
+			{
+				return base.GetLikeInstance(job, parent);
+			}
+			return job.IsLibraryJob ? mFactory.GetBusinessObject(job, libraryUid) : mFactory.GetBusinessObject(job, "OutlookEntryID", libraryUid.ToString());
+		}
+
 		/// <summary>Deletes the contact unless something still uses it; gives back whether it was deleted.</summary>
 		public bool TryDelete()
 		{

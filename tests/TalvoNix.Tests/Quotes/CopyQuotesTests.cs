@@ -5,6 +5,7 @@ using System.Linq;
 using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
+using TalvoNix.ResourceServices;
 using TalvoNix.Tests.Business;
 using Xunit;
 
@@ -29,11 +30,7 @@ namespace TalvoNix.Tests.Quotes
             {
                 { quote.UID, new Dictionary<Guid, List<Guid>> { { source.Item(quote, source.Footings).UID, new List<Guid> { footings.UID } } } }
             };
-            ArrayList copies = (ArrayList)BusinessObjectRequestManager.SendRequestCommon(BusinessObjectRequestManager.CreateWorkRequest(
-                new[] { destination }, new[] { source.Job, destination, JobFactory.LibraryJob }, QuoteFactory.GetFactory(), "CopyQuotes", false, true, false, true, "",
-                new object[] { source.Job, destination, new Dictionary<Guid, Dictionary<Guid, Guid>>(), costItems }));
-
-            Quote copy = (Quote)copies.Cast<object>().Single();
+            Quote copy = Copy(source.Job, destination, costItems);
             Assert.Same(destination, copy.JobAttachedTo);
             Assert.Equal("Acme Concrete", copy.Seller);
             Assert.Equal(source.Job.Code, copy.QuoteSource);
@@ -41,6 +38,39 @@ namespace TalvoNix.Tests.Quotes
             Assert.Equal(footings.UID, item.ItemUID);
             Assert.Equal(8, item.UnitPrice.StoredValue);
             Assert.Equal(8 * 90, copy.QuoteTotal, 6);
+        }
+
+        [Fact]
+        public void SellerPickedFromTheAddressBookIsTheQuotesContactInItsJobAndInTheCopy()
+        {
+            QuoteJob source = new QuoteJob();
+            Quote quote = source.QuoteFrom("Acme Concrete");
+            Contact granite = (Contact)ContactFactory.GetFactory().CreateDefaultBusinessObject(JobFactory.LibraryJob, null);
+            granite.CompanyName = "Granite Masonry Ltd";
+            granite.Email = "bids@granite.example";
+            granite.IsActive = true;
+
+            // The quote's seller cell picks from the address book (the library job's contacts), as the grid enters it.
+            quote.Factory.ProcessDataColumnEvent(quote, "ContactUID", granite.UID, InputSource.GuiList, out bool processed);
+            Assert.Same(source.Job, quote.Contact.JobAttachedTo);
+            Assert.Same(granite, quote.Contact.GetLikeInstance(JobFactory.LibraryJob));
+            Assert.Equal("Granite Masonry Ltd", quote.Seller);
+            Assert.Equal("bids@granite.example", quote.SellerEMail);
+
+            Job destination = BusinessLayer.NewJob();
+            Quote copy = Copy(source.Job, destination, new Dictionary<Guid, Dictionary<Guid, List<Guid>>> { { quote.UID, new Dictionary<Guid, List<Guid>>() } });
+            Assert.Same(destination, copy.Contact.JobAttachedTo);
+            Assert.Same(granite, copy.Contact.GetLikeInstance(JobFactory.LibraryJob));
+            Assert.Equal("Granite Masonry Ltd", copy.Seller);
+        }
+
+        /// <summary>Copies the quotes as the copy dialog sends them, with the map of each source quote item to the other job's cost items.</summary>
+        static Quote Copy(Job source, Job destination, Dictionary<Guid, Dictionary<Guid, List<Guid>>> costItems)
+        {
+            ArrayList copies = (ArrayList)BusinessObjectRequestManager.SendRequestCommon(BusinessObjectRequestManager.CreateWorkRequest(
+                new[] { destination }, new[] { source, destination, JobFactory.LibraryJob }, QuoteFactory.GetFactory(), "CopyQuotes", false, true, false, true, "",
+                new object[] { source, destination, new Dictionary<Guid, Dictionary<Guid, Guid>>(), costItems }));
+            return (Quote)copies.Cast<object>().Single();
         }
     }
 }
