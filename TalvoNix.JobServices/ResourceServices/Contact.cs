@@ -69,28 +69,28 @@ namespace TalvoNix.ResourceServices
 			set { SetColumnValueDirect("DoNotUse", value); }
 		}
 
-		[DatabaseColumn("Email", SqlDbType.NVarChar, 255)]
+		[DatabaseColumn("Email", SqlDbType.NVarChar, 255, HumanReadableIndex = 3)]
 		public string Email
 		{
 			get { return GetColumnString("Email"); }
 			set { SetColumnValueDirect("Email", value); }
 		}
 
-		[DatabaseColumn("BusinessPhoneNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("BusinessPhoneNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 4)]
 		public string BusinessPhoneNumber
 		{
 			get { return GetColumnString("BusinessPhoneNumber"); }
 			set { SetColumnValueDirect("BusinessPhoneNumber", value); }
 		}
 
-		[DatabaseColumn("MobilePhoneNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("MobilePhoneNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 5)]
 		public string MobilePhoneNumber
 		{
 			get { return GetColumnString("MobilePhoneNumber"); }
 			set { SetColumnValueDirect("MobilePhoneNumber", value); }
 		}
 
-		[DatabaseColumn("BusinessFaxNumber", SqlDbType.NVarChar, 50)]
+		[DatabaseColumn("BusinessFaxNumber", SqlDbType.NVarChar, 50, HumanReadableIndex = 6)]
 		public string BusinessFaxNumber
 		{
 			get { return GetColumnString("BusinessFaxNumber"); }
@@ -433,6 +433,20 @@ namespace TalvoNix.ResourceServices
 		public ArrayList DefaultSellerSettings
 		{
 			get { return DefaultSellerSettingFactory.GetFactory().GetBusinessObjects(mJob, "ContactUID", UID); }
+		}
+
+		/// <summary>
+		/// The contact that stands for this one in the given job: the library contact and the jobs' copies
+		/// of it are alike, a copy naming the library contact's UID in OutlookEntryID (null when there is none).
+		/// </summary>
+		public override BusinessObject GetLikeInstance(Job job, BusinessObject parent)
+		{
+			Guid libraryUid;
+			if (job == mJob || job == null || !Guid.TryParse(mJob.IsLibraryJob ? UID.ToString() : OutlookEntryID, out libraryUid))
+			{
+				return base.GetLikeInstance(job, parent);
+			}
+			return job.IsLibraryJob ? mFactory.GetBusinessObject(job, libraryUid) : mFactory.GetBusinessObject(job, "OutlookEntryID", libraryUid.ToString());
 		}
 
 		/// <summary>Deletes the contact unless something still uses it; gives back whether it was deleted.</summary>
