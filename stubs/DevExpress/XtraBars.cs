@@ -816,6 +816,20 @@ namespace DevExpress.XtraBars.Ribbon
 		}
 
 		private void HandleMdiChildSizeChanged(object sender, EventArgs e) => mRibbon?.ShowMdiChildButtons(ActiveMdiChild);
+
+		/// <summary>
+		/// Mono raises MdiChildActivate only when a child is shown: a child activated again (a click on it, the Window
+		/// menu) and the closing of one raise it too.
+		/// </summary>
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (e.Control is MdiClient client)
+			{
+				client.ControlAdded += (sender, args) => { if (args.Control is Form child) child.Activated += (s, a) => OnMdiChildActivate(EventArgs.Empty); };
+				client.ControlRemoved += (sender, args) => OnMdiChildActivate(EventArgs.Empty);
+			}
+		}
 	}
 
 	public class RibbonStatusBar : StatusStrip

@@ -104,6 +104,32 @@ namespace TalvoNix.Tests.Start
 		}
 
 		[Fact]
+		public void AJobsWindowChosenFromTheWindowMenuMakesItsJobCurrent()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			DefaultForm previous = DefaultFormPreference.GetDefaultForm();
+			try
+			{
+				DefaultFormPreference.SetDefaultForm(DefaultForm.CBSRegister);
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Job first = main.ActiveJob;
+				first.IsJobTrackingActive = true;
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Assert.False(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
+
+				ToolStripMenuItem windows = (ToolStripMenuItem)main.ActionManager.GetMenuCommand("WindowMenu");
+				windows.DropDownItems.Cast<ToolStripItem>().Single(entry => entry.Text.EndsWith(first.Code)).PerformClick();
+				Assert.Equal("Current Job: " + first.Code, CurrentJobText(main));
+				Assert.True(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
+			}
+			finally
+			{
+				DefaultFormPreference.SetDefaultForm(previous);
+				ShellWindow.OnDialog<AutoSaveJobListDialog>(() => main.Close(), dialog => ((Button)dialog.AcceptButton).PerformClick());
+			}
+		}
+
+		[Fact]
 		public void AnEmptyCodeIsRefusedAndNoJobIsMade()
 		{
 			frmMainDialog main = ShellWindow.Start();
