@@ -4,7 +4,7 @@
 // separators (each group's caption under it) and each item as a button; clicking an item raises its ItemClick. The application button
 // (left of the pages) drops its control down, the backstage view with its commands as a column of
 // buttons. A minimized ribbon shows its page headers; a click on one opens the pages until an item or
-// another control is clicked. A ribbon form docks its ribbon at the top. A child form's ribbon can be merged into the main ribbon (its pages are shown
+// another control is clicked. A ribbon form docks its ribbon at the top and raises MdiChildActivate at each activation of a child. A child form's ribbon can be merged into the main ribbon (its pages are shown
 // there until unmerged). The dock manager adds panels to the edges of its form or container control
 // (or floating forms) that host controls, a panel docked as a tab of another shows in their tab
 // container, and saves and restores which panels are shown where (and in which tab container) as XML. The customization model is
@@ -657,7 +657,9 @@ namespace DevExpress.XtraBars.Ribbon
 							var item = link.Item.CreateToolStripItem();
 							item.TextImageRelation = TextImageRelation.ImageAboveText;
 							var current = link;
-							item.Click += (s, e) => { UpdateHeight(); current.Item.OnClick(current); };
+							// The strip lets the mouse go before the command runs, as a button does: a window on another
+							// thread (the lost-connection dialog) takes clicks while the command waits.
+							item.Click += (s, e) => { UpdateHeight(); strip.Capture = false; current.Item.OnClick(current); };
 							link.ToolStripItem = item;
 							link.Update();
 							strip.Items.Add(item);

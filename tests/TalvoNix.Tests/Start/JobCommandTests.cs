@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using TalvoNix.CommonErrorHandling;
+using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
 using TalvoNix.QuoteServices;
@@ -113,7 +114,8 @@ namespace TalvoNix.Tests.Start
 				DefaultFormPreference.SetDefaultForm(DefaultForm.CBSRegister);
 				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
 				Job first = main.ActiveJob;
-				first.IsJobTrackingActive = true;
+				// The job's tracking, as an API import activates it.
+				ProgressItemFactory.GetFactory().ActivateJobTracking(first, false);
 				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
 				Assert.False(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
 
