@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using TalvoNix.CommonErrorHandling;
+using TalvoNix.JobProgressServices;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
 using TalvoNix.QuoteServices;
@@ -95,6 +96,33 @@ namespace TalvoNix.Tests.Start
 				Job first = main.ActiveJob;
 				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
 				Assert.Equal(new[] { first, main.ActiveJob }, main.MdiChildren.OfType<QuoteDialog>().Select(DialogManager.Instance.GetDialogJob));
+			}
+			finally
+			{
+				DefaultFormPreference.SetDefaultForm(previous);
+				ShellWindow.OnDialog<AutoSaveJobListDialog>(() => main.Close(), dialog => ((Button)dialog.AcceptButton).PerformClick());
+			}
+		}
+
+		[Fact]
+		public void AJobsWindowChosenFromTheWindowMenuMakesItsJobCurrent()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			DefaultForm previous = DefaultFormPreference.GetDefaultForm();
+			try
+			{
+				DefaultFormPreference.SetDefaultForm(DefaultForm.CBSRegister);
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Job first = main.ActiveJob;
+				// The job's tracking, as an API import activates it.
+				ProgressItemFactory.GetFactory().ActivateJobTracking(first, false);
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Assert.False(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
+
+				ToolStripMenuItem windows = (ToolStripMenuItem)main.ActionManager.GetMenuCommand("WindowMenu");
+				windows.DropDownItems.Cast<ToolStripItem>().Single(entry => entry.Text.EndsWith(first.Code)).PerformClick();
+				Assert.Equal("Current Job: " + first.Code, CurrentJobText(main));
+				Assert.True(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
 			}
 			finally
 			{
