@@ -15,6 +15,7 @@ namespace TalvoNix.UserInterface
             // Relies on the base constructor having created pnlButtons, btnOk and btnCancel, which
             // are only restyled here.
             this.InitializeComponent();
+            mSelectionModeCaption = UIContent.RFQSellerRegisterSelectionCaption;
         }
 
 		private void InitializeComponent () 

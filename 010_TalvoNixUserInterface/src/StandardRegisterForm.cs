@@ -13,10 +13,11 @@ namespace TalvoNix.UserInterface
 
 		public StandardRegisterForm()
 		{
+			// The buttons take the bottom edge before the grid fills the rest (docking lays out higher indexes first).
 			pnlGrid = new Panel { Dock = DockStyle.Fill, Name = "pnlGrid" };
+			pnlButtons.Dock = DockStyle.Bottom;
 			Controls.Add(pnlGrid);
 			Controls.SetChildIndex(pnlGrid, 0);
-			Controls.SetChildIndex(pnlButtons, 0);
 
 			Utility.AddGridControl("Register", pnlGrid, ref gridControl);
 			pnlGrid.Controls.SetChildIndex(gridControl, 0);

@@ -161,5 +161,21 @@ namespace TalvoNix.UserInterface
                 return ResourceManager.GetString("ErrorBoxMessage", resourceCulture);
             }
         }
+
+        public static string RFQSellerRegisterSelectionCaption
+        {
+            get
+            {
+                return ResourceManager.GetString("RFQSellerRegisterSelectionCaption", resourceCulture);
+            }
+        }
+
+        public static string StandardRegisterSelectionCaption
+        {
+            get
+            {
+                return ResourceManager.GetString("StandardRegisterSelectionCaption", resourceCulture);
+            }
+        }
     }
 }

@@ -198,7 +198,7 @@ namespace DevExpress.XtraGrid
 			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(e);
 			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(e);
 			mGrid.KeyDown += (s, e) => MainViewGrid?.RaiseKeyDown(e);
-			mGrid.DoubleClick += (s, e) => MainViewGrid?.RaiseDoubleClick(e);
+			mGrid.DoubleClick += (s, e) => { MainViewGrid?.RaiseDoubleClick(e); OnDoubleClick(e); };
 			mGrid.Click += (s, e) => MainViewGrid?.RaiseClick(e);
 			mGrid.ColumnWidthChanged += (s, e) => { if (!mSyncing && e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
 			mGrid.ColumnDisplayIndexChanged += HandleColumnDisplayIndexChanged;

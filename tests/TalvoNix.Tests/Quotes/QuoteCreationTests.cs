@@ -1,10 +1,12 @@
 using System.Linq;
 using System.Windows.Forms;
 using TalvoNix.JobServices;
+using TalvoNix.MainInterface.GUI;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
 using TalvoNix.Tests.Business;
 using TalvoNix.Tests.Shell;
+using TalvoNix.Tests.Start;
 using TalvoNix.UserInterface;
 using Xunit;
 
@@ -57,6 +59,57 @@ namespace TalvoNix.Tests.Quotes
                 Assert.Equal("Concrete", quote.Description);
                 Assert.Equal(2, quote.QuoteItems.Count);
                 Assert.Same(quote, grid.PrimaryView.GetRow(grid.PrimaryView.FocusedRowHandle));
+            }
+        }
+
+        [Fact]
+        public void QuoteFromRfqIsMadeForTheSellerClickedInThePickWindow()
+        {
+            frmMainDialog main = ShellWindow.Start();
+            DefaultForm previous = DefaultFormPreference.GetDefaultForm();
+            QuoteJob scene = new QuoteJob();
+            scene.AddSeller("Acme Concrete");
+            scene.AddSeller("Best Forms");
+            // The count of quotes made is reported in a message box, closed as the user does.
+            Timer closeReport = new Timer { Interval = 100 };
+            closeReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Modal && form.GetType().DeclaringType == typeof(MessageBox))?.Close();
+            try
+            {
+                DefaultFormPreference.SetDefaultForm(DefaultForm.QuoteRegister);
+                JobCommandTests.EnterJobCode(main, "OpenJob", scene.Job.Code);
+                Application.DoEvents();
+                DataGridView quotes = ShellWindow.Find<GridControlEx>(main.MdiChildren.OfType<QuoteDialog>().Single(), "gridQuotes").Controls.OfType<DataGridView>().Single();
+                closeReport.Start();
+
+                // Quotes > new item row > Create Quote from RFQ > OK, then a click on a seller and OK in the pick window.
+                ShellWindow.OnDialog<RFQSellerDialog>(() => ShellWindow.OnDialog<QuoteCreationDialog>(() =>
+                {
+                    quotes.CurrentCell = quotes.Rows[quotes.RowCount - 1].Cells[0];
+                    Application.DoEvents();
+                }, dialog =>
+                {
+                    ShellWindow.Find<RadioButton>(dialog, "rbRFQ").Checked = true;
+                    ShellWindow.Find<Button>(dialog, "btnOK").PerformClick();
+                }), pick =>
+                {
+                    Assert.Equal("Select RFQ Sellers", pick.Text);
+                    GridViewEx view = ShellWindow.Find<GridControlEx>(pick, "gridSellers").PrimaryView;
+                    DataGridView sellers = ShellWindow.Find<GridControlEx>(pick, "gridSellers").Controls.OfType<DataGridView>().Single();
+                    int row = Enumerable.Range(0, view.RowCount).Single(i => ((RFQSeller)view.GetRow(view.GetVisibleRowHandle(i))).CompanyName == "Best Forms");
+                    sellers.CurrentCell = sellers.Rows[row].Cells[0];
+                    ShellWindow.Find<Button>(pick, "btnOk").PerformClick();
+                });
+                Application.DoEvents();
+
+                Quote quote = QuoteFactory.GetFactory().GetBusinessObjects(scene.Job).Cast<Quote>().Single();
+                Assert.Equal("Best Forms", quote.Seller);
+                Assert.Equal(scene.Rfq.UID, quote.RFQUID);
+            }
+            finally
+            {
+                closeReport.Dispose();
+                DefaultFormPreference.SetDefaultForm(previous);
+                ShellWindow.OnDialog<AutoSaveJobDialog>(() => main.Close(), dialog => ((Button)dialog.AcceptButton).PerformClick());
             }
         }
     }
