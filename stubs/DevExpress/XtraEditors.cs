@@ -1482,8 +1482,10 @@ namespace DevExpress.XtraEditors.Repository
 		public DateTime MaxValue { get; set; } = DateTime.MaxValue;
 		protected override BaseEdit CreateEditorCore() => new DateEdit();
 
+		/// <summary>The null date (DateTime.MinValue) is shown as no value, NullText; a date in DisplayFormat, else as a short date.</summary>
 		public override string GetDisplayText(object editValue)
 		{
+			if (editValue is DateTime && (DateTime)editValue == DateTime.MinValue) editValue = null;
 			if (editValue is DateTime && (DisplayFormat.FormatType == FormatType.None || string.IsNullOrEmpty(DisplayFormat.FormatString)))
 			{
 				return ((DateTime)editValue).ToString("d", CultureInfo.CurrentCulture);
