@@ -578,17 +578,20 @@ namespace DevExpress.Data
 			return controllerRow >= 0 && controllerRow < visibleListSourceRows.Count;
 		}
 
-		public int GetListSourceRow(int controllerRow)
+		public int GetListSourceRowIndex(int controllerRow)
 		{
 			if (controllerRow == NewItemRow) return mList?.Count ?? 0;
 			return controllerRow >= 0 && controllerRow < VisibleListSourceRows.Count ? VisibleListSourceRows[controllerRow] : InvalidRow;
 		}
 
+		/// <summary>The row object of the list source that the row handle shows (as GetRow).</summary>
+		public object GetListSourceRow(int controllerRow) => GetRow(controllerRow);
+
 		public int GetControllerRow(int listSourceRow) => VisibleListSourceRows.IndexOf(listSourceRow) is int i && i >= 0 ? i : InvalidRow;
 
 		public object GetRow(int controllerRow)
 		{
-			int row = GetListSourceRow(controllerRow);
+			int row = GetListSourceRowIndex(controllerRow);
 			return row == InvalidRow || mHelper == null || row >= mHelper.Count ? null : mHelper.GetRow(row);
 		}
 
@@ -600,7 +603,7 @@ namespace DevExpress.Data
 
 		public object GetRowValue(int controllerRow, int column)
 		{
-			int row = GetListSourceRow(controllerRow);
+			int row = GetListSourceRowIndex(controllerRow);
 			var info = Columns[column];
 			return row == InvalidRow || info == null || mHelper == null || row >= mHelper.Count ? null : mHelper.GetRowValue(row, info, null, false);
 		}
@@ -621,7 +624,7 @@ namespace DevExpress.Data
 
 		protected virtual void SetRowValueCore(int controllerRow, int column, object val)
 		{
-			int row = GetListSourceRow(controllerRow);
+			int row = GetListSourceRowIndex(controllerRow);
 			if (row != InvalidRow) mHelper?.SetRowValue(row, column, val);
 		}
 
@@ -725,7 +728,7 @@ namespace DevExpress.Data
 			}
 			SummaryCalculateArgs = new CustomSummaryEventArgs(InvalidRow, null, null, groupHandle, CustomSummaryProcess.Calculate, summaryItem, groupRow?.Level ?? -1);
 			var getValue = mHelper.GetGetRowValue<double?>(column);
-			var values = rows.Select(r => GetListSourceRow(r)).Select(r => getValue != null ? (object)getValue(r) : mHelper.GetRowValue(r, column, null, false))
+			var values = rows.Select(r => GetListSourceRowIndex(r)).Select(r => getValue != null ? (object)getValue(r) : mHelper.GetRowValue(r, column, null, false))
 				.Where(v => v != null && v != DBNull.Value).ToList();
 			switch (summaryItem.SummaryType)
 			{
@@ -823,7 +826,7 @@ namespace DevExpress.Data
 			{
 				if (value == mCurrentControllerRow) return;
 				mCurrentControllerRow = value;
-				int listRow = GetListSourceRow(value);
+				int listRow = GetListSourceRowIndex(value);
 				if (mCurrencyManager != null && listRow >= 0 && listRow < mCurrencyManager.Count)
 				{
 					mCurrencyManager.Position = listRow;

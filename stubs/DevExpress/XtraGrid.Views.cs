@@ -771,7 +771,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int GetVisibleRowHandle(int rowVisibleIndex) => rowVisibleIndex >= 0 && rowVisibleIndex < DataController.VisibleIndexes.Count ? DataController.VisibleIndexes[rowVisibleIndex] : GridControl.InvalidRowHandle;
 		public int GetVisibleIndex(int rowHandle) => DataController.VisibleIndexes.IndexOf(rowHandle);
 		public int GetRowHandle(int listSourceRowIndex) => DataController.GetControllerRow(listSourceRowIndex);
-		public int GetDataSourceRowIndex(int rowHandle) => DataController.GetListSourceRow(rowHandle);
+		public int GetDataSourceRowIndex(int rowHandle) => DataController.GetListSourceRowIndex(rowHandle);
 		public object GetRow(int rowHandle) => DataController.GetRow(rowHandle);
 		public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
 		public object GetFocusedRow() => GetRow(FocusedRowHandle);
