@@ -50,6 +50,8 @@ namespace TalvoNix.JobServices
 				mItems[chosenInterface] = new Dictionary<string, ToolStripItem>();
 			}
 			mConsumers.Add(new ManagedConsumer(form, null, null));
+			// The context menu offers the actions of the grid it is opened on.
+			mContextMenu.Opening += (sender, e) => UpdateActionAvailability();
 		}
 
 		/// <summary>A consumer with the grid view whose selection its actions work on, and the controller that shows it.</summary>
@@ -128,11 +130,15 @@ namespace TalvoNix.JobServices
 			mForm.RibbonEx?.InitSettings(mForm.GetType().Name);
 		}
 
-		/// <summary>The consumer that offers the action: of those of its type, the one whose grid view has the focus, else the first.</summary>
+		/// <summary>
+		/// The consumer that offers the action: of those of its type, the one whose grid view has the focus (a detail view's
+		/// grid lies inside its master's, so a focused detail view comes first), else the first.
+		/// </summary>
 		private ManagedConsumer GetConsumer(Action action)
 		{
 			List<ManagedConsumer> candidates = mConsumers.Where(c => action.ConsumerType.IsInstanceOfType(c.Consumer)).ToList();
-			return candidates.FirstOrDefault(c => c.View != null && c.View.GridControl != null && c.View.GridControl.ContainsFocus && c.View.GridControl.FocusedView == c.View)
+			return candidates.Where(c => c.View != null && c.View.GridControl != null && c.View.GridControl.ContainsFocus && c.View.GridControl.FocusedView == c.View)
+				.OrderByDescending(c => c.View.IsDetailView).FirstOrDefault()
 				?? candidates.FirstOrDefault();
 		}
 
@@ -177,6 +183,11 @@ namespace TalvoNix.JobServices
 			if (handler == null)
 			{
 				throw new MissingMethodException(consumer.Consumer.GetType().FullName, action.HandlerName);
+			}
+			// A cell still being edited in the view keeps its value first (a menu or the ribbon takes no focus from the grid here).
+			if (consumer.View != null)
+			{
+				consumer.View.CloseEditor();
 			}
 			handler.Invoke(consumer.Consumer, new object[] { action, CreateEventArgs(action, consumer, source, chosenInterface) });
 			// What the action changed (an award) may enable others (lock it).
