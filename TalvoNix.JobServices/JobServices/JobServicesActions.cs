@@ -8,8 +8,8 @@ namespace TalvoNix.JobServices
 {
 	/// <summary>
 	/// The actions of the business layer's consumers, each with the method that runs it (captions from
-	/// DefaultActionCaptions, as <c>Consumer_Identifier</c>): open the selected objects, and copy, export,
-	/// print and open or close the levels of a grid.
+	/// DefaultActionCaptions, as <c>Consumer_Identifier</c>): make a new object, open or delete the selected
+	/// objects, and copy, export, print and open or close the levels of a grid.
 	/// </summary>
 	public static class JobServicesActions
 	{
@@ -23,7 +23,9 @@ namespace TalvoNix.JobServices
 				return;
 			}
 			Action edit = Add(typeof(BusinessObjectFactoryActionConsumer), "Edit", null, Menu, null);
+			Add(typeof(BusinessObjectFactoryActionConsumer), "EditNew", edit, Command, "HandleAction");
 			Add(typeof(BusinessObjectFactoryActionConsumer), "EditOpen", edit, Command, "HandleAction");
+			Add(typeof(BusinessObjectFactoryActionConsumer), "EditDelete", edit, Command, "HandleAction");
 
 			edit = Add(typeof(GridClipboardHelper), "Edit", null, Menu, null);
 			Add(typeof(GridClipboardHelper), "EditCopy", edit, Command, "HandleCopy");

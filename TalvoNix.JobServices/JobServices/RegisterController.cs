@@ -173,6 +173,12 @@ namespace TalvoNix.JobServices
 			set { mGridControl.PrimaryView.OptionsView.NewItemRowPosition = value ? NewItemRowPosition.Bottom : NewItemRowPosition.None; }
 		}
 
+		/// <summary>Whether new objects are made here: in the new item row, or the way the window wants them.</summary>
+		public bool CanCreateNewBusinessObject
+		{
+			get { return NewBusinessObjectRequest != null || AllowNewItemRow; }
+		}
+
 		/// <summary>Shows only the objects whose column refers to the object (none for no object).</summary>
 		public void SetDefaultFilter(string columnName, BusinessObject businessObject)
 		{

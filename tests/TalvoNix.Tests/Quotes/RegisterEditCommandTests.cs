@@ -1,0 +1,59 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using TalvoNix.JobServices;
+using TalvoNix.MainInterface.GUI;
+using TalvoNix.QuoteServices;
+using TalvoNix.QuoteServices.GUI;
+using TalvoNix.SecurityServices;
+using TalvoNix.Tests.Shell;
+using TalvoNix.UserInterface;
+using Xunit;
+
+namespace TalvoNix.Tests.Quotes
+{
+	/// <summary>A register's Edit commands New and Delete, in the windows of the program's main window.</summary>
+	[Collection("MainWindow")]
+	public class RegisterEditCommandTests
+	{
+		[Fact]
+		public void CommitmentRegistersNewMakesACommitmentFromThePickedPendingQuoteAndDeleteRemovesIt()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				QuoteJob scene = new QuoteJob();
+				Quote quote = scene.QuoteFrom("Acme Concrete");
+				scene.Price(quote, 10, 20);
+				BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
+					new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+				HDBaseForm register = (HDBaseForm)DialogManager.Instance.ShowRegisterDialog(scene.Job, CommitmentFactory.GetFactory());
+
+				// New asks how to make the commitment, then offers the pending quotes to pick from.
+				ShellWindow.OnDialog<CommitmentCreationDialog>(() => register.ActionManager.DoAction("EditNew", InterfaceFlags.Menu),
+					dialog => ((Button)dialog.AcceptButton).PerformClick());
+				ShellWindow.OnDialog<PendingCommitmentRegisterDialog>(Application.DoEvents, pick =>
+				{
+					GridViewEx quotes = pick.GridView;
+					quotes.FocusedRowHandle = quotes.GridControlEx.GetRowHandleByKey(quotes, quote);
+					((Button)pick.AcceptButton).PerformClick();
+				});
+				Commitment commitment = CommitmentFactory.GetFactory().GetBusinessObjects(scene.Job).Cast<Commitment>().Single();
+				Assert.Equal(2, commitment.GetDetails().Count());
+				Application.OpenForms.OfType<CommitmentRecordDialog>().Single().Close();
+
+				GridControlEx grid = ShellWindow.Find<GridControlEx>(register, "gridRegister");
+				grid.PrimaryView.FocusedRowHandle = grid.GetRowHandleByKey(grid.PrimaryView, commitment);
+				grid.PrimaryView.SelectRow(grid.PrimaryView.FocusedRowHandle);
+				register.ActionManager.UpdateActionAvailability();
+				register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
+				Assert.True(commitment.IsDeleted);
+				Assert.Equal(0, grid.PrimaryView.RowCount);
+			}
+			finally
+			{
+				main.Close();
+			}
+		}
+	}
+}
