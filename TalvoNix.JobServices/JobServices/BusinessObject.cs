@@ -428,7 +428,7 @@ namespace TalvoNix.JobServices
 			return value;
 		}
 
-		/// <summary>The text shown for a column; a reference shows the referenced object.</summary>
+		/// <summary>The text shown for a column; a reference shows the referenced object (of the job it is picked from, as the look-up's list).</summary>
 		public string GetColumnValueText(string columnName)
 		{
 			ColumnInfo info = mFactory.GetColumnInfo(columnName);
@@ -439,7 +439,7 @@ namespace TalvoNix.JobServices
 			object value = GetDisplayColumnValue(columnName);
 			if (value is Guid && info.ReferencedFactory != null)
 			{
-				BusinessObject referenced = info.ReferencedFactory.GetBusinessObject(mJob, (Guid)value);
+				BusinessObject referenced = info.ReferencedFactory.GetBusinessObject(info.GetPickJob(mJob), (Guid)value);
 				return referenced == null ? string.Empty : referenced.ToString();
 			}
 			if (value is DateTime)

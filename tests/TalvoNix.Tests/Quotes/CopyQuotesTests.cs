@@ -56,6 +56,8 @@ namespace TalvoNix.Tests.Quotes
             Assert.Same(granite, quote.Contact.GetLikeInstance(JobFactory.LibraryJob));
             Assert.Equal("Granite Masonry Ltd", quote.Seller);
             Assert.Equal("bids@granite.example", quote.SellerEMail);
+            // The copy dialog lists the source job's quotes by their text: the seller shows as the address book's company.
+            Assert.Equal("Granite Masonry Ltd", quote.GetColumnValueText("ContactUID"));
 
             Job destination = BusinessLayer.NewJob();
             Quote copy = Copy(source.Job, destination, new Dictionary<Guid, Dictionary<Guid, List<Guid>>> { { quote.UID, new Dictionary<Guid, List<Guid>>() } });
