@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using TalvoNix.UserInterface;
 
@@ -120,7 +121,8 @@ namespace TalvoNix.JobServices
 			{
 				e.Appearance.ForeColor = SystemColors.GrayText;
 			}
-			if ((style & (DisplayStyle.ReadOnly | DisplayStyle.NonBiddable)) != 0)
+			// A selected row keeps its selection's colour, so a row picked in a grid of read-only cells shows as picked.
+			if ((style & (DisplayStyle.ReadOnly | DisplayStyle.NonBiddable)) != 0 && (e.State & GridRowCellState.Selected) == 0)
 			{
 				e.Appearance.BackColor = SystemColors.Control;
 			}
