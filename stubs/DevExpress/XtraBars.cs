@@ -4,7 +4,7 @@
 // separators (each group's caption under it) and each item as a button; clicking an item raises its ItemClick. The application button
 // (left of the pages) drops its control down, the backstage view with its commands as a column of
 // buttons. A minimized ribbon shows its page headers; a click on one opens the pages until an item or
-// another control is clicked. A ribbon form docks its ribbon at the top and raises MdiChildActivate at each activation of a child. A child form's ribbon can be merged into the main ribbon (its pages are shown
+// another control is clicked; the ribbon takes no focus from the control the user was in. A ribbon form docks its ribbon at the top and raises MdiChildActivate at each activation of a child. A child form's ribbon can be merged into the main ribbon (its pages are shown
 // there until unmerged). The dock manager adds panels to the edges of its form or container control
 // (or floating forms) that host controls, a panel docked as a tab of another shows in their tab
 // container, and saves and restores which panels are shown where (and in which tab container) as XML. The customization model is
@@ -477,7 +477,7 @@ namespace DevExpress.XtraBars.Ribbon
 	/// <summary>The ribbon (see the file header).</summary>
 	public class RibbonControl : Control, ISupportInitialize
 	{
-		private readonly TabControl mTabs = new TabControl { Dock = DockStyle.Fill };
+		private readonly PageTabs mTabs = new PageTabs { Dock = DockStyle.Fill };
 		private readonly ContextMenuStrip mCustomizationMenu = new ContextMenuStrip();
 		private readonly Button mApplicationButton = new Button { Dock = DockStyle.Left, Width = 64, Visible = false, FlatStyle = FlatStyle.Flat, BackColor = Color.FromArgb(43, 87, 154), ForeColor = Color.White };
 		private ToolStripDropDown mApplicationMenu;
@@ -509,6 +509,33 @@ namespace DevExpress.XtraBars.Ribbon
 			mApplicationButton.Click += (s, e) => ShowApplicationMenu();
 			Controls.Add(mApplicationButton);
 			Controls.Add(mMdiChildButtons);
+		}
+
+		/// <summary>
+		/// The page headers. A click on one takes the focus (a click elsewhere then closes a minimized ribbon's pages), where the
+		/// ribbon takes none: an item gives it back to the control that had it before its command runs, so that the command
+		/// acts on the grid the user was in.
+		/// </summary>
+		private sealed class PageTabs : TabControl
+		{
+			private Control mFocusBefore;
+
+			protected override void WndProc(ref Message m)
+			{
+				const int WM_LBUTTONDOWN = 0x0201;
+				if (m.Msg == WM_LBUTTONDOWN && !ContainsFocus)
+				{
+					Control focused = FindForm();
+					while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+					mFocusBefore = focused == FindForm() ? null : focused;
+				}
+				base.WndProc(ref m);
+			}
+
+			internal void GiveFocusBack()
+			{
+				if (ContainsFocus && mFocusBefore != null && !mFocusBefore.IsDisposed && mFocusBefore.CanFocus) mFocusBefore.Focus();
+			}
 		}
 
 		/// <summary>Shows the buttons of the form's maximized child window (minimize, restore, close) at the right of the page headers.</summary>
@@ -659,7 +686,7 @@ namespace DevExpress.XtraBars.Ribbon
 							var current = link;
 							// The strip lets the mouse go before the command runs, as a button does: a window on another
 							// thread (the lost-connection dialog) takes clicks while the command waits.
-							item.Click += (s, e) => { UpdateHeight(); strip.Capture = false; current.Item.OnClick(current); };
+							item.Click += (s, e) => { UpdateHeight(); strip.Capture = false; mTabs.GiveFocusBack(); current.Item.OnClick(current); };
 							link.ToolStripItem = item;
 							link.Update();
 							strip.Items.Add(item);

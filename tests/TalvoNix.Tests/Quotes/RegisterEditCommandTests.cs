@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
@@ -49,6 +51,43 @@ namespace TalvoNix.Tests.Quotes
 				register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
 				Assert.True(commitment.IsDeleted);
 				Assert.Equal(0, grid.PrimaryView.RowCount);
+			}
+			finally
+			{
+				main.Close();
+			}
+		}
+
+		[Fact]
+		public void TheRibbonsDeleteDeletesTheDetailPickedInTheRegisterNotItsCommitment()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				QuoteJob scene = new QuoteJob();
+				Quote quote = scene.QuoteFrom("Acme Concrete");
+				scene.Price(quote, 10, 20);
+				BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
+					new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+				Commitment commitment = (Commitment)BusinessObjectFactory.RequestWork(new[] { scene.Job }, CommitmentFactory.GetFactory(), "CreateCommitment", true, scene.Job, new ArrayList { quote });
+				HDBaseForm register = (HDBaseForm)DialogManager.Instance.ShowRegisterDialog(scene.Job, CommitmentFactory.GetFactory());
+				GridViewEx details = ShellWindow.Find<GridControlEx>(register, "gridRegister").GetDetailView(0);
+				details.GridControl.Focus();
+				details.FocusedRowHandle = 0;
+				details.SelectRow(0);
+				CommitmentDetail picked = (CommitmentDetail)details.GetRow(0);
+
+				// A click on the Edit page's header (which takes the focus), then on its Delete.
+				TabControl pages = register.Ribbon.Controls.OfType<TabControl>().Single();
+				MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+				wndProc.Invoke(pages, new object[] { Message.Create(pages.Handle, 0x0201, (IntPtr)1, (IntPtr)0x00050005) });
+				wndProc.Invoke(pages, new object[] { Message.Create(pages.Handle, 0x0202, IntPtr.Zero, (IntPtr)0x00050005) });
+				Assert.True(pages.ContainsFocus);
+				pages.TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<ToolStrip>()).SelectMany(s => s.Items.Cast<ToolStripItem>())
+					.First(i => i.Text == "Delete").PerformClick();
+
+				Assert.True(picked.IsDeleted);
+				Assert.False(commitment.IsDeleted);
 			}
 			finally
 			{
