@@ -214,13 +214,17 @@ namespace TalvoNix.JobServices
 				ActionEventArgs e = CreateEventArgs(action, managed, null, InterfaceFlags.UserInterface);
 				bool isEnabled = action.GetIsEnabled(consumer, null, mForm.GetType(), e);
 				bool isVisible = consumer == null || (consumer.IsActionAvailable(action) && consumer.IsActionVisible(action, e));
+				// The context menu offers the actions of the grid it is opened on, not those of the window's other grids.
+				Control menuGrid = mContextMenu.SourceControl;
+				bool isOnMenuGrid = menuGrid == null || managed == null || managed.View == null || managed.View.GridControl == null
+					|| managed.View.GridControl == menuGrid || managed.View.GridControl.Contains(menuGrid);
 				foreach (InterfaceFlags chosenInterface in mCommandInterfaces)
 				{
 					ToolStripItem item = GetItem(action.Identifier, chosenInterface);
 					if (item != null && item.Tag == action)
 					{
 						item.Enabled = isEnabled;
-						item.Visible = isVisible;
+						item.Visible = isVisible && (chosenInterface != InterfaceFlags.ContextMenu || isOnMenuGrid);
 					}
 				}
 				BarItem ribbonItem;
