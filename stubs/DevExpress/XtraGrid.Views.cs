@@ -475,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		private bool mActiveFilterEnabled = true;
 		private string mFindFilterText = string.Empty;
 		private int mFocusedRowHandle = DataControllerBase.InvalidRow;
+		private object mFocusedRow;
 		private GridColumn mFocusedColumn;
 
 		public ColumnView()
@@ -898,6 +899,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		{
 			if (raiseUpdateCurrentRow && FocusedRowModified && !UpdateCurrentRow()) return;
 			mFocusedRowHandle = newRowHandle;
+			mFocusedRow = GetRow(newRowHandle);
 			FocusedRowModified = false;
 			if (DataController is CurrencyDataController && newRowHandle >= 0)
 			{
@@ -925,7 +927,10 @@ namespace DevExpress.XtraGrid.Views.Base
 		protected override void OnDataChanged()
 		{
 			if (Columns.Count == 0 && DataController.Columns.Count > 0) PopulateColumns();
-			if (!IsValidRowHandle(mFocusedRowHandle) && !IsNewItemRow(mFocusedRowHandle))
+			// The focused row keeps the focus where a change of the rows (a sort after an edit, a new row) puts it.
+			int moved = OptionsBehavior.KeepFocusedRowOnUpdate && mFocusedRow != null && GetRow(mFocusedRowHandle) != mFocusedRow ? DataController.FindRowByRowValue(mFocusedRow, 0) : DataControllerBase.InvalidRow;
+			if (moved != DataControllerBase.InvalidRow) DoChangeFocusedRow(mFocusedRowHandle, moved, false);
+			else if (!IsValidRowHandle(mFocusedRowHandle) && !IsNewItemRow(mFocusedRowHandle))
 			{
 				int newFocus = RowCount > 0 ? GetVisibleRowHandle(0) : GridControl.InvalidRowHandle;
 				if (newFocus != mFocusedRowHandle) DoChangeFocusedRow(mFocusedRowHandle, newFocus, false);

@@ -168,6 +168,7 @@ namespace DevExpress.XtraGrid
 		private string mDataMember = string.Empty;
 		private int mLockUpdate;
 		private bool mSyncing;
+		private bool mPushing, mFocusMoved;
 		private bool mInitializing;
 
 		public GridControl()
@@ -467,7 +468,12 @@ namespace DevExpress.XtraGrid
 			{
 				int columnIndex = view.FocusedColumn == null ? -1 : view.VisibleColumns.IndexOf(view.FocusedColumn);
 				var cell = mGrid.Rows[index].Cells[columnIndex >= 0 ? columnIndex : Math.Max(0, mGrid.CurrentCell?.ColumnIndex ?? 0)];
-				if (mGrid.CurrentCell != cell && cell.Visible) mGrid.CurrentCell = cell;
+				if (mGrid.CurrentCell != cell && cell.Visible)
+				{
+					// A value pushed that moved its row (a sort) moves the display once it has ended its edit and its move by key.
+					if (mPushing) { mFocusMoved = true; BeginInvoke(new MethodInvoker(() => { mFocusMoved = false; RefreshDisplay(); })); }
+					else mGrid.CurrentCell = cell;
+				}
 			}
 			else if (mGrid.RowCount == 0)
 			{
@@ -504,7 +510,18 @@ namespace DevExpress.XtraGrid
 			}
 			// The row its owner makes is shown once the display has ended its edit.
 			if (handle == NewItemRowHandle) BeginInvoke(new MethodInvoker(() => view.SetRowCellValue(handle, column, value)));
-			else view.SetRowCellValue(handle, column, value);
+			else
+			{
+				mPushing = true;
+				try
+				{
+					view.SetRowCellValue(handle, column, value);
+				}
+				finally
+				{
+					mPushing = false;
+				}
+			}
 		}
 
 		private static object ParseCellText(string text, GridColumn column)
@@ -568,7 +585,8 @@ namespace DevExpress.XtraGrid
 			mSyncing = true;
 			try
 			{
-				view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
+				// A key's move from a row its edit moved keeps to that row: only the column is taken.
+				if (!mFocusMoved || !mGrid.IsMovingByKey) view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
 				var column = ColumnAt(mGrid.CurrentCell.ColumnIndex);
 				if (column != null) view.FocusedColumn = column;
 				// The columns a row may write can change with the focus (those only the new item row writes).

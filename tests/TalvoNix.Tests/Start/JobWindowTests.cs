@@ -1,12 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
 using TalvoNix.MainInterface;
 using TalvoNix.MainInterface.GUI;
 using TalvoNix.QuoteServices;
 using TalvoNix.Tests.Data;
+using TalvoNix.Tests.Shell;
+using TalvoNix.UserInterface;
 using Xunit;
 
 namespace TalvoNix.Tests.Start
@@ -47,6 +52,40 @@ namespace TalvoNix.Tests.Start
 			finally
 			{
 				Application.ThreadException -= record;
+				main.Close();
+			}
+		}
+
+		[Fact]
+		public void ValuesTabbedThroughTheCostItemsNewItemRowGoToTheNewItemWhereverItSorts()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
+				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
+				Application.DoEvents();
+				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
+				MethodInfo processKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic);
+				// Code, Tab, CBS Code, Tab, Description in the new item row: the second item, made blank above the first, sorts below it by its CBS code.
+				foreach (string[] values in new[] { new[] { "M", "C1", "Mortar" }, new[] { "A", "C2", "Anchor" } })
+				{
+					cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[0];
+					Application.DoEvents();
+					foreach (string value in values)
+					{
+						cells.BeginEdit(true);
+						cells.EditingControl.Text = value;
+						processKey.Invoke(cells, new object[] { Keys.Tab });
+						Application.DoEvents();
+					}
+				}
+				CostItem[] items = CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().ToArray();
+				Assert.Equal("Mortar", items.Single(i => i.WbsCode == "C1").Description);
+				Assert.Equal("Anchor", items.Single(i => i.WbsCode == "C2").Description);
+			}
+			finally
+			{
 				main.Close();
 			}
 		}
