@@ -18,6 +18,16 @@ namespace TalvoNix.Tests.Quotes
 	[Collection("MainWindow")]
 	public class RegisterEditCommandTests
 	{
+		/// <summary>A priced quote of the seller, awarded both items: a pending commitment.</summary>
+		static Quote AwardedQuote(QuoteJob scene)
+		{
+			Quote quote = scene.QuoteFrom("Acme Concrete");
+			scene.Price(quote, 10, 20);
+			BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
+				new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+			return quote;
+		}
+
 		[Fact]
 		public void CommitmentRegistersNewMakesACommitmentFromThePickedPendingQuoteAndDeleteRemovesIt()
 		{
@@ -25,10 +35,7 @@ namespace TalvoNix.Tests.Quotes
 			try
 			{
 				QuoteJob scene = new QuoteJob();
-				Quote quote = scene.QuoteFrom("Acme Concrete");
-				scene.Price(quote, 10, 20);
-				BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
-					new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+				Quote quote = AwardedQuote(scene);
 				HDBaseForm register = (HDBaseForm)DialogManager.Instance.ShowRegisterDialog(scene.Job, CommitmentFactory.GetFactory());
 
 				// New asks how to make the commitment, then offers the pending quotes to pick from.
@@ -65,10 +72,7 @@ namespace TalvoNix.Tests.Quotes
 			try
 			{
 				QuoteJob scene = new QuoteJob();
-				Quote quote = scene.QuoteFrom("Acme Concrete");
-				scene.Price(quote, 10, 20);
-				BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "AwardItemsWork", true, false, (string)null,
-					new object[] { new ArrayList { scene.Footings, scene.Walls }, false, (object)typeof(string), true });
+				Quote quote = AwardedQuote(scene);
 				Commitment commitment = (Commitment)BusinessObjectFactory.RequestWork(new[] { scene.Job }, CommitmentFactory.GetFactory(), "CreateCommitment", true, scene.Job, new ArrayList { quote });
 				HDBaseForm register = (HDBaseForm)DialogManager.Instance.ShowRegisterDialog(scene.Job, CommitmentFactory.GetFactory());
 				GridViewEx details = ShellWindow.Find<GridControlEx>(register, "gridRegister").GetDetailView(0);
