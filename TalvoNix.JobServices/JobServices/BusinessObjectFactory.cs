@@ -1512,10 +1512,6 @@ namespace TalvoNix.JobServices
 					}
 				}
 			}
-			if (undoObjects.Count == 0)
-			{
-				return null;
-			}
 			IRequest undo = GetWorkRequest(new Job[] { job }, this, "RestoreColumnValues", false, true, false, false, "Undo " + GetCaption(job, request.mColumnName), null, request.mColumnName, undoObjects, undoValues);
 			((IBusinessObjectRequestData)undo.Data).UndoOfRequestUID = CurrentRequest == null ? Guid.Empty : CurrentRequest.UID;
 			return undo;
