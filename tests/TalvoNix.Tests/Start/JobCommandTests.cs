@@ -84,18 +84,15 @@ namespace TalvoNix.Tests.Start
 			}
 		}
 
-		[Fact]
-		public void AJobMadeWhileAnotherJobsWindowIsActiveOpensItsOwnDefaultWindow()
+		/// <summary>Runs the steps in the main window with the default window set, then exits saving the jobs made.</summary>
+		static void WithDefaultForm(DefaultForm defaultForm, System.Action<frmMainDialog> steps)
 		{
 			frmMainDialog main = ShellWindow.Start();
 			DefaultForm previous = DefaultFormPreference.GetDefaultForm();
 			try
 			{
-				DefaultFormPreference.SetDefaultForm(DefaultForm.QuoteRegister);
-				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
-				Job first = main.ActiveJob;
-				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
-				Assert.Equal(new[] { first, main.ActiveJob }, main.MdiChildren.OfType<QuoteDialog>().Select(DialogManager.Instance.GetDialogJob));
+				DefaultFormPreference.SetDefaultForm(defaultForm);
+				steps(main);
 			}
 			finally
 			{
@@ -105,13 +102,22 @@ namespace TalvoNix.Tests.Start
 		}
 
 		[Fact]
+		public void AJobMadeWhileAnotherJobsWindowIsActiveOpensItsOwnDefaultWindow()
+		{
+			WithDefaultForm(DefaultForm.QuoteRegister, main =>
+			{
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Job first = main.ActiveJob;
+				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
+				Assert.Equal(new[] { first, main.ActiveJob }, main.MdiChildren.OfType<QuoteDialog>().Select(DialogManager.Instance.GetDialogJob));
+			});
+		}
+
+		[Fact]
 		public void AJobsWindowChosenFromTheWindowMenuMakesItsJobCurrent()
 		{
-			frmMainDialog main = ShellWindow.Start();
-			DefaultForm previous = DefaultFormPreference.GetDefaultForm();
-			try
+			WithDefaultForm(DefaultForm.CBSRegister, main =>
 			{
-				DefaultFormPreference.SetDefaultForm(DefaultForm.CBSRegister);
 				EnterJobCode(main, "FileNewJob", TestDatabase.Unique("J"));
 				Job first = main.ActiveJob;
 				// The job's tracking, as an API import activates it.
@@ -123,12 +129,7 @@ namespace TalvoNix.Tests.Start
 				windows.DropDownItems.Cast<ToolStripItem>().Single(entry => entry.Text.EndsWith(first.Code)).PerformClick();
 				Assert.Equal("Current Job: " + first.Code, CurrentJobText(main));
 				Assert.True(main.ActionManager.GetMenuCommand("FormJobProgress").Enabled);
-			}
-			finally
-			{
-				DefaultFormPreference.SetDefaultForm(previous);
-				ShellWindow.OnDialog<AutoSaveJobListDialog>(() => main.Close(), dialog => ((Button)dialog.AcceptButton).PerformClick());
-			}
+			});
 		}
 
 		[Fact]
