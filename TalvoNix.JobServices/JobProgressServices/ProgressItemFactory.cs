@@ -10,12 +10,13 @@ namespace TalvoNix.JobProgressServices
 	/// <summary>
 	/// Makes and finds the progress items. Activating a job's tracking makes a progress item for
 	/// each of its cost items (or accounts, when it tracks by account); the items of cost items
-	/// made later are added when the tracking form opens.
+	/// made later are added when the tracking form opens, and while it is open.
 	/// </summary>
 	public class ProgressItemFactory : BusinessObjectFactory
 	{
 		private static readonly ProgressItemFactory mInstance = new ProgressItemFactory();
-		private readonly HashSet<Job> mJobsWithTrackingFormOpen = new HashSet<Job>();
+		// A job once for each of its tracking forms open (the Job Progress window, an API request), so one closing leaves the others.
+		private readonly List<Job> mJobsWithTrackingFormOpen = new List<Job>();
 
 		public static void Initialize()
 		{
@@ -34,6 +35,31 @@ namespace TalvoNix.JobProgressServices
 		public override Type GetRegisterDialogType()
 		{
 			return typeof(GUI.JobProgressRegisterDialog);
+		}
+
+		public override void PostJobLoaded(Job job)
+		{
+			CostItemFactory.GetFactory().AddBusinessObjectsChangedEventHandler(job, HandleCostItemsChanged);
+			base.PostJobLoaded(job);
+		}
+
+		/// <summary>
+		/// While the job's tracking form is open, a cost item made gets its progress item, which keeps the
+		/// codes, description and parent the item is then given, so details sent with their cost items find them.
+		/// </summary>
+		private void HandleCostItemsChanged(BusinessObjectsChangedEventArgs e)
+		{
+			if (!IsJobTrackingFormOpen(e.Job) || !e.Job.IsJobTrackingActive || e.Job.IsTrackingByAccount)
+			{
+				return;
+			}
+			using (new BatchHelper(e.Job, this))
+			{
+				foreach (CostItem costItem in e.GetAffectedBusinessObjects(new[] { "ParentUID", "WbsCode", "PhaseCode", "Description" }, c => !c.IsDeleted))
+				{
+					SetCostItem((ProgressItem)GetBusinessObject(e.Job, "CostItemUID", costItem.UID) ?? CreateCostItemProgressItem(e.Job, costItem), costItem);
+				}
+			}
 		}
 
 		public ProgressItem GetProgressItem(Job job, Guid uid)
@@ -110,16 +136,27 @@ namespace TalvoNix.JobProgressServices
 			{
 				if (GetBusinessObjectsCount(job, "CostItemUID", costItem.UID) == 0)
 				{
-					ProgressItem item = (ProgressItem)CreateBusinessObject(job, new CreateCommand(job, ProgressItem.CostItemType), new GetBusinessObjectCommand());
-					item.SetColumnValueDirect("ProgressItemType", ProgressItem.CostItemType);
-					item.CostItemUID = costItem.UID;
-					item.WbsCode = costItem.WbsCode;
-					item.PhaseCode = costItem.PhaseCode;
-					item.Description = costItem.Description;
-					item.IsSuspended = costItem.IsSuspended || costItem.IsSuspendedByUser;
-					item.ParentUID = GetItemUid(job, "CostItemUID", costItem.ParentUID);
+					SetCostItem(CreateCostItemProgressItem(job, costItem), costItem);
 				}
 			}
+		}
+
+		private ProgressItem CreateCostItemProgressItem(Job job, CostItem costItem)
+		{
+			ProgressItem item = (ProgressItem)CreateBusinessObject(job, new CreateCommand(job, ProgressItem.CostItemType), new GetBusinessObjectCommand());
+			item.SetColumnValueDirect("ProgressItemType", ProgressItem.CostItemType);
+			item.CostItemUID = costItem.UID;
+			return item;
+		}
+
+		/// <summary>The progress item takes its cost item's codes, description, suspension and parent.</summary>
+		private void SetCostItem(ProgressItem item, CostItem costItem)
+		{
+			item.WbsCode = costItem.WbsCode;
+			item.PhaseCode = costItem.PhaseCode;
+			item.Description = costItem.Description;
+			item.IsSuspended = costItem.IsSuspended || costItem.IsSuspendedByUser;
+			item.ParentUID = GetItemUid(costItem.Job, "CostItemUID", costItem.ParentUID);
 		}
 
 		private Guid GetItemUid(Job job, string columnName, Guid trackedUid)

@@ -43,15 +43,41 @@ namespace TalvoNix.Tests.Api
 <Job Code='" + code + @"'>
   <JobProperties><TrackingBy>CbsCode</TrackingBy></JobProperties>
   <Insert>
+" + Details + @"  </Insert>
+</Job>"), code);
+            AssertDetailsRecorded(job, code);
+        }
+
+        /// <summary>Job A1 too: a request that makes the job sends its cost items with their tracking details, which are recorded under them.</summary>
+        [Fact]
+        public void TrackingDetailsSentWithTheirCostItemsAreRecordedUnderThem()
+        {
+            string code = TestDatabase.Unique("TR");
+            AssertDetailsRecorded(ApiRequests.JobResult(ApiRequests.Send(@"
+<Job Code='" + code + @"' Create='true'>
+  <JobProperties><TrackingBy>CbsCode</TrackingBy></JobProperties>
+  <Insert>
+    <CostItem XmlID='site'><Description>Site</Description></CostItem>
+    <CostItem XmlID='piping'><ParentCostItemRef XmlID='site'/><Description>Piping</Description></CostItem>
+    <CostItem><ParentCostItemRef XmlID='piping'/><Description>Trench</Description></CostItem>
+    <CostItem><ParentCostItemRef XmlID='piping'/><Description>Pipe</Description></CostItem>
+" + Details + @"  </Insert>
+</Job>"), code), code);
+        }
+
+        const string Details = @"
     <TrackingDetail><TrackingItemRef><Key Name='Code' Value='1.1.2'/></TrackingItemRef><Start>2026-12-01</Start><End>2026-12-04</End><Foreman>Ola Berg</Foreman><ManHours>32</ManHours><QuantityCompleted><Period>20</Period></QuantityCompleted></TrackingDetail>
     <TrackingDetail><TrackingItemRef><Key Name='Code' Value='1.1.1'/></TrackingItemRef><Start>2026-12-02</Start><End>2026-12-02</End><ManHours>6</ManHours></TrackingDetail>
     <TrackingDetail><TrackingItemRef><Key Name='Code' Value='7.7'/></TrackingItemRef><Start>2026-12-02</Start><End>2026-12-02</End><ManHours>1</ManHours></TrackingDetail>
-  </Insert>
-</Job>"), code);
+";
+
+        /// <summary>The details on 1.1.2 and 1.1.1 are recorded under their progress items; the one on 7.7, which names no item, is refused.</summary>
+        static void AssertDetailsRecorded(XElement job, string code)
+        {
             Assert.Equal(new[] { "The reference TrackingItemRef 'Code: 7.7' could not be resolved." },
                 job.Element("Insert").Elements("Record").Select(r => (string)r.Attribute("Error")).Where(e => e != null));
 
-            loaded = ApiRequests.LoadJob(code);
+            Job loaded = ApiRequests.LoadJob(code);
             try
             {
                 Assert.True(loaded.IsUsingCbsCodes);
