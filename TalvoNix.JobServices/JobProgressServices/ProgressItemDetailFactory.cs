@@ -36,6 +36,15 @@ namespace TalvoNix.JobProgressServices
 			return detail;
 		}
 
+		/// <summary>A quantity typed into a detail (a column change ends in its batch) works out the detail's others, as the API's workers ask after setting one.</summary>
+		protected override void EndBatchOperationEx(Job job)
+		{
+			foreach (ProgressItemDetail detail in GetBusinessObjects(job))
+			{
+				detail.RequestRecalculation();
+			}
+		}
+
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
 			return new ProgressItemDetail(job, columnValues, this);
