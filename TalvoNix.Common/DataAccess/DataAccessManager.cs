@@ -100,6 +100,8 @@ namespace TalvoNix.DataAccess
             try
             {
                 connection.Open();
+                // A pooled connection opens without a word after its server has gone; a round trip tells.
+                CreateSqlCommand("SELECT 1", connection).ExecuteNonQuery();
                 mIsConnectionLost = false;
             }
             catch (SqlException ex)
@@ -112,6 +114,11 @@ namespace TalvoNix.DataAccess
                 }
                 bool wasLost = mIsConnectionLost;
                 mIsConnectionLost = true;
+                if (!wasLost)
+                {
+                    // The pools of every database hold connections to the server that went: the next Open connects anew.
+                    SqlConnection.ClearAllPools();
+                }
                 if (wasLost || ConnectionLost == null)
                 {
                     throw;

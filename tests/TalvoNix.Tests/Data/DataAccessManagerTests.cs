@@ -1,14 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
 using TalvoNix.DataAccess;
+using TalvoNix.UserInterface;
 using Xunit;
 
 namespace TalvoNix.Tests.Data
 {
     /// <summary>
     /// The rules the shell's database work rests on: work asked for by name, errors reaching the
-    /// caller, transactions, table checks and work on another database's connection.
+    /// caller, transactions, table checks, work on another database's connection and a lost connection.
     /// </summary>
     public class DataAccessManagerTests
     {
@@ -134,6 +137,62 @@ namespace TalvoNix.Tests.Data
             {
                 Assert.Equal(new[] { "Name" }, PreferenceNames(connection, user));
             }
+        }
+
+        [Fact]
+        public void CommandAfterTheServerStoppedMeetsTheLostConnectionAndEachDatabaseWorksOnceItIsBack()
+        {
+            string data = Path.Combine(Path.GetTempPath(), TestDatabase.Unique("sql"));
+            Process server = StartServer("0", data, out string port);
+            int lost = 0;
+            ConnectionLostHandler handler = (int milliseconds, out bool retry) =>
+            {
+                lost++;
+                server = StartServer(port, data, out _);
+                retry = true;
+            };
+            DataAccessManager.Initialize("Data Source=127.0.0.1," + port);
+            // Left by the main-window tests' Program.Start; here the handler above stands for the dialog.
+            DataAccessManager.ConnectionLost -= ConnectionStatusForm.ShowStatus;
+            DataAccessManager.ConnectionLost += handler;
+            try
+            {
+                // Each database's pool keeps a connection to the server, which then stops.
+                Assert.False(DataAccessManager.IsTablePresent(DatabaseServer.BidMasterDatabaseName, "Missing"));
+                Assert.False(DataAccessManager.IsTablePresent("Job", "Missing"));
+                server.Kill();
+                server.WaitForExit();
+
+                Assert.False(DataAccessManager.IsTablePresent(DatabaseServer.BidMasterDatabaseName, "Missing"));
+                Assert.Equal(1, lost);
+                Assert.False(DataAccessManager.IsTablePresent("Job", "Missing"));
+                Assert.Equal(1, lost);
+            }
+            finally
+            {
+                DataAccessManager.ConnectionLost -= handler;
+                if (!server.HasExited)
+                {
+                    server.Kill();
+                }
+                server.Dispose();
+                Directory.Delete(data, true);
+            }
+        }
+
+        /// <summary>The SQL Server stand-in on the port (0: a free one) with an empty BidMaster and Job database kept in the folder.</summary>
+        static Process StartServer(string port, string data, out string listeningPort)
+        {
+            string dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "SqlServer", "bin", "Debug", "SqlServer.dll");
+            Process server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --port {port} --data \"{data}\" --database BidMaster --database Job")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            // "Listening on 127.0.0.1:PORT" once it accepts connections.
+            string line = server.StandardOutput.ReadLine();
+            listeningPort = line.Substring(line.LastIndexOf(':') + 1);
+            return server;
         }
     }
 }
