@@ -33,7 +33,7 @@ namespace TalvoNix.MainInterface
 		/// <summary>
 		/// Sets the program going up to its main window: the log, the database server (the BidMaster
 		/// connection string of the settings file) and its lost-connection dialog, the user's configuration
-		/// kept there, the table of custom captions, the main window's actions, the business factories and the
+		/// kept there, the table of custom captions, the user's colours, the main window's actions, the business factories and the
 		/// ribbon customization (which the ribbons offer on a right click), the library job (made when missing);
 		/// then creates the main window.
 		/// </summary>
@@ -48,6 +48,7 @@ namespace TalvoNix.MainInterface
 			DataAccessManager.ConnectionRestored += ConnectionStatusForm.HideStatus;
 			AppConfiguration.Initialize(new DbAppConfigProvider());
 			ColumnCaptionManager.Init();
+			CustomizeDialog.ApplyColors();
 			RegisterActions();
 			JobServicesInitializer.Initialize();
 			QuoteServicesInitializer.Initialize();

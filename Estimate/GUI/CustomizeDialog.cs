@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TalvoNix.CostItemServices.GUI;
+using TalvoNix.JobServices;
 using TalvoNix.UserInterface;
 
 namespace TalvoNix.MainInterface.GUI
@@ -12,7 +14,8 @@ namespace TalvoNix.MainInterface.GUI
 	/// factors) and the colours, each panel under its node of the category tree. OK keeps what changed: a title
 	/// named by its box's tag as a custom caption (ColumnCaptionManager, not removed by a register's reset of
 	/// its captions), job tags and man-hour factors as tag captions, colours and the boxes that switch the CBS and
-	/// account level colours on as the user's preferences.
+	/// account level colours on as the user's preferences, and gives the colours to the windows that paint with them
+	/// (ApplyColors).
 	/// </summary>
 	public class CustomizeDialog : CustomizeForm
 	{
@@ -46,7 +49,7 @@ namespace TalvoNix.MainInterface.GUI
 			Find(mTitles, "pnlCostCategories").Visible = false;
 			Find(mTitles, "pnlPBS").Visible = false;
 
-			foreach (Button button in ColorButtons())
+			foreach (Button button in ColorButtons(mColors))
 			{
 				mDefaults[button] = ColorTranslator.ToHtml(button.BackColor);
 				button.Click += HandleColorButtonClick;
@@ -99,15 +102,15 @@ namespace TalvoNix.MainInterface.GUI
 			mColors.Visible = mColors.Contains(shown);
 		}
 
-		private IEnumerable<Button> ColorButtons()
+		private static IEnumerable<Button> ColorButtons(CustomizeColorsForm colors)
 		{
-			return Descendants(mColors).OfType<Button>().Where(button => button.Name.EndsWith("Color"));
+			return Descendants(colors).OfType<Button>().Where(button => button.Name.EndsWith("Color"));
 		}
 
 		/// <summary>The boxes that switch the CBS and the account level colours on.</summary>
-		private IEnumerable<CheckBox> EnableBoxes()
+		private static IEnumerable<CheckBox> EnableBoxes(CustomizeColorsForm colors)
 		{
-			return Descendants(mColors).OfType<CheckBox>().Where(box => box.Name.StartsWith("chkEnable"));
+			return Descendants(colors).OfType<CheckBox>().Where(box => box.Name.StartsWith("chkEnable"));
 		}
 
 		/// <summary>The boxes of the titles: those whose tag names a caption, the job tags and the man-hour factors.</summary>
@@ -147,7 +150,44 @@ namespace TalvoNix.MainInterface.GUI
 			{
 				TagBox("txtFactor", number).Text = Utility.GetTagCaption(ManHourFactorsField, number) ?? TagBox("txtFactor", number).Text;
 			}
-			foreach (Button button in ColorButtons())
+			LoadColors(mColors);
+			foreach (Control control in mDefaults.Keys)
+			{
+				mLoaded[control] = GetValue(control);
+			}
+		}
+
+		/// <summary>
+		/// Gives the user's colours (else the defaults) to the windows that paint with them; the program's start calls it.
+		/// </summary>
+		public static void ApplyColors()
+		{
+			using (CustomizeColorsForm colors = new CustomizeColorsForm())
+			{
+				LoadColors(colors);
+				ApplyColors(colors);
+			}
+		}
+
+		/// <summary>
+		/// The colours of the read-only cells, of the CBS levels in the cost item register (while their box is checked)
+		/// and of compare and award's substitutes (Variation, which its substitute ranking shows).
+		/// </summary>
+		private static void ApplyColors(CustomizeColorsForm colors)
+		{
+			GridCellStyleController.ReadOnlyColor = Find(colors, "btnReadOnlyColor").BackColor;
+			CostItemRegisterDialog.LevelColors = ((CheckBox)Find(colors, "chkEnableCbsColors")).Checked
+				? Enumerable.Range(1, 5).Select(level => Find(colors, "btnCBSLevel" + level + "Color").BackColor).ToArray()
+				: new Color[0];
+			Variation.ColorLowestSplittableQuote = Find(colors, "btnLowestSplittableQuoteColor").BackColor;
+			Variation.ColorDetail = Find(colors, "btnDetailColor").BackColor;
+			Variation.ColorPlug = Find(colors, "btnPlugColor").BackColor;
+			Variation.ColorAwardedSplittableQuote = Find(colors, "btnAwardedSplittableQuoteColor").BackColor;
+		}
+
+		private static void LoadColors(CustomizeColorsForm colors)
+		{
+			foreach (Button button in ColorButtons(colors))
 			{
 				string color = UserPreferences.GetUserPreference(ColorPreferencePrefix + button.Name);
 				if (color != null)
@@ -155,13 +195,9 @@ namespace TalvoNix.MainInterface.GUI
 					button.BackColor = ColorTranslator.FromHtml(color);
 				}
 			}
-			foreach (CheckBox box in EnableBoxes())
+			foreach (CheckBox box in EnableBoxes(colors))
 			{
 				box.Checked = UserPreferences.IsCheckedByDefault(ColorPreferencePrefix + box.Name, false);
-			}
-			foreach (Control control in mDefaults.Keys)
-			{
-				mLoaded[control] = GetValue(control);
 			}
 		}
 
@@ -222,13 +258,19 @@ namespace TalvoNix.MainInterface.GUI
 			}
 			SaveTagCaptions(JobFolderUserTagsField, "txtTag", 24);
 			SaveTagCaptions(ManHourFactorsField, "txtFactor", 10);
-			foreach (Button button in ColorButtons().Where(IsChanged))
+			foreach (Button button in ColorButtons(mColors).Where(IsChanged))
 			{
 				UserPreferences.SaveUserPreference(ColorPreferencePrefix + button.Name, ColorTranslator.ToHtml(button.BackColor));
 			}
-			foreach (CheckBox box in EnableBoxes())
+			foreach (CheckBox box in EnableBoxes(mColors))
 			{
 				UserPreferences.SaveBooleanSetting(box.Checked, ColorPreferencePrefix + box.Name, false);
+			}
+			ApplyColors(mColors);
+			// The open windows' grids are drawn again in them.
+			foreach (Form form in Application.OpenForms)
+			{
+				form.Invalidate(true);
 			}
 			DialogResult = DialogResult.OK;
 		}

@@ -34,6 +34,9 @@ namespace TalvoNix.JobServices
 			public DisplayStyle Style { get; set; }
 		}
 
+		/// <summary>The shading of read-only cells, the user's choice in Tools > Customize.</summary>
+		public static Color ReadOnlyColor { get; set; } = SystemColors.Control;
+
 		private readonly GridControlEx mGridControl;
 
 		/// <summary>Adds to the cell's style; every handler's style is combined.</summary>
@@ -124,7 +127,7 @@ namespace TalvoNix.JobServices
 			// A selected row keeps its selection's colour, so a row picked in a grid of read-only cells shows as picked.
 			if ((style & (DisplayStyle.ReadOnly | DisplayStyle.NonBiddable)) != 0 && (e.State & GridRowCellState.Selected) == 0)
 			{
-				e.Appearance.BackColor = SystemColors.Control;
+				e.Appearance.BackColor = ReadOnlyColor;
 			}
 		}
 	}
