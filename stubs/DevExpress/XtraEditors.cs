@@ -350,6 +350,7 @@ namespace DevExpress.XtraEditors
 		public string SelectedText => (InnerControl as TextBoxBase)?.SelectedText ?? string.Empty;
 	}
 
+	/// <summary>A text editor with the buttons of Properties.Buttons beside its box; a click on one raises ButtonClick.</summary>
 	public class ButtonEdit : TextEdit
 	{
 		public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
@@ -363,6 +364,39 @@ namespace DevExpress.XtraEditors
 			ButtonClick?.Invoke(this, e);
 			Properties.RaiseButtonClick(this, e);
 		}
+
+		protected override void ApplyProperties()
+		{
+			base.ApplyProperties();
+			UpdateButtons();
+		}
+
+		/// <summary>Shows the visible buttons, in their order, right of the box (left for IsLeft ones).</summary>
+		internal void UpdateButtons()
+		{
+			foreach (Button shown in Controls.OfType<Button>().Where(b => b.Tag is EditorButton).ToList())
+			{
+				Controls.Remove(shown);
+				// A button may be taken away by its own click.
+				if (shown.IsHandleCreated) shown.BeginInvoke(new Action(shown.Dispose));
+				else shown.Dispose();
+			}
+			foreach (EditorButton button in Properties.Buttons.Where(b => b.Visible && !IsShownByBox(b)))
+			{
+				var shown = new Button { Tag = button, Dock = button.IsLeft ? DockStyle.Left : DockStyle.Right, Width = button.Width > 0 ? button.Width : 20, Image = button.Image, Enabled = button.Enabled, TabStop = false };
+				if (button.Image == null)
+				{
+					// Its kind's glyph, in a font small enough to show in the button.
+					shown.Text = button.Caption ?? (button.Kind == ButtonPredefines.Plus ? "+" : button.Kind == ButtonPredefines.Minus ? "-" : button.Kind == ButtonPredefines.Delete || button.Kind == ButtonPredefines.Clear || button.Kind == ButtonPredefines.Close ? "\u00d7" : button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown ? "\u25be" : "\u2026");
+					shown.Font = new Font(FontFamily.GenericSansSerif, 7f);
+				}
+				shown.Click += (s, e) => PerformClick(button);
+				Controls.Add(shown);
+			}
+		}
+
+		/// <summary>Whether the box itself stands for the button (a drop-down's arrow for its action button).</summary>
+		protected virtual bool IsShownByBox(EditorButton button) => false;
 	}
 
 	/// <summary>An editor with a drop-down, shown through a WinForms ComboBox.</summary>
@@ -374,10 +408,13 @@ namespace DevExpress.XtraEditors
 		{
 			var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
 			box.DropDown += HandleDropDown;
-			box.DropDownClosed += (s, e) => OnCloseUp();
+			box.DropDownClosed += HandleDropDownClosed;
+			box.KeyDown += (s, e) => mKeyPressedInPopup = true;
 			box.SelectionChangeCommitted += (s, e) => OnItemChosen(box.SelectedIndex);
 			return box;
 		}
+
+		protected override bool IsShownByBox(EditorButton button) => Properties.Buttons.IndexOf(button) == Properties.ActionButtonIndex;
 
 		protected ComboBox Box => (ComboBox)InnerControl;
 
@@ -387,6 +424,8 @@ namespace DevExpress.XtraEditors
 		public event EventHandler Closed;
 
 		private Form mPopupForm;
+		private bool mShowingList;
+		private bool mKeyPressedInPopup;
 
 		public bool IsPopupOpen => Box.DroppedDown || (mPopupForm != null && mPopupForm.Visible);
 
@@ -397,6 +436,8 @@ namespace DevExpress.XtraEditors
 
 		private void HandleDropDown(object sender, EventArgs e)
 		{
+			if (mShowingList) return;
+			mKeyPressedInPopup = false;
 			var args = new CancelEventArgs();
 			QueryPopUp?.Invoke(this, args);
 			Properties.RaiseQueryPopUp(this, args);
@@ -405,8 +446,44 @@ namespace DevExpress.XtraEditors
 				BeginInvoke(new Action(() => Box.DroppedDown = false));
 				return;
 			}
+			int shownItems = Box.Items.Count;
 			FillItems();
+			// A list the user cannot type in keeps showing the value among the items filled.
+			if (Box.DropDownStyle == ComboBoxStyle.DropDownList) UpdateInner();
+			// The box shows its list sized for the items it had, and none when it had none: the list is shown again for the items filled
+			// (an empty one too, as the library's popup opens empty).
+			if (Box.Items.Count != shownItems || shownItems == 0)
+			{
+				mShowingList = true;
+				try
+				{
+					Box.DroppedDown = true;
+				}
+				finally
+				{
+					mShowingList = false;
+				}
+			}
 			Popup?.Invoke(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The list closes at a click outside it and keeps that click: a click on one of the editor's buttons is that button's,
+		/// as the library's popup leaves the editor's buttons to be clicked while it is open (before it closes).
+		/// </summary>
+		private void HandleDropDownClosed(object sender, EventArgs e)
+		{
+			Button pressed = mKeyPressedInPopup ? null : Controls.OfType<Button>().FirstOrDefault(b => b.Tag is EditorButton && b.ClientRectangle.Contains(b.PointToClient(MousePosition)));
+			if (pressed == null)
+			{
+				OnCloseUp();
+				return;
+			}
+			BeginInvoke(new Action(() =>
+			{
+				PerformClick((EditorButton)pressed.Tag);
+				OnCloseUp();
+			}));
 		}
 
 		public void ShowPopup()
@@ -896,6 +973,9 @@ namespace DevExpress.XtraEditors.Controls
 		private readonly List<EditorButton> mButtons = new List<EditorButton>();
 		private bool mHoldsDefaultOnly;
 
+		/// <summary>Raised when buttons are added or removed, so that the editor shows them.</summary>
+		public event CollectionChangeEventHandler CollectionChanged;
+
 		public int Count => mButtons.Count;
 
 		/// <summary>The button a new button editor starts with; the first AddRange (a designer's list) replaces it.</summary>
@@ -911,6 +991,7 @@ namespace DevExpress.XtraEditors.Controls
 			mHoldsDefaultOnly = false;
 			button.Index = mButtons.Count;
 			mButtons.Add(button);
+			OnChanged(CollectionChangeAction.Add, button);
 			return button.Index;
 		}
 
@@ -925,21 +1006,31 @@ namespace DevExpress.XtraEditors.Controls
 		{
 			mButtons.Insert(index, button);
 			Renumber();
+			OnChanged(CollectionChangeAction.Add, button);
 		}
 
 		public void RemoveAt(int index)
 		{
+			EditorButton button = mButtons[index];
 			mButtons.RemoveAt(index);
 			Renumber();
+			OnChanged(CollectionChangeAction.Remove, button);
 		}
 
 		public void Remove(EditorButton button)
 		{
 			mButtons.Remove(button);
 			Renumber();
+			OnChanged(CollectionChangeAction.Remove, button);
 		}
 
-		public void Clear() => mButtons.Clear();
+		public void Clear()
+		{
+			mButtons.Clear();
+			OnChanged(CollectionChangeAction.Refresh, null);
+		}
+
+		private void OnChanged(CollectionChangeAction action, EditorButton button) => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(action, button));
 		public bool Contains(EditorButton button) => mButtons.Contains(button);
 		public int IndexOf(EditorButton button) => mButtons.IndexOf(button);
 		public EditorButton this[ButtonPredefines kind] => mButtons.FirstOrDefault(b => b.Kind == kind);
@@ -1271,16 +1362,19 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemButtonEdit : RepositoryItemTextEdit
 	{
 		private TextEditStyles mTextEditStyle;
+		private int mActionButtonIndex;
 
 		public virtual EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
 		public RepositoryItemButtonEdit()
 		{
 			Buttons.AddDefault();
+			Buttons.CollectionChanged += (s, e) => (OwnerEdit as ButtonEdit)?.UpdateButtons();
 		}
 
 		public TextEditStyles TextEditStyle { get => mTextEditStyle; set { mTextEditStyle = value; OnChanged(); } }
-		public int ActionButtonIndex { get; set; }
+		/// <summary>The button that opens a drop-down editor's list (the box's own arrow).</summary>
+		public int ActionButtonIndex { get => mActionButtonIndex; set { mActionButtonIndex = value; (OwnerEdit as ButtonEdit)?.UpdateButtons(); } }
 		public event ButtonPressedEventHandler ButtonClick;
 		public event ButtonPressedEventHandler ButtonPressed;
 		protected override BaseEdit CreateEditorCore() => new ButtonEdit();
