@@ -114,6 +114,12 @@ namespace TalvoNix.JobServices
 					actionManager.AddActionConsumer(factories[level + 1].ActionConsumer, detailView, this);
 				}
 			}
+
+			// The register's saved views of its table, in the box above the grid.
+			if (isRegister)
+			{
+				mGridControl.SavedViewManager.Init(mView.TableName, mGridControl, false);
+			}
 		}
 
 		/// <summary>

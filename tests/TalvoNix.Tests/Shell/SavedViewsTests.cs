@@ -2,7 +2,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using TalvoNix.CostItemServices;
 using TalvoNix.DataAccess;
+using TalvoNix.JobServices;
 using TalvoNix.MainInterface.GUI;
 using TalvoNix.Tests.Data;
 using TalvoNix.UserInterface;
@@ -56,6 +58,37 @@ namespace TalvoNix.Tests.Shell
 				Assert.DoesNotContain(viewName, Utility.GetViewNames("Items", grid).Cast<string>());
 				Assert.False(Utility.IsViewLocked(viewName, "Items", grid, out bool exists));
 				Assert.False(exists);
+			}
+		}
+
+		[Fact]
+		public void ViewSavedInTheCostItemRegisterIsListedInItsBoxAndLoadedBack()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
+				GridControlEx grid = ShellWindow.Find<GridControlEx>(DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory()), "gridCostItems");
+				Application.DoEvents();
+				string viewName = TestDatabase.Unique("NoDescription");
+				grid.PrimaryView.Columns["Description"].Visible = false;
+				ShellWindow.OnDialog<NewViewForm>(grid.SavedViewManager.SaveCurrentView, dialog =>
+				{
+					ShellWindow.Find<TextEdit>(dialog, "txtName").Text = viewName;
+					ShellWindow.Find<Button>(dialog, "btnOK").PerformClick();
+				});
+				grid.PrimaryView.Columns["Description"].Visible = true;
+
+				ComboBoxEdit views = grid.SavedViewManager.cbViews;
+				Assert.Contains(viewName, views.Properties.Items.Cast<string>());
+				views.SelectedItem = null;
+				views.SelectedItem = viewName;
+				Application.DoEvents();
+				Assert.False(grid.PrimaryView.Columns["Description"].Visible);
+			}
+			finally
+			{
+				main.Close();
 			}
 		}
 
