@@ -499,6 +499,27 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool IsEmbeddedDetailMaster => false;
 		public bool IsShowDetailButtons => false;
 		public bool IsMultiSelect => OptionsSelection.MultiSelect;
+
+		/// <summary>Whether the rows are selected through the check column (multiple selection, CheckBoxRowSelect), shown first.</summary>
+		internal bool IsCheckBoxSelectorMode => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+
+		private GridColumn mCheckboxSelectorColumn;
+
+		/// <summary>The check column of CheckBoxRowSelect: no column of the rows; its check boxes show and turn the rows' selection.</summary>
+		internal GridColumn CheckboxSelectorColumn
+		{
+			get
+			{
+				if (mCheckboxSelectorColumn == null)
+				{
+					mCheckboxSelectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Width = 30 };
+					mCheckboxSelectorColumn.OptionsColumn.ReadOnly = true;
+					mCheckboxSelectorColumn.View = this;
+				}
+				return mCheckboxSelectorColumn;
+			}
+		}
+
 		public bool IsLastRow => GetVisibleIndex(FocusedRowHandle) == RowCount - 1;
 		public bool IsScrolling { get; private set; }
 		public bool IsFindPanelVisible { get; private set; }

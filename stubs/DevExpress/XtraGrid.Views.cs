@@ -905,7 +905,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			{
 				((CurrencyDataController)DataController).CurrentControllerRow = newRowHandle;
 			}
-			if (!OptionsSelection.MultiSelect || !DataController.Selection.GetSelected(newRowHandle))
+			// With the check column, the check boxes alone select rows.
+			if ((!OptionsSelection.MultiSelect || !DataController.Selection.GetSelected(newRowHandle)) && OptionsSelection.MultiSelectMode != GridMultiSelectMode.CheckBoxRowSelect)
 			{
 				SelectFocusedRowCore();
 			}

@@ -3,7 +3,8 @@
 // main view in a DataGridView (virtual mode): the view's visible columns, each cell's display text
 // (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
 // selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
-// a click turns a check box cell, a right click raises PopupMenuShowing. Under the rows, the new item
+// a click turns a check box cell, a right click raises PopupMenuShowing; with CheckBoxRowSelect a check column, first, shows and turns the
+// rows' selection. Under the rows, the new item
 // row that the view asks for starts a new row (AddNewRow) when it is clicked or typed in. The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
 // focused row and the selection, calculates the footer summaries and saves and restores its layout
@@ -198,7 +199,7 @@ namespace DevExpress.XtraGrid
 			mGrid.MouseUp += HandleMouseUp;
 			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(e);
 			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(e);
-			mGrid.KeyDown += (s, e) => MainViewGrid?.RaiseKeyDown(e);
+			mGrid.KeyDown += HandleKeyDown;
 			mGrid.DoubleClick += (s, e) => { MainViewGrid?.RaiseDoubleClick(e); OnDoubleClick(e); };
 			mGrid.Click += (s, e) => MainViewGrid?.RaiseClick(e);
 			mGrid.ColumnWidthChanged += (s, e) => { if (!mSyncing && e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
@@ -416,6 +417,7 @@ namespace DevExpress.XtraGrid
 					return;
 				}
 				var columns = view.VisibleColumns.ToList();
+				if (view.IsCheckBoxSelectorMode) columns.Insert(0, view.CheckboxSelectorColumn);
 				bool same = mGrid.Columns.Count == columns.Count && columns.Select((c, i) => mGrid.Columns[i].Tag == c).All(b => b);
 				if (!same)
 				{
@@ -423,12 +425,10 @@ namespace DevExpress.XtraGrid
 					mGrid.Columns.Clear();
 					foreach (var column in columns)
 					{
-						var gridColumn = new DataGridViewTextBoxColumn
-						{
-							Tag = column,
-							Name = column.Name ?? column.FieldName,
-							SortMode = DataGridViewColumnSortMode.Programmatic,
-						};
+						DataGridViewColumn gridColumn = column == view.CheckboxSelectorColumn ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+						gridColumn.Tag = column;
+						gridColumn.Name = column.Name ?? column.FieldName;
+						gridColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
 						mGrid.Columns.Add(gridColumn);
 					}
 				}
@@ -436,15 +436,16 @@ namespace DevExpress.XtraGrid
 				{
 					var column = columns[i];
 					var gridColumn = mGrid.Columns[i];
-					gridColumn.HeaderText = column.GetCaption();
+					gridColumn.HeaderText = column == view.CheckboxSelectorColumn ? string.Empty : column.GetCaption();
 					gridColumn.Width = Math.Max(gridColumn.MinimumWidth, column.Width);
 					gridColumn.ReadOnly = IsReadOnly(view, column);
-					gridColumn.Frozen = column.Fixed == FixedStyle.Left;
+					gridColumn.Frozen = column.Fixed == FixedStyle.Left || column == view.CheckboxSelectorColumn;
 					gridColumn.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending
 						: column.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
 				}
 				mGrid.ReadOnly = !view.OptionsBehavior.Editable;
-				mGrid.MultiSelect = view.OptionsSelection.MultiSelect;
+				// The check column shows the selection; the display highlights the focused row.
+				mGrid.MultiSelect = view.OptionsSelection.MultiSelect && !view.IsCheckBoxSelectorMode;
 				mGrid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
 				// A DataGridView holds no rows without columns.
 				int rowCount = columns.Count == 0 ? 0 : view.RowCount + (ShowsNewItemRow(view) ? 1 : 0);
@@ -466,7 +467,7 @@ namespace DevExpress.XtraGrid
 			int index = view.GetVisibleIndex(view.FocusedRowHandle);
 			if (index >= 0 && index < mGrid.RowCount && mGrid.ColumnCount > 0)
 			{
-				int columnIndex = view.FocusedColumn == null ? -1 : view.VisibleColumns.IndexOf(view.FocusedColumn);
+				int columnIndex = view.FocusedColumn == null ? -1 : DisplayIndexOf(view.FocusedColumn);
 				var cell = mGrid.Rows[index].Cells[columnIndex >= 0 ? columnIndex : Math.Max(0, mGrid.CurrentCell?.ColumnIndex ?? 0)];
 				if (mGrid.CurrentCell != cell && cell.Visible)
 				{
@@ -483,6 +484,8 @@ namespace DevExpress.XtraGrid
 
 		private GridColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < mGrid.ColumnCount ? mGrid.Columns[columnIndex].Tag as GridColumn : null;
 
+		private int DisplayIndexOf(GridColumn column) => mGrid.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
+
 		private void HandleCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 		{
 			var view = MainViewGrid;
@@ -493,7 +496,8 @@ namespace DevExpress.XtraGrid
 				e.Value = e.ColumnIndex == 0 ? view.OptionsView.NewItemRowText ?? "Click here to add a new row" : null;
 				return;
 			}
-			e.Value = view.GetRowCellDisplayText(view.GetVisibleRowHandle(e.RowIndex), column);
+			if (column == view.CheckboxSelectorColumn) e.Value = view.IsRowSelected(view.GetVisibleRowHandle(e.RowIndex));
+			else e.Value = view.GetRowCellDisplayText(view.GetVisibleRowHandle(e.RowIndex), column);
 		}
 
 		private void HandleCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -620,38 +624,65 @@ namespace DevExpress.XtraGrid
 		private void HandleSelectionChanged(object sender, EventArgs e)
 		{
 			var view = MainViewGrid;
-			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect) return;
+			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect || view.IsCheckBoxSelectorMode) return;
 			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < view.RowCount).Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
 			view.SetSelection(rows);
 		}
 
-		/// <summary>A click on a cell of a check box column (its editor a check edit) turns the box, as DevExpress's check edit does.</summary>
+		/// <summary>
+		/// A click on a cell of a check box column (its editor a check edit) turns the box, as DevExpress's check edit does. One on the
+		/// check column (without Alt, Ctrl or Shift), or with Ctrl on another, turns the row's selection.
+		/// </summary>
 		private void HandleCellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
+			if (view != null && view.IsCheckBoxSelectorMode && e.RowIndex >= 0 && e.RowIndex < view.RowCount)
+			{
+				bool onCheckColumn = column == view.CheckboxSelectorColumn;
+				if (ModifierKeys == (onCheckColumn ? Keys.None : Keys.Control)) ToggleRowSelection(view, view.GetVisibleRowHandle(e.RowIndex));
+				if (onCheckColumn) return;
+			}
 			if (view == null || column == null || e.RowIndex < 0 || e.RowIndex >= view.RowCount || !(column.RealColumnEdit is RepositoryItemCheckEdit) || mGrid.Columns[e.ColumnIndex].ReadOnly) return;
 			int handle = view.GetVisibleRowHandle(e.RowIndex);
 			view.SetRowCellValue(handle, column, !(view.GetRowCellValue(handle, column) is bool && (bool)view.GetRowCellValue(handle, column)));
+		}
+
+		/// <summary>Space (out of an edit) turns the focused row's check box of the check column.</summary>
+		private void HandleKeyDown(object sender, KeyEventArgs e)
+		{
+			var view = MainViewGrid;
+			if (view == null) return;
+			view.RaiseKeyDown(e);
+			if (e.Handled || e.KeyData != Keys.Space || !view.IsCheckBoxSelectorMode || mGrid.IsCurrentCellInEditMode || !view.IsValidRowHandle(view.FocusedRowHandle)) return;
+			ToggleRowSelection(view, view.FocusedRowHandle);
+			e.Handled = e.SuppressKeyPress = true;
+		}
+
+		private void ToggleRowSelection(GridView view, int rowHandle)
+		{
+			if (view.IsRowSelected(rowHandle)) view.UnselectRow(rowHandle);
+			else view.SelectRow(rowHandle);
+			mGrid.Invalidate();
 		}
 
 		private void HandleColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
-			if (view == null || column == null || e.Button != MouseButtons.Left) return;
+			if (view == null || column == null || e.Button != MouseButtons.Left || column == view.CheckboxSelectorColumn) return;
 			if (!view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DefaultBoolean.False) return;
 			view.SortByMouse(column, (ModifierKeys & Keys.Control) == Keys.Control, (ModifierKeys & Keys.Shift) == Keys.Shift);
 		}
 
 		private void HandleColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
 		{
-			if (mSyncing || !(e.Column.Tag is GridColumn)) return;
+			if (mSyncing || !(e.Column.Tag is GridColumn) || e.Column.Tag == MainViewGrid?.CheckboxSelectorColumn) return;
 			var column = (GridColumn)e.Column.Tag;
 			mSyncing = true;
 			try
 			{
-				column.VisibleIndex = e.Column.DisplayIndex;
+				column.VisibleIndex = e.Column.DisplayIndex - (MainViewGrid?.IsCheckBoxSelectorMode == true ? 1 : 0);
 			}
 			finally
 			{

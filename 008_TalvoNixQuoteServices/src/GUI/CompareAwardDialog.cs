@@ -121,6 +121,7 @@ namespace TalvoNix.QuoteServices.GUI
       gridQuoteGroups.PrimaryView.OptionsView.ShowIndicator = false;
       gridQuoteGroups.PrimaryView.OptionsView.ShowGroupPanel = false;
       gridQuoteGroups.SetSavedViewManagerVisible(false);
+      gridQuoteGroups.PrimaryView.OptionsSelection.MultiSelect = true;
       gridQuoteGroups.PrimaryView.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
       gridQuoteGroups.PrimaryView.OptionsSelection.ResetSelectionClickOutsideCheckboxSelector = false;
       gridQuoteGroups.PrimaryView.DefaultEditorShowMode = DevExpress.Utils.EditorShowMode.MouseDown;
