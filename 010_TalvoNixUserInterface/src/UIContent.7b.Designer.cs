@@ -162,6 +162,14 @@ namespace TalvoNix.UserInterface
             }
         }
 
+        public static string PendingCommitmentRegisterSelectionCaption
+        {
+            get
+            {
+                return ResourceManager.GetString("PendingCommitmentRegisterSelectionCaption", resourceCulture);
+            }
+        }
+
         public static string RFQSellerRegisterSelectionCaption
         {
             get

@@ -30,6 +30,7 @@ namespace TalvoNix.QuoteServices.GUI
 		{
 			mJob = job;
 			((Control)gridControl).Name = "gridPendingCommitments";
+			mSelectionModeCaption = UIContent.PendingCommitmentRegisterSelectionCaption;
 
 			mRegisterController = new RegisterController(mJob, this, QuoteFactory.GetFactory(), gridControl);
 			mRegisterController.View.FilterFit += view_FilterFit;
