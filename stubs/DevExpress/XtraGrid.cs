@@ -4,7 +4,7 @@
 // (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
 // selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
 // a click turns a check box cell, a right click raises PopupMenuShowing; with CheckBoxRowSelect a check column, first, shows and turns the
-// rows' selection. Under the rows, the new item
+// rows' selection. Mouse points and hit tests are the grid control's. Under the rows, the new item
 // row that the view asks for starts a new row (AddNewRow) when it is clicked or typed in. The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
 // focused row and the selection, calculates the footer summaries and saves and restores its layout
@@ -197,8 +197,8 @@ namespace DevExpress.XtraGrid
 			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
 			mGrid.CellClick += HandleCellClick;
 			mGrid.MouseUp += HandleMouseUp;
-			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(e);
-			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(e);
+			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(ToGridPoint(e));
+			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(ToGridPoint(e));
 			mGrid.KeyDown += HandleKeyDown;
 			mGrid.DoubleClick += (s, e) => { MainViewGrid?.RaiseDoubleClick(e); OnDoubleClick(e); };
 			mGrid.Click += (s, e) => MainViewGrid?.RaiseClick(e);
@@ -694,13 +694,13 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			if (view == null) return;
-			view.RaiseMouseUp(e);
+			view.RaiseMouseUp(ToGridPoint(e));
 			if (e.Button == MouseButtons.Right)
 			{
 				var hit = mGrid.HitTest(e.X, e.Y);
 				var menuType = hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : hit.Type == DataGridViewHitTestType.Cell ? GridMenuType.Row : GridMenuType.User;
 				if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0) view.FocusedRowHandle = view.GetVisibleRowHandle(hit.RowIndex);
-				view.ShowPopupMenu(menuType, ColumnAt(hit.ColumnIndex), e.Location);
+				view.ShowPopupMenu(menuType, ColumnAt(hit.ColumnIndex), ToGridPoint(e).Location);
 			}
 		}
 
@@ -711,7 +711,11 @@ namespace DevExpress.XtraGrid
 			return mGrid.GetCellDisplayRectangle(columnIndex, visibleIndex, false);
 		}
 
-		internal DataGridView.HitTestInfo HitTest(Point point) => mGrid.HitTest(point.X, point.Y);
+		/// <summary>What of the rows' display is at the point of the grid control (the display sits below what is docked above it, a find panel).</summary>
+		internal DataGridView.HitTestInfo HitTest(Point point) => mGrid.HitTest(point.X - mGrid.Left, point.Y - mGrid.Top);
+
+		/// <summary>A mouse event of the rows' display, at its point of the grid control, where the views take their points.</summary>
+		private MouseEventArgs ToGridPoint(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + mGrid.Left, e.Y + mGrid.Top, e.Delta);
 
 		internal GridColumn GetColumnByDisplayIndex(int columnIndex) => ColumnAt(columnIndex);
 

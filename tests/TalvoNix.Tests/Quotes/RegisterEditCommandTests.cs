@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,6 +59,38 @@ namespace TalvoNix.Tests.Quotes
 				register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
 				Assert.True(commitment.IsDeleted);
 				Assert.Equal(0, grid.PrimaryView.RowCount);
+			}
+			finally
+			{
+				main.Close();
+			}
+		}
+
+		[Fact]
+		public void PendingQuoteDoubleClickedOnThePickWindowsLastRowMakesItsCommitment()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				QuoteJob scene = new QuoteJob();
+				AwardedQuote(scene);
+				HDBaseForm register = (HDBaseForm)DialogManager.Instance.ShowRegisterDialog(scene.Job, CommitmentFactory.GetFactory());
+
+				ShellWindow.OnDialog<CommitmentCreationDialog>(() => register.ActionManager.DoAction("EditNew", InterfaceFlags.Menu),
+					dialog => ((Button)dialog.AcceptButton).PerformClick());
+				ShellWindow.OnDialog<PendingCommitmentRegisterDialog>(Application.DoEvents, pick =>
+				{
+					Assert.Equal("Select Pending Quotes", pick.Text);
+					// The double click's first click focuses the last row; the pointer stays on it for the second.
+					DataGridView rows = pick.GridView.GridControlEx.Controls.OfType<DataGridView>().Single();
+					rows.CurrentCell = rows.Rows[rows.RowCount - 1].Cells[0];
+					Rectangle cell = rows.GetCellDisplayRectangle(0, rows.RowCount - 1, false);
+					Cursor.Position = rows.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+					typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { EventArgs.Empty });
+					Assert.Equal(DialogResult.OK, pick.DialogResult);
+				});
+				Assert.Equal(2, CommitmentFactory.GetFactory().GetBusinessObjects(scene.Job).Cast<Commitment>().Single().GetDetails().Count());
+				Application.OpenForms.OfType<CommitmentRecordDialog>().Single().Close();
 			}
 			finally
 			{
