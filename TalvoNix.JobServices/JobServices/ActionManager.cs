@@ -50,8 +50,12 @@ namespace TalvoNix.JobServices
 				mItems[chosenInterface] = new Dictionary<string, ToolStripItem>();
 			}
 			mConsumers.Add(new ManagedConsumer(form, null, null));
-			// The context menu offers the actions of the grid it is opened on.
-			mContextMenu.Opening += (sender, e) => UpdateActionAvailability();
+			// The context menu offers the actions of the grid it is opened on; with none to offer it stays closed.
+			mContextMenu.Opening += (sender, e) =>
+			{
+				UpdateActionAvailability();
+				e.Cancel = !mContextMenu.Items.Cast<ToolStripItem>().Any(item => item.Available);
+			};
 		}
 
 		/// <summary>A consumer with the grid view whose selection its actions work on, and the controller that shows it.</summary>

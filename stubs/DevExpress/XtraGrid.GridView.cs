@@ -1032,19 +1032,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return info;
 		}
 
-		/// <summary>Raises PopupMenuShowing with the grid's own menu for the spot and shows what the handlers leave in it.</summary>
-		internal void ShowPopupMenu(GridMenuType menuType, GridColumn column, Point point)
+		/// <summary>Raises PopupMenuShowing with the grid's own menu for the spot and shows what the handlers leave in it; whether it showed one.</summary>
+		internal bool ShowPopupMenu(GridMenuType menuType, GridColumn column, Point point)
 		{
 			var menu = menuType == GridMenuType.Column ? new GridViewColumnMenu(this, column) : new GridViewMenu(this);
 			var e = new PopupMenuShowingEventArgs(menu, menuType, CalcHitInfo(point), point);
 			PopupMenuShowing?.Invoke(this, e);
-			if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return;
+			if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return false;
 			e.Menu.ItemClick += (s, args) =>
 			{
 				var click = new GridMenuItemClickEventArgs(column, args.Item);
 				GridMenuItemClick?.Invoke(this, click);
 			};
 			e.Menu.ShowPopup(GridControl, point);
+			return true;
 		}
 
 		#endregion

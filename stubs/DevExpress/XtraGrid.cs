@@ -3,7 +3,8 @@
 // main view in a DataGridView (virtual mode): the view's visible columns, each cell's display text
 // (through CustomColumnDisplayText), its style (through RowCellStyle), the focused row and the
 // selection; header clicks sort, edits go back through SetRowCellValue and raise CellValueChanged,
-// a click turns a check box cell, a right click raises PopupMenuShowing; with CheckBoxRowSelect a check column, first, shows and turns the
+// a click turns a check box cell, a right click raises PopupMenuShowing (the control's context menu shows only
+// where the view shows no menu of its own); with CheckBoxRowSelect a check column, first, shows and turns the
 // rows' selection. Mouse points and hit tests are the grid control's. Under the rows, the new item
 // row that the view asks for starts a new row (AddNewRow) when it is clicked or typed in. The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
@@ -188,6 +189,7 @@ namespace DevExpress.XtraGrid
 				BorderStyle = BorderStyle.None,
 				EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
 			};
+			mGrid.ShowGridMenu = ShowGridMenu;
 			mGrid.CellValueNeeded += HandleCellValueNeeded;
 			mGrid.CellValuePushed += HandleCellValuePushed;
 			mGrid.CellFormatting += HandleCellFormatting;
@@ -196,7 +198,7 @@ namespace DevExpress.XtraGrid
 			mGrid.SelectionChanged += HandleSelectionChanged;
 			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
 			mGrid.CellClick += HandleCellClick;
-			mGrid.MouseUp += HandleMouseUp;
+			mGrid.MouseUp += (s, e) => MainViewGrid?.RaiseMouseUp(ToGridPoint(e));
 			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(ToGridPoint(e));
 			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(ToGridPoint(e));
 			mGrid.KeyDown += HandleKeyDown;
@@ -224,6 +226,20 @@ namespace DevExpress.XtraGrid
 
 			/// <summary>Whether a key is moving the current cell (onto the new item row, it starts no row there).</summary>
 			public bool IsMovingByKey { get; private set; }
+
+			/// <summary>Shows the grid's menu for a right click at the point; whether it did.</summary>
+			public Func<Point, bool> ShowGridMenu;
+
+			/// <summary>
+			/// A right click's context menu message (which comes before its mouse-up under Mono) shows the grid's menu for the spot; only
+			/// without one does it go on to the control's context menu, so that a column header shows its column menu alone.
+			/// </summary>
+			protected override void WndProc(ref Message m)
+			{
+				const int WM_CONTEXTMENU = 0x007B;
+				if (m.Msg == WM_CONTEXTMENU && m.LParam.ToInt64() != -1 && ShowGridMenu(PointToClient(MousePosition))) return;
+				base.WndProc(ref m);
+			}
 
 			public new void SelectAll()
 			{
@@ -690,18 +706,19 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		private void HandleMouseUp(object sender, MouseEventArgs e)
+		/// <summary>
+		/// A right click's menu, at the point of the rows' display: the grid and the row clicked take the focus and the view's menu for
+		/// the spot (the column menu on a header) is shown; whether it was. Without it, the control's context menu shows (for the grid).
+		/// </summary>
+		private bool ShowGridMenu(Point point)
 		{
 			var view = MainViewGrid;
-			if (view == null) return;
-			view.RaiseMouseUp(ToGridPoint(e));
-			if (e.Button == MouseButtons.Right)
-			{
-				var hit = mGrid.HitTest(e.X, e.Y);
-				var menuType = hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : hit.Type == DataGridViewHitTestType.Cell ? GridMenuType.Row : GridMenuType.User;
-				if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0) view.FocusedRowHandle = view.GetVisibleRowHandle(hit.RowIndex);
-				view.ShowPopupMenu(menuType, ColumnAt(hit.ColumnIndex), ToGridPoint(e).Location);
-			}
+			if (view == null) return false;
+			mGrid.Focus();
+			var hit = mGrid.HitTest(point.X, point.Y);
+			var menuType = hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : hit.Type == DataGridViewHitTestType.Cell ? GridMenuType.Row : GridMenuType.User;
+			if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0) view.FocusedRowHandle = view.GetVisibleRowHandle(hit.RowIndex);
+			return view.ShowPopupMenu(menuType, ColumnAt(hit.ColumnIndex), new Point(point.X + mGrid.Left, point.Y + mGrid.Top));
 		}
 
 		internal Rectangle GetCellBounds(int visibleIndex, GridColumn column)
