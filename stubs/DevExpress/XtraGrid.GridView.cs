@@ -499,6 +499,27 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool IsEmbeddedDetailMaster => false;
 		public bool IsShowDetailButtons => false;
 		public bool IsMultiSelect => OptionsSelection.MultiSelect;
+
+		/// <summary>Whether the rows are selected through the check column (multiple selection, CheckBoxRowSelect), shown first.</summary>
+		internal bool IsCheckBoxSelectorMode => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+
+		private GridColumn mCheckboxSelectorColumn;
+
+		/// <summary>The check column of CheckBoxRowSelect: no column of the rows; its check boxes show and turn the rows' selection.</summary>
+		internal GridColumn CheckboxSelectorColumn
+		{
+			get
+			{
+				if (mCheckboxSelectorColumn == null)
+				{
+					mCheckboxSelectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Width = 30 };
+					mCheckboxSelectorColumn.OptionsColumn.ReadOnly = true;
+					mCheckboxSelectorColumn.View = this;
+				}
+				return mCheckboxSelectorColumn;
+			}
+		}
+
 		public bool IsLastRow => GetVisibleIndex(FocusedRowHandle) == RowCount - 1;
 		public bool IsScrolling { get; private set; }
 		public bool IsFindPanelVisible { get; private set; }
@@ -1011,19 +1032,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return info;
 		}
 
-		/// <summary>Raises PopupMenuShowing with the grid's own menu for the spot and shows what the handlers leave in it.</summary>
-		internal void ShowPopupMenu(GridMenuType menuType, GridColumn column, Point point)
+		/// <summary>Raises PopupMenuShowing with the grid's own menu for the spot and shows what the handlers leave in it; whether it showed one.</summary>
+		internal bool ShowPopupMenu(GridMenuType menuType, GridColumn column, Point point)
 		{
 			var menu = menuType == GridMenuType.Column ? new GridViewColumnMenu(this, column) : new GridViewMenu(this);
 			var e = new PopupMenuShowingEventArgs(menu, menuType, CalcHitInfo(point), point);
 			PopupMenuShowing?.Invoke(this, e);
-			if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return;
+			if (!e.Allow || e.Menu == null || e.Menu.Items.Count == 0) return false;
 			e.Menu.ItemClick += (s, args) =>
 			{
 				var click = new GridMenuItemClickEventArgs(column, args.Item);
 				GridMenuItemClick?.Invoke(this, click);
 			};
 			e.Menu.ShowPopup(GridControl, point);
+			return true;
 		}
 
 		#endregion
