@@ -905,8 +905,9 @@ namespace DevExpress.XtraGrid.Views.Base
 			{
 				((CurrencyDataController)DataController).CurrentControllerRow = newRowHandle;
 			}
-			// With the check column, the check boxes alone select rows.
-			if ((!OptionsSelection.MultiSelect || !DataController.Selection.GetSelected(newRowHandle)) && OptionsSelection.MultiSelectMode != GridMultiSelectMode.CheckBoxRowSelect)
+			// With the check column, the check boxes alone select rows, after the first row focused (selected as the rows load).
+			if ((!OptionsSelection.MultiSelect || !DataController.Selection.GetSelected(newRowHandle))
+				&& (OptionsSelection.MultiSelectMode != GridMultiSelectMode.CheckBoxRowSelect || currentRowHandle == DataControllerBase.InvalidRow))
 			{
 				SelectFocusedRowCore();
 			}

@@ -37,12 +37,13 @@ namespace TalvoNix.Tests.Quotes
 				GridViewEx groups = ShellWindow.Find<GridControlEx>(window, "gridCostItemCAQuoteGroups").PrimaryView;
 				GridViewEx items = ShellWindow.Find<GridControlEx>(window, "gridCIItems").PrimaryView;
 
-				// A click on Roofing's check box, the list's first column.
+				// The first group (Concrete) is checked as the list loads; a click on Roofing's check box, the list's first column, adds its items.
+				Assert.DoesNotContain(shingles, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))));
 				DataGridView rows = groups.GridControlEx.Controls.OfType<DataGridView>().Single();
 				int roofingRow = Enumerable.Range(0, groups.RowCount).Single(i => groups.GetRow(groups.GetVisibleRowHandle(i)) == roofing);
 				typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new DataGridViewCellEventArgs(0, roofingRow) });
 
-				Assert.Equal(new[] { shingles }, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))).OfType<CostItem>());
+				Assert.Contains(shingles, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))));
 			}
 			finally
 			{
