@@ -112,7 +112,7 @@ namespace TalvoNix.JobProgressServices
 			}
 		}
 
-		/// <summary>Makes the progress items the job lacks, parents before their children.</summary>
+		/// <summary>Makes the progress items the job lacks, parents before their children; those of cost items take their cost items' codes and description again, which may have changed while no tracking form was open.</summary>
 		private void AddMissingProgressItems(Job job)
 		{
 			if (job.IsTrackingByAccount)
@@ -134,10 +134,7 @@ namespace TalvoNix.JobProgressServices
 			CostItemFactory.GetFactory().GetRootCostItem(job);
 			foreach (CostItem costItem in CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().OrderBy(c => c.Level))
 			{
-				if (GetBusinessObjectsCount(job, "CostItemUID", costItem.UID) == 0)
-				{
-					SetCostItem(CreateCostItemProgressItem(job, costItem), costItem);
-				}
+				SetCostItem((ProgressItem)GetBusinessObject(job, "CostItemUID", costItem.UID) ?? CreateCostItemProgressItem(job, costItem), costItem);
 			}
 		}
 

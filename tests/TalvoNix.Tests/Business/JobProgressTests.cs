@@ -39,5 +39,24 @@ namespace TalvoNix.Tests.Business
             Assert.Equal(90, detail.QuantityRemaining.StoredValue, 6);
             job.Close();
         }
+
+        [Fact]
+        public void JobProgressShowsTheCodeAndDescriptionACostItemWasGivenWhileItWasClosed()
+        {
+            BusinessLayer.Initialize();
+            Job job = BusinessLayer.NewJob();
+            CostItem walls = (CostItem)CostItemFactory.GetFactory().CreateDefaultBusinessObject(job, null);
+            walls.WbsCode = "1";
+            ProgressItemFactory.GetFactory().ActivateJobTracking(job, false);
+            walls.WbsCode = "2";
+            walls.Description = "Walls";
+
+            using (DialogManager.Instance.GetRegisterDialog(job, ProgressItemFactory.GetFactory()))
+            {
+                ProgressItem item = (ProgressItem)ProgressItemFactory.GetFactory().GetBusinessObject(job, "CostItemUID", walls.UID);
+                Assert.Equal(new[] { "2", "Walls" }, new[] { item.WbsCode, item.Description });
+            }
+            job.Close();
+        }
     }
 }
