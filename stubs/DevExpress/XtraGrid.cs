@@ -230,6 +230,26 @@ namespace DevExpress.XtraGrid
 			/// <summary>Shows the grid's menu for a right click at the point; whether it did.</summary>
 			public Func<Point, bool> ShowGridMenu;
 
+			/// <summary>Whether a right button is going down, which under Mono clicks the cell: it turns no check box and opens no editor.</summary>
+			public bool IsRightButtonDown { get; private set; }
+
+			protected override void OnMouseDown(MouseEventArgs e)
+			{
+				IsRightButtonDown = e.Button == MouseButtons.Right;
+				try
+				{
+					base.OnMouseDown(e);
+				}
+				finally
+				{
+					IsRightButtonDown = false;
+				}
+			}
+
+			/// <summary>Mono opens the editor of a current cell clicked again with any button; the library's right click opens none.</summary>
+			protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+				=> base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick && !IsRightButtonDown);
+
 			/// <summary>
 			/// A right click's context menu message (which comes before its mouse-up under Mono) shows the grid's menu for the spot; only
 			/// without one does it go on to the control's context menu, so that a column header shows its column menu alone.
@@ -647,12 +667,13 @@ namespace DevExpress.XtraGrid
 
 		/// <summary>
 		/// A click on a cell of a check box column (its editor a check edit) turns the box, as DevExpress's check edit does. One on the
-		/// check column (without Alt, Ctrl or Shift), or with Ctrl on another, turns the row's selection.
+		/// check column (without Alt, Ctrl or Shift), or with Ctrl on another, turns the row's selection. A right click turns nothing.
 		/// </summary>
 		private void HandleCellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
+			if (mGrid.IsRightButtonDown) return;
 			if (view != null && view.IsCheckBoxSelectorMode && e.RowIndex >= 0 && e.RowIndex < view.RowCount)
 			{
 				bool onCheckColumn = column == view.CheckboxSelectorColumn;
@@ -664,13 +685,17 @@ namespace DevExpress.XtraGrid
 			view.SetRowCellValue(handle, column, !(view.GetRowCellValue(handle, column) is bool && (bool)view.GetRowCellValue(handle, column)));
 		}
 
-		/// <summary>Space (out of an edit) turns the focused row's check box of the check column.</summary>
+		/// <summary>
+		/// Space (out of an edit) turns the focused row's check box of the check column; on the check column's own cell the display
+		/// clicks it (HandleCellClick turns it).
+		/// </summary>
 		private void HandleKeyDown(object sender, KeyEventArgs e)
 		{
 			var view = MainViewGrid;
 			if (view == null) return;
 			view.RaiseKeyDown(e);
-			if (e.Handled || e.KeyData != Keys.Space || !view.IsCheckBoxSelectorMode || mGrid.IsCurrentCellInEditMode || !view.IsValidRowHandle(view.FocusedRowHandle)) return;
+			if (e.Handled || e.KeyData != Keys.Space || !view.IsCheckBoxSelectorMode || mGrid.IsCurrentCellInEditMode || !view.IsValidRowHandle(view.FocusedRowHandle)
+				|| mGrid.CurrentCell is DataGridViewCheckBoxCell) return;
 			ToggleRowSelection(view, view.FocusedRowHandle);
 			e.Handled = e.SuppressKeyPress = true;
 		}

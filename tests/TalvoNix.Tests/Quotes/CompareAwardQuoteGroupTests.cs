@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,6 +42,10 @@ namespace TalvoNix.Tests.Quotes
 				Assert.DoesNotContain(shingles, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))));
 				DataGridView rows = groups.GridControlEx.Controls.OfType<DataGridView>().Single();
 				int roofingRow = Enumerable.Range(0, groups.RowCount).Single(i => groups.GetRow(groups.GetVisibleRowHandle(i)) == roofing);
+				// A right click on the check box (it opens the row's menu) turns nothing.
+				Rectangle box = rows.GetCellDisplayRectangle(0, roofingRow, false);
+				typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Right, 1, box.X + 5, box.Y + 5, 0) });
+				Assert.DoesNotContain(shingles, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))));
 				typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new DataGridViewCellEventArgs(0, roofingRow) });
 
 				Assert.Contains(shingles, Enumerable.Range(0, items.RowCount).Select(i => items.GetRow(items.GetVisibleRowHandle(i))));
