@@ -409,7 +409,8 @@ namespace DevExpress.XtraEditors
 			var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
 			box.DropDown += HandleDropDown;
 			box.DropDownClosed += HandleDropDownClosed;
-			box.KeyDown += (s, e) => mKeyPressedInPopup = true;
+			// Before the box handles the key (Alt+Down opens the list, which clears this again).
+			box.PreviewKeyDown += (s, e) => mKeyPressedInPopup = true;
 			box.SelectionChangeCommitted += (s, e) => OnItemChosen(box.SelectedIndex);
 			return box;
 		}
@@ -436,8 +437,9 @@ namespace DevExpress.XtraEditors
 
 		private void HandleDropDown(object sender, EventArgs e)
 		{
-			if (mShowingList) return;
 			mKeyPressedInPopup = false;
+			// Mono's box raises DropDown again for Alt+Down while its list is open: the open list is already queried and filled.
+			if (mShowingList || Box.DroppedDown) return;
 			var args = new CancelEventArgs();
 			QueryPopUp?.Invoke(this, args);
 			Properties.RaiseQueryPopUp(this, args);
