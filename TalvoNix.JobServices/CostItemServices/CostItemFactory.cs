@@ -141,9 +141,16 @@ namespace TalvoNix.CostItemServices
 			return new CostItem(job, columnValues, this);
 		}
 
+		/// <summary>A new item (the register's new item row) goes under the job item, as the API puts an item sent without a parent.</summary>
 		protected override BusinessObject CreateDefaultBusinessObject(Job job)
 		{
-			return CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+			CostItem root = GetRootCostItem(job);
+			CostItem costItem = (CostItem)CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
+			if (root != null)
+			{
+				costItem.ParentUID = root.UID;
+			}
+			return costItem;
 		}
 
 		private class CreateCommand : CreateBusinessObjectCommand

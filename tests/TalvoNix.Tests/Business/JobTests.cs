@@ -54,7 +54,7 @@ namespace TalvoNix.Tests.Business
             job.Save();
             job.Close();
             job.Load(true, false);
-            Assert.Equal(new[] { "1.2" }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().Select(c => c.WbsCode));
+            Assert.Equal(new[] { "1.2" }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().Where(c => !c.IsJobItem).Select(c => c.WbsCode));
         }
 
         [Fact]

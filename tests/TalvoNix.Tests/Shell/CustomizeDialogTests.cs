@@ -87,8 +87,8 @@ namespace TalvoNix.Tests.Shell
 			{
 				Assert.Equal(detail.ToArgb(), Variation.ColorDetail.ToArgb());
 				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
-				CostItem jobItem = (CostItem)CostItemFactory.GetFactory().CreateDefaultBusinessObject(job, null);
-				((CostItem)CostItemFactory.GetFactory().CreateDefaultBusinessObject(job, null)).ParentUID = jobItem.UID;
+				// Made as the register's new item row makes it: under the job item, at level one.
+				CostItemFactory.GetFactory().CreateDefaultBusinessObject(job, null);
 				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
 				Application.DoEvents();
 				// The level one item's row below the job item's: its description in its level's colour, its unit cost read-only.
