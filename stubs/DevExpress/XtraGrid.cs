@@ -650,10 +650,11 @@ namespace DevExpress.XtraGrid
 			RefreshDisplay();
 		}
 
-		/// <summary>Typing in the new item row starts a new row, which takes what is typed.</summary>
+		/// <summary>Typing in the new item row starts a new row, which takes what is typed. A check box cell opens no text editor (a click or Space turns it).</summary>
 		private void HandleCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
 			var view = MainViewGrid;
+			if (ColumnAt(e.ColumnIndex)?.RealColumnEdit is RepositoryItemCheckEdit) { e.Cancel = true; return; }
 			if (view != null && e.RowIndex >= view.RowCount) StartNewRow(view, ColumnAt(e.ColumnIndex));
 		}
 
@@ -680,20 +681,31 @@ namespace DevExpress.XtraGrid
 				if (ModifierKeys == (onCheckColumn ? Keys.None : Keys.Control)) ToggleRowSelection(view, view.GetVisibleRowHandle(e.RowIndex));
 				if (onCheckColumn) return;
 			}
-			if (view == null || column == null || e.RowIndex < 0 || e.RowIndex >= view.RowCount || !(column.RealColumnEdit is RepositoryItemCheckEdit) || mGrid.Columns[e.ColumnIndex].ReadOnly) return;
-			int handle = view.GetVisibleRowHandle(e.RowIndex);
+			TurnCheckCell(e.RowIndex, e.ColumnIndex);
+		}
+
+		/// <summary>Turns the check box of the cell (its column's editor a check edit, the cell not read-only); whether it did.</summary>
+		private bool TurnCheckCell(int rowIndex, int columnIndex)
+		{
+			var view = MainViewGrid;
+			var column = ColumnAt(columnIndex);
+			if (view == null || column == null || rowIndex < 0 || rowIndex >= view.RowCount || !(column.RealColumnEdit is RepositoryItemCheckEdit) || mGrid.Columns[columnIndex].ReadOnly) return false;
+			int handle = view.GetVisibleRowHandle(rowIndex);
 			view.SetRowCellValue(handle, column, !(view.GetRowCellValue(handle, column) is bool && (bool)view.GetRowCellValue(handle, column)));
+			return true;
 		}
 
 		/// <summary>
-		/// Space (out of an edit) turns the focused row's check box of the check column; on the check column's own cell the display
-		/// clicks it (HandleCellClick turns it).
+		/// Space (out of an edit) turns the current check box cell, else the focused row's check box of the check column; on the check
+		/// column's own cell the display clicks it (HandleCellClick turns it).
 		/// </summary>
 		private void HandleKeyDown(object sender, KeyEventArgs e)
 		{
 			var view = MainViewGrid;
 			if (view == null) return;
 			view.RaiseKeyDown(e);
+			if (!e.Handled && e.KeyData == Keys.Space && !mGrid.IsCurrentCellInEditMode && mGrid.CurrentCell != null
+				&& TurnCheckCell(mGrid.CurrentCell.RowIndex, mGrid.CurrentCell.ColumnIndex)) e.Handled = e.SuppressKeyPress = true;
 			if (e.Handled || e.KeyData != Keys.Space || !view.IsCheckBoxSelectorMode || mGrid.IsCurrentCellInEditMode || !view.IsValidRowHandle(view.FocusedRowHandle)
 				|| mGrid.CurrentCell is DataGridViewCheckBoxCell) return;
 			ToggleRowSelection(view, view.FocusedRowHandle);
