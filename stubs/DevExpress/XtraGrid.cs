@@ -529,7 +529,8 @@ namespace DevExpress.XtraGrid
 			if (view == null || column == null) return;
 			if (e.RowIndex >= view.RowCount)
 			{
-				e.Value = e.ColumnIndex == 0 ? view.OptionsView.NewItemRowText ?? "Click here to add a new row" : null;
+				// The prompt is only shown: the editor of its cell starts empty.
+				e.Value = e.ColumnIndex == 0 && !(mGrid.IsCurrentCellInEditMode && mGrid.CurrentCell.ColumnIndex == 0) ? view.OptionsView.NewItemRowText ?? "Click here to add a new row" : null;
 				return;
 			}
 			if (column == view.CheckboxSelectorColumn) e.Value = view.IsRowSelected(view.GetVisibleRowHandle(e.RowIndex));
@@ -543,6 +544,8 @@ namespace DevExpress.XtraGrid
 			if (view == null || column == null) return;
 			// A value typed in the new item row, where the list made no row, is the new item row's: its owner makes the row from it.
 			int handle = e.RowIndex >= view.RowCount ? NewItemRowHandle : view.GetVisibleRowHandle(e.RowIndex);
+			// An edit left empty (a click opened it, nothing was typed) gives the new item row no value.
+			if (handle == NewItemRowHandle && string.IsNullOrEmpty(e.Value?.ToString())) return;
 			object value = e.Value;
 			if (value is string && column.ColumnType != typeof(string) && column.ColumnType != typeof(object))
 			{

@@ -63,6 +63,27 @@ namespace TalvoNix.Tests.Quotes
         }
 
         [Fact]
+        public void NewItemRowsPromptIsNoValue()
+        {
+            QuoteJob scene = new QuoteJob();
+            using (Form register = DialogManager.Instance.GetRegisterDialog(scene.Job, QuoteFactory.GetFactory()))
+            {
+                register.Show();
+                Application.DoEvents();
+                DataGridView rows = ShellWindow.Find<GridControlEx>(register, "gridQuotes").Controls.OfType<DataGridView>().Single();
+
+                // The prompt cell's editor (its creation dialog cancelled), left untyped.
+                ShellWindow.OnDialog<QuoteCreationDialog>(() => { rows.CurrentCell = rows.Rows[rows.RowCount - 1].Cells[0]; Application.DoEvents(); }, dialog => dialog.Close());
+                ShellWindow.OnDialog<QuoteCreationDialog>(() => rows.BeginEdit(true), dialog => dialog.Close());
+                Assert.Equal("", rows.EditingControl.Text);
+                rows.EndEdit();
+                Application.DoEvents();
+
+                Assert.Empty(QuoteFactory.GetFactory().GetBusinessObjects(scene.Job).Cast<Quote>());
+            }
+        }
+
+        [Fact]
         public void QuoteFromRfqIsMadeForTheSellerClickedInThePickWindow()
         {
             frmMainDialog main = ShellWindow.Start();
