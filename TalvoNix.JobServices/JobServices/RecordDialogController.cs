@@ -339,6 +339,11 @@ namespace TalvoNix.JobServices
 			else
 			{
 				value = control.Text;
+				// A text box is validated as it loses focus and as its window closes (Mono validates them all); the text shown is no change.
+				if ((string)value == (HaveDifferentValues(binding.PropertyName) ? string.Empty : GetText((BusinessObject)mBusinessObjects[0], binding.PropertyName)))
+				{
+					return;
+				}
 			}
 			if (mFactory.GetColumnInfo(binding.PropertyName) != null)
 			{
