@@ -255,7 +255,8 @@ namespace DevExpress.XtraEditors
 
 		protected void CommitInnerText()
 		{
-			if (InnerControl == null || mUpdatingInner) return;
+			// A list the user cannot type in takes its choice at once; its text (empty for a value not among its items) is not typed.
+			if (InnerControl == null || mUpdatingInner || (InnerControl as ComboBox)?.DropDownStyle == ComboBoxStyle.DropDownList) return;
 			if (InnerControl.Text != GetDisplayText(mEditValue))
 			{
 				EditValue = ParseText(InnerControl.Text);
