@@ -72,6 +72,28 @@ namespace TalvoNix.Tests.Quotes
         }
 
         [Fact]
+        public void QuoteAndRfqRecordsOpenedAndClosedUneditedLeaveTheSavedJobUnchanged()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote quote = scene.QuoteFrom("Acme Concrete");
+            scene.Job.Save();
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            DialogManager.Instance.ActiveMdiParent = null;
+            foreach (string button in new[] { "btnCancel", "btnOk" })
+            {
+                foreach (BusinessObject shown in new BusinessObject[] { quote, scene.Rfq })
+                {
+                    DialogManager.Instance.ShowRecordDialog(scene.Job, new ArrayList { shown }, false);
+                    Form record = Application.OpenForms.OfType<HDBaseForm>().Single(f => f is QuoteRecordDialog || f is RFQRecordDialog);
+                    ShellWindow.Find<Button>(record, button).PerformClick();
+                    Assert.True(record.IsDisposed);
+                }
+            }
+            Assert.False(scene.Job.IsJobDirty);
+        }
+
+        [Fact]
         public void CostItemTypedIntoTheQuoteRecordsNewItemRowBecomesAnItemOfTheQuote()
         {
             QuoteJob scene = new QuoteJob();
