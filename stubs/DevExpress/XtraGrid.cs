@@ -763,7 +763,7 @@ namespace DevExpress.XtraGrid
 
 		internal Rectangle GetCellBounds(int visibleIndex, GridColumn column)
 		{
-			int columnIndex = mGrid.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
+			int columnIndex = DisplayIndexOf(column);
 			if (visibleIndex < 0 || visibleIndex >= mGrid.RowCount || columnIndex < 0) return Rectangle.Empty;
 			return mGrid.GetCellDisplayRectangle(columnIndex, visibleIndex, false);
 		}
