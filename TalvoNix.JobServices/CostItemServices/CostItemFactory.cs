@@ -141,16 +141,14 @@ namespace TalvoNix.CostItemServices
 			return new CostItem(job, columnValues, this);
 		}
 
-		/// <summary>A new item (the register's new item row) goes under the job item, as the API puts an item sent without a parent.</summary>
+		/// <summary>
+		/// A new item (the register's new item row, Edit > New) goes under the job item with the next CBS code, as the API puts
+		/// an item sent without a parent or a code.
+		/// </summary>
 		protected override BusinessObject CreateDefaultBusinessObject(Job job)
 		{
 			CostItem root = GetRootCostItem(job);
-			CostItem costItem = (CostItem)CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
-			if (root != null)
-			{
-				costItem.ParentUID = root.UID;
-			}
-			return costItem;
+			return root != null ? CreateSubordinate(root) : CreateBusinessObject(job, new CreateCommand(job), new GetBusinessObjectCommand());
 		}
 
 		private class CreateCommand : CreateBusinessObjectCommand

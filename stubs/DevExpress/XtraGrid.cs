@@ -171,6 +171,7 @@ namespace DevExpress.XtraGrid
 		private int mLockUpdate;
 		private bool mSyncing;
 		private bool mPushing, mFocusMoved;
+		private object mRowPressed;
 		private bool mInitializing;
 
 		public GridControl()
@@ -199,7 +200,7 @@ namespace DevExpress.XtraGrid
 			mGrid.ColumnHeaderMouseClick += HandleColumnHeaderMouseClick;
 			mGrid.CellClick += HandleCellClick;
 			mGrid.MouseUp += (s, e) => MainViewGrid?.RaiseMouseUp(ToGridPoint(e));
-			mGrid.MouseDown += (s, e) => MainViewGrid?.RaiseMouseDown(ToGridPoint(e));
+			mGrid.MouseDown += (s, e) => { mRowPressed = RowAt(mGrid.HitTest(e.X, e.Y).RowIndex); MainViewGrid?.RaiseMouseDown(ToGridPoint(e)); };
 			mGrid.MouseMove += (s, e) => MainViewGrid?.RaiseMouseMove(ToGridPoint(e));
 			mGrid.KeyDown += HandleKeyDown;
 			mGrid.DoubleClick += (s, e) => { MainViewGrid?.RaiseDoubleClick(e); OnDoubleClick(e); };
@@ -520,6 +521,8 @@ namespace DevExpress.XtraGrid
 
 		private GridColumn ColumnAt(int columnIndex) => columnIndex >= 0 && columnIndex < mGrid.ColumnCount ? mGrid.Columns[columnIndex].Tag as GridColumn : null;
 
+		private object RowAt(int rowIndex) => MainViewGrid is GridView view && rowIndex >= 0 && rowIndex < view.RowCount ? view.GetRow(view.GetVisibleRowHandle(rowIndex)) : null;
+
 		private int DisplayIndexOf(GridColumn column) => mGrid.Columns.Cast<DataGridViewColumn>().ToList().FindIndex(c => c.Tag == column);
 
 		private void HandleCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -628,8 +631,10 @@ namespace DevExpress.XtraGrid
 			mSyncing = true;
 			try
 			{
-				// A key's move from a row its edit moved keeps to that row: only the column is taken.
-				if (!mFocusMoved || !mGrid.IsMovingByKey) view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
+				// A key's move from a row its edit moved keeps to that row: only the column is taken. A click's goes to the row
+				// that was under the mouse (the edit, ended by the press, has moved the rows since).
+				if (mFocusMoved && !mGrid.IsMovingByKey && mRowPressed != null) view.FocusedRowHandle = view.DataController.FindRowByRowValue(mRowPressed, 0);
+				else if (!mFocusMoved || !mGrid.IsMovingByKey) view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
 				var column = ColumnAt(mGrid.CurrentCell.ColumnIndex);
 				if (column != null) view.FocusedColumn = column;
 				// The columns a row may write can change with the focus (those only the new item row writes).

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using TalvoNix.CostItemServices;
 using TalvoNix.CostItemServices.GUI;
 using TalvoNix.JobServices;
@@ -187,6 +188,30 @@ namespace TalvoNix.Tests.CostItems
                 Choose(CostItemsServiceConsumer.AddLevelOneCostItems, register, "<HD><Insert><CostItem><Description>Site work</Description><TOQuantity>2</TOQuantity><CostSource>Plug</CostSource><Costs><Value>50</Value></Costs></CostItem></Insert></HD>");
                 Assert.Equal(100, Item(job, "Site work").TotalCost);
                 Assert.Equal(100, CostItemFactory.GetFactory().GetRootCostItem(job).TotalCost);
+            }
+            finally
+            {
+                register.Close();
+                job.Close();
+            }
+        }
+
+        /// <summary>Items typed into the register's new item row are numbered in turn, so the provider's go under the one picked.</summary>
+        [Fact]
+        public void ProvidersCostItemsGoUnderAnItemTypedIntoTheNewItemRow()
+        {
+            Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("DT"), true);
+            CostItemRegisterDialog register = ShowRegister(job);
+            try
+            {
+                foreach (string description in new[] { "Footings", "Walls" })
+                {
+                    register.GridView.SetRowCellValue(GridControl.NewItemRowHandle, "Description", description);
+                }
+                Assert.Equal(new[] { "1", "2" }, new[] { Item(job, "Footings").WbsCode, Item(job, "Walls").WbsCode });
+                string messages = Choose(CostItemsServiceConsumer.AddSubordinateCostItems, ShowRegister(job, Item(job, "Walls")), "<HD><Insert><CostItem><Description>Rebar</Description></CostItem></Insert></HD>");
+                Assert.DoesNotContain("ShowErrorDialog called", messages);
+                Assert.Equal("2.1", Assert.Single(Item(job, "Walls").ChildCostItems).WbsCode);
             }
             finally
             {
