@@ -2,6 +2,14 @@ namespace TalvoNix.UserInterface
 {
     public partial class UIContent
     {
+        public static string CostItemDeleteJobItem
+        {
+            get
+            {
+                return ResourceManager.GetString("CostItemDeleteJobItem", resourceCulture);
+            }
+        }
+
         public static string DataBlockItemRecapTitle
         {
             get

@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Text;
 using TalvoNix.JobServices;
 using TalvoNix.PayItemServices;
+using TalvoNix.UserInterface;
 
 namespace TalvoNix.CostItemServices
 {
@@ -195,6 +197,37 @@ namespace TalvoNix.CostItemServices
 			{
 				SetCostCalculatorsDirty();
 			}
+		}
+
+		/// <summary>The job item, the root of the job's cost items, cannot be deleted.</summary>
+		public override void VerifyCanBeDeleted()
+		{
+			if (IsJobItem)
+			{
+				throw new BusinessObjectDeleteException(UIContent.JobPropertiesValidation, UIContent.CostItemDeleteJobItem);
+			}
+			base.VerifyCanBeDeleted();
+		}
+
+		/// <summary>The subordinates go with the item.</summary>
+		protected override object[] DeleteEx(object caller)
+		{
+			foreach (CostItem child in Children)
+			{
+				child.Delete(this, true);
+			}
+			return base.DeleteEx(caller);
+		}
+
+		/// <summary>Keeps the subordinates of every level (each before its own) with the item, so an undelete brings them back with it.</summary>
+		public override UndeleteInfo GetUndeleteInfo()
+		{
+			return new UndeleteInfo(this, Subordinates.ToArray());
+		}
+
+		private IEnumerable<CostItem> Subordinates
+		{
+			get { return Children.Cast<CostItem>().SelectMany(c => new[] { c }.Concat(c.Subordinates)); }
 		}
 
 		/// <summary>Why the cost source cannot be given to the item, or null when it can.</summary>

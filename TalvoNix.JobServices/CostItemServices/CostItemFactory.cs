@@ -136,6 +136,22 @@ namespace TalvoNix.CostItemServices
 			}
 		}
 
+		/// <summary>Brings back each item with the subordinates kept with it; an item kept twice (selected with its superior) comes back once.</summary>
+		protected override void RestoreDeletedObjects(ArrayList undeleteInfos)
+		{
+			using (new BatchHelper(((UndeleteInfo)undeleteInfos[0]).Job, this))
+			{
+				foreach (UndeleteInfo info in undeleteInfos.Cast<UndeleteInfo>().SelectMany(i => new[] { i }.Concat(i.ChildUndeleteInfos)))
+				{
+					BusinessObject costItem = CreateExistingBusinessObject(info.Job, info.ColumnValues);
+					if (GetBusinessObject(info.Job, costItem.UID) == null)
+					{
+						RestoreDeletedObjectCore(costItem, info, true);
+					}
+				}
+			}
+		}
+
 		protected override BusinessObject CreateExistingBusinessObject(Job job, object[] columnValues)
 		{
 			return new CostItem(job, columnValues, this);

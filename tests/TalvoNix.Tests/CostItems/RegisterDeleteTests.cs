@@ -1,0 +1,94 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalvoNix.CommonErrorHandling;
+using TalvoNix.CostItemServices;
+using TalvoNix.CostItemServices.GUI;
+using TalvoNix.JobServices;
+using TalvoNix.MainInterface.GUI;
+using TalvoNix.SecurityServices;
+using TalvoNix.Tests.Business;
+using TalvoNix.Tests.Shell;
+using TalvoNix.UserInterface;
+using Xunit;
+
+namespace TalvoNix.Tests.CostItems
+{
+    /// <summary>The cost item register's Delete, in the windows of the program's main window.</summary>
+    [Collection("MainWindow")]
+    public class RegisterDeleteTests
+    {
+        /// <summary>The job's cost item register with the item's row selected, as a click selects it.</summary>
+        static CostItemRegisterDialog ShowRegister(Job job, CostItem selected)
+        {
+            CostItemRegisterDialog register = (CostItemRegisterDialog)DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
+            GridViewEx view = register.GridView;
+            view.FocusedRowHandle = view.GridControlEx.GetRowHandleByKey(view, selected);
+            view.SelectRow(view.FocusedRowHandle);
+            register.ActionManager.UpdateActionAvailability();
+            return register;
+        }
+
+        /// <summary>A new job's level-one cost item 1 with its two subordinates 1.1 and 1.2, made as a data source's items are.</summary>
+        static CostItem NewJobsWalls()
+        {
+            BusinessLayer.Initialize();
+            CostItemFactory factory = CostItemFactory.GetFactory();
+            CostItem walls = factory.CreateSubordinate(factory.GetRootCostItem(BusinessLayer.NewJob()));
+            factory.CreateSubordinate(walls);
+            factory.CreateSubordinate(walls);
+            return walls;
+        }
+
+        [Fact]
+        public void TheJobItemsDeleteIsRefusedWithItsReasonAndNothingChanges()
+        {
+            frmMainDialog main = ShellWindow.Start();
+            try
+            {
+                CostItem walls = NewJobsWalls();
+                CostItem jobItem = walls.Parent;
+                CostItemRegisterDialog register = ShowRegister(walls.Job, jobItem);
+
+                ShellWindow.OnDialog<ErrorDialog>(() => register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu), dialog =>
+                {
+                    Assert.Equal(UIContent.CostItemDeleteJobItem, dialog.Controls.OfType<Label>().Single().Text);
+                    ((Button)dialog.AcceptButton).PerformClick();
+                });
+                Assert.False(jobItem.IsDeleted);
+                Assert.Equal(4, register.GridView.RowCount);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void AnItemsSubordinatesGoWithItAndComeBackWithItsUndo()
+        {
+            frmMainDialog main = ShellWindow.Start();
+            try
+            {
+                CostItem walls = NewJobsWalls();
+                Job job = walls.Job;
+                CostItemRegisterDialog register = ShowRegister(job, walls);
+
+                register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
+                Assert.Equal(new[] { walls.Parent }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>());
+
+                // The request the register keeps to undo the delete.
+                RegisterController controller = (RegisterController)typeof(CostItemRegisterDialog).GetField("mCostItemRegisterController", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
+                controller.UndoController.Undo();
+                CostItem restored = CostItemFactory.GetFactory().GetCostItem(job, walls.UID);
+                Assert.True(restored.Parent.IsJobItem);
+                Assert.Equal(new[] { "1.1", "1.2" }, restored.ChildCostItems.Select(c => c.WbsCode));
+                Assert.Equal(4, register.GridView.RowCount);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+    }
+}
