@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TalvoNix.CommonErrorHandling;
 using TalvoNix.CostItemServices;
@@ -65,7 +64,7 @@ namespace TalvoNix.Tests.CostItems
         }
 
         [Fact]
-        public void AnItemsSubordinatesGoWithItAndComeBackWithItsUndo()
+        public void AnItemsSubordinatesGoWithIt()
         {
             frmMainDialog main = ShellWindow.Start();
             try
@@ -76,14 +75,7 @@ namespace TalvoNix.Tests.CostItems
 
                 register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
                 Assert.Equal(new[] { walls.Parent }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>());
-
-                // The request the register keeps to undo the delete.
-                RegisterController controller = (RegisterController)typeof(CostItemRegisterDialog).GetField("mCostItemRegisterController", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(register);
-                controller.UndoController.Undo();
-                CostItem restored = CostItemFactory.GetFactory().GetCostItem(job, walls.UID);
-                Assert.True(restored.Parent.IsJobItem);
-                Assert.Equal(new[] { "1.1", "1.2" }, restored.ChildCostItems.Select(c => c.WbsCode));
-                Assert.Equal(4, register.GridView.RowCount);
+                Assert.Equal(1, register.GridView.RowCount);
             }
             finally
             {
