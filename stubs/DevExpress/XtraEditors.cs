@@ -407,7 +407,7 @@ namespace DevExpress.XtraEditors
 		protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
 		protected override Control CreateInnerControl()
 		{
-			var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
+			var box = new PopupBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
 			box.DropDown += HandleDropDown;
 			box.DropDownClosed += HandleDropDownClosed;
 			// Before the box handles the key (Alt+Down opens the list, which clears this again).
@@ -417,6 +417,20 @@ namespace DevExpress.XtraEditors
 		}
 
 		protected override bool IsShownByBox(EditorButton button) => Properties.Buttons.IndexOf(button) == Properties.ActionButtonIndex;
+
+		/// <summary>
+		/// The box: Escape while its list is open closes the list only, as the library's popup does (Mono's box leaves that
+		/// Escape to the form, whose cancel button closed the whole window).
+		/// </summary>
+		private sealed class PopupBox : ComboBox
+		{
+			protected override bool ProcessDialogKey(Keys keyData)
+			{
+				if (keyData != Keys.Escape || !DroppedDown) return base.ProcessDialogKey(keyData);
+				DroppedDown = false;
+				return true;
+			}
+		}
 
 		protected ComboBox Box => (ComboBox)InnerControl;
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
@@ -91,6 +92,38 @@ namespace TalvoNix.Tests.Quotes
                 }
             }
             Assert.False(scene.Job.IsJobDirty);
+        }
+
+        [Fact]
+        public void EscapeOnTheQuoteRecordsOpenContactListClosesTheListOnlyAndTheEditStays()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote quote = scene.QuoteFrom("Acme Concrete");
+            HDBaseForm.GetActionManager -= CreateActionManager;
+            HDBaseForm.GetActionManager += CreateActionManager;
+            DialogManager.Instance.ActiveMdiParent = null;
+            DialogManager.Instance.ShowRecordDialog(scene.Job, new ArrayList { quote }, false);
+            QuoteRecordDialog record = Application.OpenForms.OfType<QuoteRecordDialog>().Single();
+            LinkTextBox externalRef = ShellWindow.Find<LinkTextBox>(record, "ltxtExternalRef");
+            LookUpEditEx contact = ShellWindow.Find<LookUpEditEx>(record, "lkupCompany");
+            ComboBox box = contact.Controls.OfType<ComboBox>().Single();
+
+            // External Ref typed, then the Contact list opened and Escape pressed on it, as the message loop hands the key over.
+            externalRef.Focus();
+            externalRef.Text = "EXT-1";
+            box.Focus();
+            contact.ShowPopup();
+            Application.DoEvents();
+            Assert.True(contact.IsPopupOpen);
+            Message escape = Message.Create(box.Handle, 0x0100, (IntPtr)Keys.Escape, IntPtr.Zero);
+            box.PreProcessControlMessage(ref escape);
+            Application.DoEvents();
+            Assert.False(contact.IsPopupOpen);
+            Assert.False(record.IsDisposed);
+            Assert.Equal("EXT-1", externalRef.Text);
+
+            ShellWindow.Find<Button>(record, "btnOk").PerformClick();
+            Assert.Equal("EXT-1", quote.ExternalRef);
         }
 
         [Fact]
