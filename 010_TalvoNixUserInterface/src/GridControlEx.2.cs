@@ -171,11 +171,11 @@ namespace TalvoNix.UserInterface
 		/// <summary>The selected rows of the primary view that are editable objects.</summary>
 		public IEditableObject[] GetSelectedRows() => GetSelectedRows(PrimaryView, CursorRequirements.None, Point.Empty);
 
-		/// <summary>The selected rows of the view that are editable objects.</summary>
+		/// <summary>The selected rows of the view that are editable objects; null when there are none (SelectionRegister offers OK only for rows).</summary>
 		public IEditableObject[] GetSelectedRows(GridViewEx view, CursorRequirements requirements, Point point)
 		{
-			if (view == null) return new IEditableObject[0];
-			return view.GetSelectedRows().Select(h => view.GetRow(h)).OfType<IEditableObject>().ToArray();
+			IEditableObject[] rows = view?.GetSelectedRows().Select(h => view.GetRow(h)).OfType<IEditableObject>().ToArray();
+			return rows?.Length > 0 ? rows : null;
 		}
 
 		/// <summary>Adds a column for the field to the view.</summary>
