@@ -316,10 +316,13 @@ namespace TalvoNix.JobServices
 			CreateNewBusinessObject();
 		}
 
-		/// <summary>A value given in the new item row, where no object was made without it, makes the object from it.</summary>
+		/// <summary>
+		/// A value given in the new item row, where no object was made without it, makes the object from it; not where the window
+		/// makes its objects its own way (its creation dialog cancelled, or making them later from a pick window).
+		/// </summary>
 		private void HandleCellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
 		{
-			if (e.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+			if (e.RowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle || NewBusinessObjectRequest != null)
 			{
 				return;
 			}

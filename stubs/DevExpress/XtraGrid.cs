@@ -6,7 +6,7 @@
 // a click turns a check box cell, a right click raises PopupMenuShowing (the control's context menu shows only
 // where the view shows no menu of its own); with CheckBoxRowSelect a check column, first, shows and turns the
 // rows' selection. Mouse points and hit tests are the grid control's. Under the rows, the new item
-// row that the view asks for starts a new row (AddNewRow) when it is clicked or typed in. The view reads its rows through its data controller, filters
+// row that the view asks for starts a new row (AddNewRow) when a value typed in it is given (not when it is entered). The view reads its rows through its data controller, filters
 // them by ActiveFilterCriteria (or ActiveFilterString), sorts by the columns' SortOrder, keeps the
 // focused row and the selection, calculates the footer summaries and saves and restores its layout
 // (column order, widths, sorting, filter) as XML.
@@ -224,7 +224,7 @@ namespace DevExpress.XtraGrid
 			/// <summary>Whether the display is placing its current cell itself, as it does when its window is made.</summary>
 			public bool IsPlacingCurrentCell { get; private set; }
 
-			/// <summary>Whether a key is moving the current cell (onto the new item row, it starts no row there).</summary>
+			/// <summary>Whether a key is moving the current cell.</summary>
 			public bool IsMovingByKey { get; private set; }
 
 			/// <summary>Shows the grid's menu for a right click at the point; whether it did.</summary>
@@ -233,8 +233,10 @@ namespace DevExpress.XtraGrid
 			/// <summary>Whether a right button is going down, which under Mono clicks the cell: it turns no check box and opens no editor.</summary>
 			public bool IsRightButtonDown { get; private set; }
 
+			/// <summary>A click takes the keyboard focus, which Mono leaves on the window of a dialog that has closed (Customize's).</summary>
 			protected override void OnMouseDown(MouseEventArgs e)
 			{
+				if (!ContainsFocus) Focus();
 				IsRightButtonDown = e.Button == MouseButtons.Right;
 				try
 				{
@@ -265,8 +267,10 @@ namespace DevExpress.XtraGrid
 			{
 			}
 
+			/// <summary>A key that ends the edit (Escape) leaves the keyboard focus on the rows, where Mono leaves it on the editor's hidden window.</summary>
 			protected override bool ProcessDialogKey(Keys keyData)
 			{
+				bool editing = EditingControl?.ContainsFocus == true;
 				IsMovingByKey = true;
 				try
 				{
@@ -275,6 +279,7 @@ namespace DevExpress.XtraGrid
 				finally
 				{
 					IsMovingByKey = false;
+					if (editing && !IsCurrentCellInEditMode && !ContainsFocus) Focus();
 				}
 			}
 
@@ -542,17 +547,25 @@ namespace DevExpress.XtraGrid
 			var view = MainViewGrid;
 			var column = ColumnAt(e.ColumnIndex);
 			if (view == null || column == null) return;
-			// A value typed in the new item row, where the list made no row, is the new item row's: its owner makes the row from it.
+			// A value typed in the new item row (where no row is yet) is the new item row's.
 			int handle = e.RowIndex >= view.RowCount ? NewItemRowHandle : view.GetVisibleRowHandle(e.RowIndex);
-			// An edit left empty (a click opened it, nothing was typed) gives the new item row no value.
-			if (handle == NewItemRowHandle && string.IsNullOrEmpty(e.Value?.ToString())) return;
 			object value = e.Value;
 			if (value is string && column.ColumnType != typeof(string) && column.ColumnType != typeof(object))
 			{
-				value = ParseCellText((string)value, column);
+				value = ParseCellText((string)value, column, handle);
 			}
-			// The row its owner makes is shown once the display has ended its edit.
-			if (handle == NewItemRowHandle) BeginInvoke(new MethodInvoker(() => view.SetRowCellValue(handle, column, value)));
+			// An edit left empty (a click opened it, nothing was typed), or a text that is no value, gives the new item row no value.
+			if (handle == NewItemRowHandle && string.IsNullOrEmpty(value?.ToString())) return;
+			// The value starts the new row once the display has ended its edit, in the column the display went on to, and is given
+			// to the row made (where InitNewRow made none, to the new item row: its owner makes the row from it). The display keeps
+			// the keyboard focus, which Mono leaves on the closed window of a dialog that InitNewRow showed (the quote register's).
+			if (handle == NewItemRowHandle) BeginInvoke(new MethodInvoker(() =>
+			{
+				bool focused = mGrid.ContainsFocus;
+				StartNewRow(view, ColumnAt(mGrid.CurrentCell?.ColumnIndex ?? -1) ?? column);
+				view.SetRowCellValue(view.FocusedRowHandle, column, value);
+				if (focused && !mGrid.ContainsFocus) mGrid.Focus();
+			}));
 			else
 			{
 				mPushing = true;
@@ -567,7 +580,7 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		private static object ParseCellText(string text, GridColumn column)
+		private static object ParseCellText(string text, GridColumn column, int rowHandle)
 		{
 			if (string.IsNullOrWhiteSpace(text)) return null;
 			Type type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
@@ -588,7 +601,7 @@ namespace DevExpress.XtraGrid
 			}
 			catch (Exception error) when (error is FormatException || error is InvalidCastException || error is OverflowException || error is ArgumentException)
 			{
-				return column.View.GetRowCellValue(column.View.FocusedRowHandle, column);
+				return column.View.GetRowCellValue(rowHandle, column);
 			}
 		}
 
@@ -615,21 +628,20 @@ namespace DevExpress.XtraGrid
 		{
 			var view = MainViewGrid;
 			if (view == null || mSyncing || mGrid.CurrentCell == null) return;
-			if (mGrid.CurrentCell.RowIndex >= view.RowCount)
+			bool newItemRow = mGrid.CurrentCell.RowIndex >= view.RowCount;
+			if (newItemRow && mGrid.IsPlacingCurrentCell)
 			{
-				// Entering the new item row starts a new row (after the click), then the focus goes to it, in the cell entered. The
-				// display's own placing of its current cell there, when the window of an empty grid is made, enters nothing: the cell
-				// is let go. A key moving onto it starts no row: typing there does (HandleCellBeginEdit).
-				var entered = ColumnAt(mGrid.CurrentCell.ColumnIndex);
-				if (mGrid.IsPlacingCurrentCell) BeginInvoke(new MethodInvoker(() => mGrid.CurrentCell = null));
-				else if (!mGrid.IsMovingByKey) BeginInvoke(new MethodInvoker(() => { if (mGrid.CurrentCell?.RowIndex >= view.RowCount) StartNewRow(view, entered); }));
+				// The display's own placing of its current cell on the new item row, when the window of an empty grid is made, enters
+				// nothing: the cell is let go.
+				BeginInvoke(new MethodInvoker(() => mGrid.CurrentCell = null));
 				return;
 			}
 			mSyncing = true;
 			try
 			{
+				// Entering the new item row (a click, a key) focuses it and starts no row: a value typed there does (HandleCellValuePushed).
 				// A key's move from a row its edit moved keeps to that row: only the column is taken.
-				if (!mFocusMoved || !mGrid.IsMovingByKey) view.FocusedRowHandle = view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
+				if (!mFocusMoved || !mGrid.IsMovingByKey) view.FocusedRowHandle = newItemRow ? NewItemRowHandle : view.GetVisibleRowHandle(mGrid.CurrentCell.RowIndex);
 				var column = ColumnAt(mGrid.CurrentCell.ColumnIndex);
 				if (column != null) view.FocusedColumn = column;
 				// The columns a row may write can change with the focus (those only the new item row writes).
@@ -653,12 +665,10 @@ namespace DevExpress.XtraGrid
 			RefreshDisplay();
 		}
 
-		/// <summary>Typing in the new item row starts a new row, which takes what is typed. A check box cell opens no text editor (a click or Space turns it).</summary>
+		/// <summary>A check box cell opens no text editor (a click or Space turns it).</summary>
 		private void HandleCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
-			var view = MainViewGrid;
-			if (ColumnAt(e.ColumnIndex)?.RealColumnEdit is RepositoryItemCheckEdit) { e.Cancel = true; return; }
-			if (view != null && e.RowIndex >= view.RowCount) StartNewRow(view, ColumnAt(e.ColumnIndex));
+			if (ColumnAt(e.ColumnIndex)?.RealColumnEdit is RepositoryItemCheckEdit) e.Cancel = true;
 		}
 
 		private void HandleSelectionChanged(object sender, EventArgs e)

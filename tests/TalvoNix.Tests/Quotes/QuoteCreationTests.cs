@@ -43,10 +43,13 @@ namespace TalvoNix.Tests.Quotes
                 GridControlEx grid = ShellWindow.Find<GridControlEx>(register, "gridQuotes");
                 DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
 
-                // A click on the new item row (the last) asks how to create the quote.
+                // A description typed in the new item row (the last) asks how to create the quote.
                 ShellWindow.OnDialog<QuoteCreationDialog>(() =>
                 {
                     rows.CurrentCell = rows.Rows[rows.RowCount - 1].Cells[0];
+                    rows.BeginEdit(true);
+                    rows.EditingControl.Text = "Concrete supply";
+                    rows.EndEdit();
                     Application.DoEvents();
                 }, dialog =>
                 {
@@ -56,7 +59,7 @@ namespace TalvoNix.Tests.Quotes
                 });
 
                 Quote quote = QuoteFactory.GetFactory().GetBusinessObjects(scene.Job).Cast<Quote>().Single();
-                Assert.Equal("Concrete", quote.Description);
+                Assert.Equal("Concrete supply", quote.Description);
                 Assert.Equal(2, quote.QuoteItems.Count);
                 Assert.Same(quote, grid.PrimaryView.GetRow(grid.PrimaryView.FocusedRowHandle));
             }
@@ -72,9 +75,10 @@ namespace TalvoNix.Tests.Quotes
                 Application.DoEvents();
                 DataGridView rows = ShellWindow.Find<GridControlEx>(register, "gridQuotes").Controls.OfType<DataGridView>().Single();
 
-                // The prompt cell's editor (its creation dialog cancelled), left untyped.
-                ShellWindow.OnDialog<QuoteCreationDialog>(() => { rows.CurrentCell = rows.Rows[rows.RowCount - 1].Cells[0]; Application.DoEvents(); }, dialog => dialog.Close());
-                ShellWindow.OnDialog<QuoteCreationDialog>(() => rows.BeginEdit(true), dialog => dialog.Close());
+                // The prompt cell's editor, left untyped.
+                rows.CurrentCell = rows.Rows[rows.RowCount - 1].Cells[0];
+                Application.DoEvents();
+                rows.BeginEdit(true);
                 Assert.Equal("", rows.EditingControl.Text);
                 rows.EndEdit();
                 Application.DoEvents();
@@ -102,10 +106,14 @@ namespace TalvoNix.Tests.Quotes
                 DataGridView quotes = ShellWindow.Find<GridControlEx>(main.MdiChildren.OfType<QuoteDialog>().Single(), "gridQuotes").Controls.OfType<DataGridView>().Single();
                 closeReport.Start();
 
-                // Quotes > new item row > Create Quote from RFQ > OK, then a click on a seller and OK in the pick window.
+                // Quotes > a description typed in the new item row > Create Quote from RFQ > OK, then a click on a seller and OK in the
+                // pick window.
                 ShellWindow.OnDialog<RFQSellerDialog>(() => ShellWindow.OnDialog<QuoteCreationDialog>(() =>
                 {
                     quotes.CurrentCell = quotes.Rows[quotes.RowCount - 1].Cells[0];
+                    quotes.BeginEdit(true);
+                    quotes.EditingControl.Text = "Concrete supply";
+                    quotes.EndEdit();
                     Application.DoEvents();
                 }, dialog =>
                 {

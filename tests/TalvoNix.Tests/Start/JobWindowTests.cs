@@ -89,5 +89,33 @@ namespace TalvoNix.Tests.Start
 				main.Close();
 			}
 		}
+
+		[Fact]
+		public void AClickOnTheCostItemsNewItemRowMakesNoItemTillAValueIsTypedThere()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
+				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
+				Application.DoEvents();
+				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
+
+				cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[0];
+				Application.DoEvents();
+				Assert.Empty(CostItemFactory.GetFactory().GetBusinessObjects(job));
+
+				// The code typed there makes the item.
+				cells.BeginEdit(true);
+				cells.EditingControl.Text = "500";
+				cells.EndEdit();
+				Application.DoEvents();
+				Assert.Single(CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>(), item => item.Code == "500");
+			}
+			finally
+			{
+				main.Close();
+			}
+		}
 	}
 }
