@@ -679,7 +679,8 @@ namespace DevExpress.XtraGrid
 		private void HandleSelectionChanged(object sender, EventArgs e)
 		{
 			var view = MainViewGrid;
-			if (view == null || mSyncing || !view.OptionsSelection.MultiSelect || view.IsCheckBoxSelectorMode) return;
+			// While an edit has moved its row (a sort), the display's move (a key's, a click's) selects the row that took its place: the view keeps its own.
+			if (view == null || mSyncing || mFocusMoved || !view.OptionsSelection.MultiSelect || view.IsCheckBoxSelectorMode) return;
 			var rows = mGrid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < view.RowCount).Select(r => view.GetVisibleRowHandle(r.Index)).ToList();
 			view.SetSelection(rows);
 		}

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TalvoNix.CommonErrorHandling;
 using TalvoNix.CostItemServices;
@@ -76,6 +77,35 @@ namespace TalvoNix.Tests.CostItems
                 register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
                 Assert.Equal(new[] { walls.Parent }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>());
                 Assert.Equal(1, register.GridView.RowCount);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        /// <summary>A CBS code typed into an item's cell and Enter move its row (the register sorts by it): Delete takes that item, still picked, not the row Enter went to.</summary>
+        [Fact]
+        public void DeleteTakesTheItemWhoseTypedCbsCodeMovedItsRow()
+        {
+            frmMainDialog main = ShellWindow.Start();
+            try
+            {
+                BusinessLayer.Initialize();
+                CostItemFactory factory = CostItemFactory.GetFactory();
+                CostItem root = factory.GetRootCostItem(BusinessLayer.NewJob());
+                CostItem[] items = { factory.CreateSubordinate(root), factory.CreateSubordinate(root), factory.CreateSubordinate(root) };
+                CostItemRegisterDialog register = ShowRegister(root.Job, items[0]);
+                Application.DoEvents();
+                DataGridView cells = register.GridView.GridControlEx.Controls.OfType<DataGridView>().Single();
+
+                cells.CurrentCell = cells.Rows[1].Cells["colWbsCode"];
+                cells.BeginEdit(true);
+                cells.EditingControl.Text = "9";
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { Keys.Enter });
+                Application.DoEvents();
+                register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
+                Assert.Equal(new[] { true, false, false }, items.Select(i => i.IsDeleted));
             }
             finally
             {
