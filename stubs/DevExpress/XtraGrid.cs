@@ -228,6 +228,9 @@ namespace DevExpress.XtraGrid
 			/// <summary>Whether a key is moving the current cell.</summary>
 			public bool IsMovingByKey { get; private set; }
 
+			/// <summary>Whether Enter is ending the edit.</summary>
+			public bool IsEntering { get; private set; }
+
 			/// <summary>Shows the grid's menu for a right click at the point; whether it did.</summary>
 			public Func<Point, bool> ShowGridMenu;
 
@@ -273,13 +276,14 @@ namespace DevExpress.XtraGrid
 			{
 				bool editing = EditingControl?.ContainsFocus == true;
 				IsMovingByKey = true;
+				IsEntering = keyData == Keys.Enter;
 				try
 				{
 					return base.ProcessDialogKey(keyData);
 				}
 				finally
 				{
-					IsMovingByKey = false;
+					IsMovingByKey = IsEntering = false;
 					if (editing && !IsCurrentCellInEditMode && !ContainsFocus) Focus();
 				}
 			}
@@ -560,13 +564,16 @@ namespace DevExpress.XtraGrid
 			// An edit left empty (a click opened it, nothing was typed), or a text that is no value, gives the new item row no value.
 			if (handle == NewItemRowHandle && string.IsNullOrEmpty(value?.ToString())) return;
 			// The value starts the new row once the display has ended its edit, in the column the display went on to, and is given
-			// to the row made (where InitNewRow made none, to the new item row: its owner makes the row from it). The display keeps
+			// to the row made (where InitNewRow made none, to the new item row: its owner makes the row from it). Enter ends the row:
+			// the display goes back to the new item row, where what is typed next starts another. The display keeps
 			// the keyboard focus, which Mono leaves on the closed window of a dialog that InitNewRow showed (the quote register's).
+			bool entered = mGrid.IsEntering;
 			if (handle == NewItemRowHandle) BeginInvoke(new MethodInvoker(() =>
 			{
 				bool focused = mGrid.ContainsFocus;
 				StartNewRow(view, ColumnAt(mGrid.CurrentCell?.ColumnIndex ?? -1) ?? column);
 				view.SetRowCellValue(view.FocusedRowHandle, column, value);
+				if (entered && mGrid.RowCount > view.RowCount) mGrid.CurrentCell = mGrid.Rows[view.RowCount].Cells[DisplayIndexOf(column)];
 				if (focused && !mGrid.ContainsFocus) mGrid.Focus();
 			}));
 			else

@@ -91,6 +91,35 @@ namespace TalvoNix.Tests.Start
 		}
 
 		[Fact]
+		public void CodesEnteredOneAfterAnotherInTheCostItemsNewItemRowMakeAnItemEach()
+		{
+			frmMainDialog main = ShellWindow.Start();
+			try
+			{
+				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
+				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
+				Application.DoEvents();
+				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
+				MethodInfo processKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic);
+				// Enter ends the item made: the next code typed starts another, it does not replace the first one's.
+				cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[0];
+				Application.DoEvents();
+				foreach (string code in new[] { "500", "501" })
+				{
+					cells.BeginEdit(true);
+					cells.EditingControl.Text = code;
+					processKey.Invoke(cells, new object[] { Keys.Enter });
+					Application.DoEvents();
+				}
+				Assert.Equal(new[] { "500", "501" }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().Where(i => !i.IsJobItem).Select(i => i.Code).OrderBy(c => c));
+			}
+			finally
+			{
+				main.Close();
+			}
+		}
+
+		[Fact]
 		public void AClickOnTheCostItemsNewItemRowMakesNoItemTillAValueIsTypedThere()
 		{
 			frmMainDialog main = ShellWindow.Start();
