@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TalvoNix.CommonErrorHandling;
 using TalvoNix.CostItemServices;
@@ -100,10 +99,7 @@ namespace TalvoNix.Tests.CostItems
                 DataGridView cells = register.GridView.GridControlEx.Controls.OfType<DataGridView>().Single();
 
                 cells.CurrentCell = cells.Rows[1].Cells["colWbsCode"];
-                cells.BeginEdit(true);
-                cells.EditingControl.Text = "9";
-                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { Keys.Enter });
-                Application.DoEvents();
+                ShellWindow.TypeInCell(cells, "9", Keys.Enter);
                 register.ActionManager.DoAction("EditDelete", InterfaceFlags.Menu);
                 Assert.Equal(new[] { true, false, false }, items.Select(i => i.IsDeleted));
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using TalvoNix.MainInterface;
@@ -42,6 +43,15 @@ namespace TalvoNix.Tests.Shell
 		public static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true).Single();
+		}
+
+		/// <summary>Types the text into the grid's current cell and ends the edit with the key, as the keyboard does.</summary>
+		public static void TypeInCell(DataGridView cells, string text, Keys key)
+		{
+			cells.BeginEdit(true);
+			cells.EditingControl.Text = text;
+			typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { key });
+			Application.DoEvents();
 		}
 
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TalvoNix.CostItemServices;
@@ -20,6 +19,14 @@ namespace TalvoNix.Tests.Start
 	[Collection("MainWindow")]
 	public class JobWindowTests
 	{
+		/// <summary>The cells of the job's cost item register, shown.</summary>
+		static DataGridView ShowCostItemCells(Job job)
+		{
+			Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
+			Application.DoEvents();
+			return ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
+		}
+
 		[Fact]
 		public void JobWindowsAreOpenedMinimizedRestoredAndClosedInTheMainWindowWithoutAnError()
 		{
@@ -63,10 +70,7 @@ namespace TalvoNix.Tests.Start
 			try
 			{
 				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
-				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
-				Application.DoEvents();
-				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
-				MethodInfo processKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic);
+				DataGridView cells = ShowCostItemCells(job);
 				// Code, Tab, CBS Code, Tab, Description in the new item row: the second item, made blank above the first, sorts below it by its CBS code.
 				foreach (string[] values in new[] { new[] { "M", "C1", "Mortar" }, new[] { "A", "C2", "Anchor" } })
 				{
@@ -74,10 +78,7 @@ namespace TalvoNix.Tests.Start
 					Application.DoEvents();
 					foreach (string value in values)
 					{
-						cells.BeginEdit(true);
-						cells.EditingControl.Text = value;
-						processKey.Invoke(cells, new object[] { Keys.Tab });
-						Application.DoEvents();
+						ShellWindow.TypeInCell(cells, value, Keys.Tab);
 					}
 				}
 				CostItem[] items = CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().ToArray();
@@ -97,19 +98,13 @@ namespace TalvoNix.Tests.Start
 			try
 			{
 				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
-				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
-				Application.DoEvents();
-				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
-				MethodInfo processKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic);
+				DataGridView cells = ShowCostItemCells(job);
 				// Enter ends the item made: the next code typed starts another, it does not replace the first one's.
 				cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[0];
 				Application.DoEvents();
 				foreach (string code in new[] { "500", "501" })
 				{
-					cells.BeginEdit(true);
-					cells.EditingControl.Text = code;
-					processKey.Invoke(cells, new object[] { Keys.Enter });
-					Application.DoEvents();
+					ShellWindow.TypeInCell(cells, code, Keys.Enter);
 				}
 				Assert.Equal(new[] { "500", "501" }, CostItemFactory.GetFactory().GetBusinessObjects(job).Cast<CostItem>().Where(i => !i.IsJobItem).Select(i => i.Code).OrderBy(c => c));
 			}
@@ -126,9 +121,7 @@ namespace TalvoNix.Tests.Start
 			try
 			{
 				Job job = JobFactory.GetFactory().CreateJob(TestDatabase.Unique("J"), true);
-				Form register = DialogManager.Instance.ShowRegisterDialog(job, CostItemFactory.GetFactory());
-				Application.DoEvents();
-				DataGridView cells = ShellWindow.Find<GridControlEx>(register, "gridCostItems").Controls.OfType<DataGridView>().Single();
+				DataGridView cells = ShowCostItemCells(job);
 
 				cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[0];
 				Application.DoEvents();
