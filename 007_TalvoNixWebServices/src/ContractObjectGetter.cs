@@ -233,11 +233,11 @@ namespace TalvoNix.WebServices
                 {
                     var jobRefs = includes.Where(inc => !IsLibraryRefInclude(inc)).ToArray();
 
-                    // When any library ref is requested, every include is first resolved against
-                    // the "HDLibrary" job, then again against the requested job below.
+                    // When any library ref is requested, the library refs are first resolved against
+                    // the "HDLibrary" job, then every include against the requested job below.
                     using (JobScope jobScope = new JobScope("HDLibrary"))
                     {
-                        foreach (var include in includes)
+                        foreach (var include in libraryRefs)
                         {
                             IncludeRelatedObjectsInJob(jobScope.Job, jobData, objectList, include.Trim());
                         }
