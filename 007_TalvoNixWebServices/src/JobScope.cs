@@ -36,15 +36,21 @@ namespace TalvoNix.WebServices {
 			}
 			mJobLockAcquired = true;
 
-			Job = JobFactory.GetFactory().GetJob(jobCode);
-			mJobWasAlreadyLoaded = Job.IsLoaded;
-			if (!mJobWasAlreadyLoaded) {
-				Job.Load(true, false, readOnlyAccess);
-				try {
-					ProgressItemFactory.GetFactory().HandleJobTrackingFormOpened(Job);
-				} catch (Exception) {
-					// Don't let a timing issue prevent receiving upload.
+			try {
+				Job = JobFactory.GetFactory().GetJob(jobCode);
+				mJobWasAlreadyLoaded = Job.IsLoaded;
+				if (!mJobWasAlreadyLoaded) {
+					Job.Load(true, false, readOnlyAccess);
+					try {
+						ProgressItemFactory.GetFactory().HandleJobTrackingFormOpened(Job);
+					} catch (Exception) {
+						// Don't let a timing issue prevent receiving upload.
+					}
 				}
+			} catch {
+				mJobLockAcquired = false;
+				Monitor.Exit(mJobLock);
+				throw;
 			}
 
 		}
