@@ -333,10 +333,9 @@ namespace TalvoNix.QuoteServices {
 				}
 
 				bool hasResources = quotes.Count( q => q.QuoteResourceItems.Count > 0 ) > 0;
-				// This fails only when every quote has cost items and at least one has resources,
-				// so a selection that includes a quote with no cost items passes this check. An
+				// This fails when any quote has cost items and any quote has resources. An
 				// empty array skips all of these checks and returns true.
-				if( quotes.Count( q => q.QuoteCostItems.Count == 0 ) == 0 && hasResources ) {
+				if( quotes.Any( q => q.QuoteCostItems.Count > 0 ) && hasResources ) {
 					Utility.MessageBoxShow( UIContent.CommitmentCreatorPickErrorCostItemsAndResources, UIContent.Attention );
 					return false;
 				}
