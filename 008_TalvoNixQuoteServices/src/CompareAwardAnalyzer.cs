@@ -555,7 +555,9 @@ namespace TalvoNix.QuoteServices
 
 		private bool IsOutOfCompliance(Quote quote, IQuoteable[] visibleQuoteables)
 		{
-			return IsOutOfCompliance(quote, visibleQuoteables, mController.QuoteableFactory.GetBusinessObjects(mController.Job, "AwardeeUID", quote.UID));
+			ArrayList quoteablesAwardedToQuote = new ArrayList(mController.QuoteableFactory.GetBusinessObjects(mController.Job, "AwardeeUID", quote.UID));
+			quoteablesAwardedToQuote.Sort();
+			return IsOutOfCompliance(quote, visibleQuoteables, quoteablesAwardedToQuote);
 		}
 
 		private bool IsOutOfCompliance(Quote quote, IQuoteable[] visibleQuoteables, ArrayList quoteablesAwardedToQuote)
