@@ -1228,7 +1228,7 @@ namespace TalvoNix.QuoteServices
 
 				foreach (CostItem quoteable in quoteables)
 				{
-					if (GetOrCreateCompareAwardItem(quoteable, quote).IsItemOnQuote(false, includeZeroPlugDetail) && -1 == visibleChildCostItems.BinarySearch(quoteable))
+					if (GetOrCreateCompareAwardItem(quoteable, quote).IsItemOnQuote(false, includeZeroPlugDetail) && 0 > visibleChildCostItems.BinarySearch(quoteable))
 					{
 						CostItem topItem = GetTopLevelVisibleCostItem(allQuotedCostItems, quoteable, visibleChildCostItems);
 						// ensure uniqness
@@ -1587,9 +1587,9 @@ namespace TalvoNix.QuoteServices
 
                     if (mResult.RecalcSubstitutes) // must be after mResult.RebuildVisibleQuoteList
                     {
-                        // The substitute recalculation is skipped when a sort runs in the same
-                        // pass.
-                        if(!mResult.SortVisibleQuoteList)RecalculateSubstituteValues();
+                        // Substitute values do not depend on the column order, so they are
+                        // recalculated whether or not a sort runs in the same pass.
+                        RecalculateSubstituteValues();
                     }
 
                     // A rebuild of the visible list already cleared mTotalItems, so marking totals
