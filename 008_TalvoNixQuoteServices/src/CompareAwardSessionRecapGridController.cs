@@ -130,7 +130,7 @@ namespace TalvoNix.QuoteServices
 						object val = row[fieldName];
 						// Null and zero cells are skipped, so a group with only zero rows still
 						// totals to 0.
-						if (val != null && !val.Equals(0D))
+						if (val != null && val != DBNull.Value && !val.Equals(0D))
 						{
 							info.Value += bo.GetStoredTotalCostValue((double)val);
 						}
