@@ -729,7 +729,7 @@ namespace TalvoNix.QuoteServices
                             row["ItemCode"] = (q is CostItem) ? (q as CostItem).WbsCode : q.Code;
                             row["ItemDescription"] = q.Description;
                             row["ItemQuantity"] = q.DisplayedQuantity;
-                            row["ItemUnitOfMeasure"] = q.DisplayedUnitOfMeasure.Name;
+                            row["ItemUnitOfMeasure"] = q.DisplayedUnitOfMeasure?.Name;
                             row["ItemCurrency"] = q.DisplayedCurrency;
                             QuoteGroupTag quoteGroupTag = QuoteGroupTagFactory.GetFactory().
                                 GetQuoteGroupTag(Job, q.QuoteGroupUID);
@@ -767,10 +767,17 @@ namespace TalvoNix.QuoteServices
                             SubstituteInfo subsInfo = GetSubstituteInfo(q);
                             if (subsInfo != null)
                             {
-                                // Unlike the awarded rows, this branch does not check
-                                // subsInfo.Value for null before using it.
-                                row["SubstituteUnitPrice"] = q.GetDisplayedUnitCostValue(subsInfo.Value);
-                                row["SubstituteTotalPrice"] = q.GetDisplayedTotalCostValue(subsInfo.Value * q.Quantity);
+                                // As in the awarded rows, a substitute without a value shows
+                                // only its source and both prices are 0.
+                                if ((Quantity)subsInfo.Value == (Quantity)null)
+                                {
+                                    row["SubstituteUnitPrice"] = row["SubstituteTotalPrice"] = 0;
+                                }
+                                else
+                                {
+                                    row["SubstituteUnitPrice"] = q.GetDisplayedUnitCostValue(subsInfo.Value);
+                                    row["SubstituteTotalPrice"] = q.GetDisplayedTotalCostValue(subsInfo.Value * q.Quantity);
+                                }
                                 row["SubstituteSource"] = GetSubstituteDescription(subsInfo);
                             }
                             else
