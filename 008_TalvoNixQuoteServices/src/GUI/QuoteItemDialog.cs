@@ -41,6 +41,7 @@ namespace TalvoNix.QuoteServices.GUI
 			// refreshes price visibility.
 			bool isFirstTimeInit = mRecordDialogController == null;
 			bool jobUpdated = mJob != controller.Job;
+			Job previousJob = mJob;
 
 			mJob = controller.Job;
 			mRecordDialogController = controller;
@@ -49,14 +50,16 @@ namespace TalvoNix.QuoteServices.GUI
 			{
 				if (isFirstTimeInit)
 				{
-					// Subscriptions are made once; the cached handler instances let
+					// The close subscription is made once; the cached handler instances let
 					// HandleFormAboutToClose remove exactly the same delegates.
 					mRecordDialogController.FormAboutToClose += FormAboutToCloseHandler;
-
-					// Subscribed for the first job only; a later job change rebinds controls but
-					// keeps this subscription.
-					mFactory.AddBusinessObjectsUpdatedEventHandler(mJob, QuoteItemsUpdatedHandler);
 				}
+				else
+				{
+					// A job change moves the update subscription from the previous job.
+					mFactory.RemoveBusinessObjectsUpdatedEventHandler(previousJob, QuoteItemsUpdatedHandler);
+				}
+				mFactory.AddBusinessObjectsUpdatedEventHandler(mJob, QuoteItemsUpdatedHandler);
 				BindControls();
 			}
 
