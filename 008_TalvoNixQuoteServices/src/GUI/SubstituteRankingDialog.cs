@@ -155,9 +155,8 @@ namespace TalvoNix.QuoteServices.GUI
         private void btnDown_Click(object sender, EventArgs e)
         {
             int currentIndex = this.listRank.SelectedIndex;
-            // With no selection the index is -1, which passes this check and makes the item lookup
-            // fail.
-            if (currentIndex < this.listRank.Items.Count - 1)
+            // With no selection the index is -1, which this check skips.
+            if (currentIndex >= 0 && currentIndex < this.listRank.Items.Count - 1)
             {
                 object item = this.listRank.Items[currentIndex];
                 this.listRank.Items.RemoveAt(currentIndex);
