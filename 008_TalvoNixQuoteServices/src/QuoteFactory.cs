@@ -1885,7 +1885,7 @@ namespace TalvoNix.QuoteServices
             if (quotes != null && quotes.Count > 0)
             {
                 List<Quote> wereOpenNowClosed = new List<Quote>();
-                lock (mOpenRecordsByJob)
+                lock (mOpenRecordsLock)
                 {
                     Dictionary<Guid, List<Guid>> quotesToClients = GetOpenRecordLists(job, increment);
                     foreach (Quote quote in quotes)
@@ -2226,7 +2226,6 @@ namespace TalvoNix.QuoteServices
                         {
                             if (quote.Awarded)
                             {
-                                costItemsAndResourcesToUnaward.Clear();
                                 // A new list is built for each quote. Each queued request
                                 // therefore keeps its own items even though the variable is
                                 // reassigned.
