@@ -93,10 +93,13 @@ namespace TalvoNix.QuoteServices
 			// Each read of QuoteableFilter returns a fresh clone, so it is safe to change this
 			// copy.
 			Filter filter = this.QuoteableFilter;
-			// An empty GUID is passed to the filter unchanged. The doc comment says this returns
-			// the quoteables of the whole job. The filter is a clone, so adding a condition does
+			// An empty GUID adds no condition, so the quoteables of the whole job are returned.
+			// The filter is a clone, so adding a condition does
 			// not change the shared QuoteableFilter.
-			filter.AddCondition(ColNameQuoteGroupUID, Condition.OperatorType.Like, quoteGroupUid).IsLiteral = true;
+			if (quoteGroupUid != Guid.Empty)
+			{
+				filter.AddCondition(ColNameQuoteGroupUID, Condition.OperatorType.Like, quoteGroupUid).IsLiteral = true;
+			}
 			return this.QuoteableFactory.GetBusinessObjects(job, filter);
 		}
 
@@ -530,9 +533,9 @@ namespace TalvoNix.QuoteServices
 		{
 			QuoteItem result = null;
 
-			// A null quoteable is still passed on to creation. A quoteable that is not quoteable
+			// A null quoteable, or one that is not quoteable,
 			// gives null and creates nothing.
-			if (quoteable == null ||
+			if (quoteable != null &&
 				quoteable.IsQuoteable)
 			{
 				// The get command looks for an existing item with the same ItemUID and QuoteUID,
@@ -1205,7 +1208,7 @@ namespace TalvoNix.QuoteServices
 
 					case PackageCalculationType.Detail:
 						detailCostCount++;
-						if(qi.QuoteableObject.DetailUnitCost.StoredValue != 0)
+						if(qi.QuoteableObject.PlugUnitCost.StoredValue != 0)
 						{
 							plugCostCount++;
 						}
