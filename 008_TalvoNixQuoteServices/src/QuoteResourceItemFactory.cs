@@ -100,10 +100,10 @@ namespace TalvoNix.QuoteServices
                                                          UIContent.Attention))
                     {
                         confirmForm.ShowDialog();
-                        // Any answer other than Yes, including closing the dialog, turns on
-                        // utilization filtering.
-                        doFilterByUtilization = confirmForm.ConfirmationResult.mCode != ConfirmationCode.Yes;
-                        // Only the filtering choice is remembered. A remembered Yes is not saved,
+                        // Only Yes turns on utilization filtering; No or closing the dialog
+                        // leaves it off.
+                        doFilterByUtilization = confirmForm.ConfirmationResult.mCode == ConfirmationCode.Yes;
+                        // Only the filtering choice is remembered. A remembered No is not saved,
                         // so the prompt will appear again next time.
                         if (doFilterByUtilization && confirmForm.ConfirmationResult.mRemember)
                         {
