@@ -152,6 +152,9 @@ namespace TalvoNix.QuoteServices
 
 		protected override void Dispose()
 		{
+			Attachment attachment = Attachment;
+			RemoveAttachmentUpdatedHandler(attachment);
+			RemoveAttachmentDeletedHandler(attachment);
 			mAttachmentUpdatedHandler = null;
 			mAttachmentDeletedHandler = null;
 
