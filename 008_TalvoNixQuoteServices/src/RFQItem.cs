@@ -115,10 +115,13 @@ namespace TalvoNix.QuoteServices
             : base(job, columnValues, factory)
         {
             // The item is resolved from the loaded ItemUID column. Init copies the item's current
-            // values over the loaded row regardless of publish status; only the live subscription
-            // depends on status.
+            // values over the loaded row only while the RFQ is not published; lines on a published
+            // RFQ keep their stored values.
             IQuoteable quoteable = this.QuoteableObject;
-            this.Init(quoteable);
+            if (!this.IsPublished)
+            {
+                this.Init(quoteable);
+            }
             this.AddQuoteableObjectUpdatedHandler();
         }
 
