@@ -508,6 +508,14 @@ public abstract class RFQItemFactory : BusinessObjectFactory, IQuoteableFactory
         // Recreated through the normal path, which also sets ItemUID. The stored values are then
         // copied over it.
         rfqItem = CreateRFQItem(job, itemToadd, myParent);
+        if (rfqItem == null)
+        {
+          if (UIHelper.IsUserInteractionAllowed)
+          {
+            ErrorHandler.Instance.ShowError(UIContent.RFQItemFactoryErrorCannotRestoreDeleted, null);
+          }
+          return;
+        }
         foreach (ColumnInfo ci in ColumnInfos)
         {
           // Only human-readable columns the job allows to be written are restored.
