@@ -103,7 +103,8 @@ namespace TalvoNix.QuoteServices
 
       // The matching RFQ in the target job is resolved first. If there is none, there is no
       // matching note either.
-      RFQ likeParent = (RFQ)this.RFQ.GetLikeInstance(job, parent);
+      RFQ thisRFQ = this.RFQ;
+      RFQ likeParent = thisRFQ == null ? null : (RFQ)thisRFQ.GetLikeInstance(job, parent);
       if (likeParent != null)
       {
         // Only an existing note with the same field is looked up; none is created.
