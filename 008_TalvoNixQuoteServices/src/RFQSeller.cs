@@ -237,6 +237,7 @@ namespace TalvoNix.QuoteServices
 
     protected override void Dispose()
     {
+      RemoveContactUpdatedHandler(Contact);
       mContactUpdatedHandler = null;
       base.Dispose();
     }
@@ -545,7 +546,10 @@ namespace TalvoNix.QuoteServices
     [DatabaseColumn("CurrencyUID", SqlDbType.UniqueIdentifier, 16, IsDatabaseColumn=false, HumanReadableIndex=15.1f, FactoryName="TalvoNix.UnitConversionServices.CurrencyFactory", IsReadOnly=true)]
     public override Guid CurrencyUID
     {
-      get { return Contact.CurrencyUID; }
+      get {
+        Contact contact = Contact;
+        return contact != null ? contact.CurrencyUID : Guid.Empty;
+      }
       set { }
     }
 
