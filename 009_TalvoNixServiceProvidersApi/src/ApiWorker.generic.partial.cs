@@ -583,8 +583,8 @@ namespace TalvoNix.ServiceProviders.Api
             if (!string.IsNullOrEmpty(objectRef.XmlID) && mJobData != null)
             {
                 // look for the object that this ref points to
-                TApiObject referenceObject = mJobData.InsertOperations.Union(mJobData.InsertOrUpdateOperations).
-                    Union(mJobData.UpdateOperations).Union(mJobData.Referenced.ReferencedItems).
+                TApiObject referenceObject = GetAllOperationObjectsForOperationType(Operation.Insert).Union(GetAllOperationObjectsForOperationType(Operation.InsertOrUpdate)).
+                    Union(GetAllOperationObjectsForOperationType(Operation.Update)).Union(mJobData.Referenced?.ReferencedItems ?? Enumerable.Empty<BusinessObjectData>()).
                     OfType<TApiObject>().FirstOrDefault(op => op.XmlID == objectRef.XmlID && op.IsValid);
                 // ignore if it is null since this ref is probably pointing to a catalog object for an inline object
                 if (referenceObject != null)
@@ -710,11 +710,25 @@ namespace TalvoNix.ServiceProviders.Api
         {
             if (propertyType.IsEnum)
             {
-                convertedValue = Enum.Parse(propertyType, input);
+                try
+                {
+                    convertedValue = Enum.Parse(propertyType, input);
+                }
+                catch (ArgumentException)
+                {
+                    convertedValue = null;
+                    return false;
+                }
             }
             else if (propertyType.Equals(typeof(Guid)))
             {
-                convertedValue = new Guid(input);
+                Guid guidValue;
+                if (!Guid.TryParse(input, out guidValue))
+                {
+                    convertedValue = null;
+                    return false;
+                }
+                convertedValue = guidValue;
             }
             else if (propertyType.Equals(typeof(bool)))
             {
@@ -1000,8 +1014,8 @@ namespace TalvoNix.ServiceProviders.Api
 
         protected virtual void PopulateFilter(TObjectRef objectRef, HDPropertyMapping propertyMapping, Job job, string value, ref Filter filter)
         {
-            // A UID key that cannot be parsed as a Guid adds no condition at all, so the filter is
-            // not narrowed by that key.
+            // A UID key that cannot be parsed as a Guid adds a condition on a fresh random Guid,
+            // so the filter matches nothing.
             if (propertyMapping.TalvoNixName == "UID")
             {
                 try
@@ -1009,7 +1023,11 @@ namespace TalvoNix.ServiceProviders.Api
                     filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.Equal, new Guid(value)).IsLiteral
                         = true;
                 }
-                catch { }
+                catch
+                {
+                    filter.AddCondition(propertyMapping.TalvoNixName, Condition.OperatorType.Equal, Guid.NewGuid()).IsLiteral
+                        = true;
+                }
             }
             else
             {
