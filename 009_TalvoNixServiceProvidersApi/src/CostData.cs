@@ -164,6 +164,7 @@ namespace TalvoNix.ServiceProviders.Api
                 {
                     mCosts[index] = other.mCosts[index];
                 }
+                mIsElementValueDirty = true;
             }
         }
 
