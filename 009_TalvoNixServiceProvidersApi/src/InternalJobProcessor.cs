@@ -377,6 +377,8 @@ namespace TalvoNix.ServiceProviders.Api
                                   typeof(JobTrackingExpenseWorker),
                                   typeof(CommitmentWorker),
                                   typeof(EmploymentWorker),
+                                  typeof(PricePercentAddOnWorker),
+                                  typeof(CostItemAddOnWorker),
                                   typeof(CostItemWorker),
                                   typeof(ResourceAssemblyMemberWorker),
                                   typeof(ResourceAssemblyWorker),
