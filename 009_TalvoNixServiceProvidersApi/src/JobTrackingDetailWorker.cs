@@ -110,7 +110,7 @@ namespace TalvoNix.ServiceProviders.Api
               var detailInTheDatabase = ProgressItemDetailFactory.GetFactory().GetProgressItemDetail(mJob, apiObject.UID);
               if (detailInTheDatabase != null && apiObject.Start > detailInTheDatabase.PeriodEnd)
                 badPeriodStartEndPoints = true;
-              if (detailInTheDatabase != null && detailInTheDatabase.PeriodStart > apiObject.End)
+              if (detailInTheDatabase != null && apiObject.End != DateTime.MinValue && detailInTheDatabase.PeriodStart > apiObject.End)
                 badPeriodStartEndPoints = true;
             }
           }
