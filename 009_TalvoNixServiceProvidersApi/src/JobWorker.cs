@@ -60,7 +60,11 @@ namespace TalvoNix.ServiceProviders.Api
 				}
 				else if ((WorkType & UnitOfWorkType.JobProperties) == UnitOfWorkType.JobProperties)
 				{
-					UpdateJobProperties(bo, t);
+					string error = UpdateJobProperties(bo, t);
+					if (error != null)
+					{
+						mCompleteStatus.JobStatus.AddError(error);
+					}
 				}
 			}
 			catch (ApiException ex)
