@@ -404,9 +404,10 @@ namespace TalvoNix.ServiceProviders.Api
             if (apiObject.SalesTaxRate.HasValue && busObject is TaxedResource)
             {
                 busObject.SalesTaxRate = apiObject.SalesTaxRate.Value;
-                // UseStandardTax must have a value whenever SalesTaxRate does; Nullable.Value
-                // throws otherwise.
-                busObject.IsTaxStandard = apiObject.UseStandardTax.Value;
+                // UseStandardTax is applied only when it has a value; otherwise the stored
+                // flag is kept.
+                if (apiObject.UseStandardTax.HasValue)
+                    busObject.IsTaxStandard = apiObject.UseStandardTax.Value;
             }
             if (busObject is IEquipmentResource && apiObject.NonHourlyPeriod != null)
             {
