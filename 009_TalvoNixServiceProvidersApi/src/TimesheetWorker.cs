@@ -254,9 +254,9 @@ namespace TalvoNix.ServiceProviders.Api
 					costItemProgress.Comment = progressInfo.Notes;
 				}
 				 
-				// Dictionary.Add throws if two progress items share the same job and tracking
-				// codes.
-				costItemProgressMap.Add(GetHashCodeFromProgressInfo(progressInfo.JobCode, progressInfo.TrackingCode), costItemProgress);
+				// If two progress items share the same job and tracking codes, the later one
+				// replaces the earlier one in the map.
+				costItemProgressMap[GetHashCodeFromProgressInfo(progressInfo.JobCode, progressInfo.TrackingCode)] = costItemProgress;
 			}
 			return costItemProgressMap;
 		}
