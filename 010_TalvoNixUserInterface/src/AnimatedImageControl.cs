@@ -99,10 +99,10 @@ namespace TalvoNix.UserInterface
 
 		protected override void OnPaint( PaintEventArgs e )
 		{
-			if( this.IsAnimationVisible && this.AnimatedImageFrames != null )
+			if( this.IsAnimationVisible && this.AnimatedImageFrames != null && mCurrentFrame < this.AnimatedImageFrames.Length )
 			{
 				Bitmap image = AnimatedImageFrames[mCurrentFrame];
-				e.Graphics.DrawImage( image, this.ClientRectangle );
+				if( image != null ) e.Graphics.DrawImage( image, this.ClientRectangle );
 			}
 
 			if( this.ForegroundImage != null && this.IsForegroundImageVisible )
