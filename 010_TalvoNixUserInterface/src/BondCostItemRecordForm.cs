@@ -46,7 +46,7 @@ namespace TalvoNix.UserInterface
 
         #region Form Controls
 
-        protected BondTableControl mBondTableControl;
+        protected BondTableControl mBondTableControl = new BondTableControl();
         private System.ComponentModel.IContainer components;
         protected System.Windows.Forms.ImageList imageListToolWindows;
         protected System.Windows.Forms.Panel panel2;
