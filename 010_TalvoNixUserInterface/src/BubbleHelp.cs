@@ -411,7 +411,7 @@ namespace TalvoNix.UserInterface
 				{
 					// Without a handle, BeginInvoke would throw, so the request is silently
 					// dropped.
-					if(control.IsHandleCreated)
+					if(control != null && control.IsHandleCreated)
 					{
 						control.BeginInvoke(mBubbleHelpHandler, code, messageLabel.Text, speakingControl);
 					}
