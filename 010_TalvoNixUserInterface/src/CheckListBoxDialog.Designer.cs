@@ -31,7 +31,7 @@ namespace TalvoNix.UserInterface
 		{
             InitializeComponent();
             AcceptButton = defaultIsOk ? btnSave : btnCancel;
-            CancelButton = defaultIsOk ? btnCancel : btnSave;
+            CancelButton = btnCancel;
             mJobList = new Hashtable();
             mCustomCaption = customCaption == null ? "" : customCaption;
 
