@@ -82,7 +82,19 @@ namespace TalvoNix.UserInterface
 		/// </summary>
 		private static void ShowInstance()
 		{
-			Application.Run( mInstance );
+			ConnectionStatusForm form;
+			lock ( mInstanceLockObject )
+			{
+				form = mInstance;
+				// The instance may already be closed, or replaced by one with its own thread.
+				if ( form == null || form.IsDisposed || mThread != Thread.CurrentThread )
+				{
+					return;
+				}
+				// With the handle created on this thread, a later ShutDown is marshalled here.
+				form.CreateHandle();
+			}
+			Application.Run( form );
 		}
 
 		#endregion
