@@ -119,7 +119,7 @@ namespace TalvoNix.UserInterface
         public override CriteriaOperator Visit(AggregateOperand theOperand)
         {
             // An aggregate over a removed collection is dropped as a whole.
-            if (IsNull(Visit(theOperand.CollectionProperty)))
+            if (!IsNull(theOperand.CollectionProperty) && IsNull(Visit(theOperand.CollectionProperty)))
             {
                 return null;
             }
