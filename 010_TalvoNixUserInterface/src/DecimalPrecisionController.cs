@@ -872,7 +872,7 @@ namespace TalvoNix.UserInterface
                 }
                 else
                 {
-                    info.SummaryFormat = string.Format(@"{{0:{0}}}", info.FormatString);
+                    info.SummaryFormat = info.IsCustom ? info.FormatString : string.Format(@"{{0:{0}}}", info.FormatString);
                 }
                 column.SummaryItem.DisplayFormat = info.SummaryFormat;    // summary uses a different format
             }
@@ -1329,6 +1329,7 @@ namespace TalvoNix.UserInterface
 			mControlEventCounter[control]++;
 			if (mControlEventCounter[control] == 2)
 			{
+				mControlEventCounter[control] = 0;
 				this.FormatControl(control);
 			}
         }
