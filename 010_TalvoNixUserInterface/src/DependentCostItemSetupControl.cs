@@ -477,10 +477,19 @@ namespace TalvoNix.UserInterface
 			this.MouseEnter += e;
 			foreach (Control c in this.Controls)
 			{
-				// Only direct children are hooked, and the only direct child is pnlMain, so
-				// controls inside its groups never get the handler. Calling this twice attaches
-				// the handler twice.
+				// Every control in the tree is hooked, including those nested inside pnlMain
+				// and its groups. Calling this twice attaches the handler twice.
 				c.MouseEnter += e;
+				AddEnterHandlerToChildren(c, e);
+			}
+		}
+
+		private static void AddEnterHandlerToChildren(Control parent, EventHandler e)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				c.MouseEnter += e;
+				AddEnterHandlerToChildren(c, e);
 			}
 		}
 	}
