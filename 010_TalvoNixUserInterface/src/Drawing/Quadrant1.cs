@@ -142,7 +142,7 @@ namespace TalvoNix.UserInterface.Drawing
 				// Corners go clockwise from top right: index 0 top right, 1 bottom right, 2 bottom
 				// left, 3 top left; the array needs at least four entries.
 				path.AddLine(
-					new PointF((float)(currentpoint.X + radiuses[0]), currentpoint.Y),
+					new PointF((float)(currentpoint.X + radiuses[3]), currentpoint.Y),
 					new PointF((float)(currentpoint.X + size.Width - radiuses[0] * 2), currentpoint.Y));
 				// A zero radius skips the arc, so the straight edges meet at a square corner.
 				if (radiuses[0] > 0)
@@ -151,7 +151,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[0] * 2), (float)(radiuses[0] * 2)),
 						270, 90);
 				path.AddLine(
-					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + radiuses[1])),
+					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + radiuses[0])),
 					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + size.Height - radiuses[1] * 2)));
 				if (radiuses[1] > 0)
 					path.AddArc(
@@ -160,7 +160,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[1] * 2), (float)(radiuses[1] * 2)),
 						0, 90);
 				path.AddLine(
-					new PointF((float)(currentpoint.X + size.Width - radiuses[2] * 2), currentpoint.Y + size.Height),
+					new PointF((float)(currentpoint.X + size.Width - radiuses[1]), currentpoint.Y + size.Height),
 					new PointF((float)(currentpoint.X + radiuses[2]), currentpoint.Y + size.Height));
 				if (radiuses[2] > 0)
 					path.AddArc(
@@ -169,7 +169,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[2] * 2), (float)(radiuses[2] * 2)),
 						90, 90);
 				path.AddLine(
-					new PointF(currentpoint.X, (float)(currentpoint.Y + size.Height - radiuses[3] * 2)),
+					new PointF(currentpoint.X, (float)(currentpoint.Y + size.Height - radiuses[2])),
 					new PointF(currentpoint.X, (float)(currentpoint.Y + radiuses[3])));
 				if (radiuses[3] > 0)
 					path.AddArc(
@@ -262,7 +262,7 @@ namespace TalvoNix.UserInterface.Drawing
 				{
 					GraphicsPath path = new GraphicsPath();
 					path.AddString(text, font.FontFamily, (int)font.Style, font.Size,
-						@where, StringFormat.GenericDefault);
+						new PointF(where.X, -where.Y), StringFormat.GenericDefault);
 					g.DrawPath(pen, path);
 				}
 			}
