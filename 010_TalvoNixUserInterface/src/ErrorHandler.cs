@@ -149,13 +149,16 @@ namespace TalvoNix.UserInterface
                         string invokeKey = string.Join("|", code, caption, message, details);
                         // The key joins code, caption, message and details; an identical call
                         // already posted is dropped until the posted one runs and removes its key.
-                        if (mInvokedErrors.ContainsKey(invokeKey))
+                        lock (mInvokedErrors)
                         {
-                            // Already invoked... wait for the Invoked call to execute.
-                            return;
-                        }
+                            if (mInvokedErrors.ContainsKey(invokeKey))
+                            {
+                                // Already invoked... wait for the Invoked call to execute.
+                                return;
+                            }
 
-                        mInvokedErrors.Add(invokeKey, null);
+                            mInvokedErrors.Add(invokeKey, null);
+                        }
                         // BeginInvoke returns at once, so a background caller is never blocked
                         // while the modal dialog is open.
                         MainParent.BeginInvoke(mDialogInvoker, code, caption, message, details, false);
@@ -168,7 +171,8 @@ namespace TalvoNix.UserInterface
                 string removeKey = string.Join("|", code, caption, message, details);
                 // Removing the key here, before the ignore check and the visible check, lets the
                 // same error be posted again afterwards even if it ends up deferred or suppressed.
-                mInvokedErrors.Remove(removeKey);
+                lock (mInvokedErrors)
+                    mInvokedErrors.Remove(removeKey);
 
                 // Don't show the message if the user has responded as Ignore.
                 //      Generally offline messages are ignored.
