@@ -10,17 +10,26 @@ namespace TalvoNix.UserInterface
     {
 
         /// <summary>
-        /// Subscribes the handler to MouseEnter on this control and on its direct children only,
-        /// not on nested controls.
+        /// Subscribes the handler to MouseEnter on this control and on all of its child controls,
+        /// including nested ones.
         /// </summary>
         public void AddUberEnterHandler( EventHandler e )
         {
             this.MouseEnter += e;
             foreach( Control c in this.Controls )
             {
-                // Here that is only pnlMain, so its group boxes and editors never raise the
-                // handler.
+                // Here that is pnlMain; its group boxes and editors are subscribed below.
                 c.MouseEnter += e;
+                AddEnterHandlerToChildren( c, e );
+            }
+        }
+
+        private static void AddEnterHandlerToChildren( Control parent, EventHandler e )
+        {
+            foreach( Control c in parent.Controls )
+            {
+                c.MouseEnter += e;
+                AddEnterHandlerToChildren( c, e );
             }
         }
     }
