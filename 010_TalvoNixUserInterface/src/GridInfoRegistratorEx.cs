@@ -504,7 +504,7 @@ namespace TalvoNix.UserInterface
             Rectangle bounds = e.Bounds;
             Graphics gr = e.Graphics;
             Pen ps;
-            if (e.State != ObjectState.Disabled)
+            if (e.State == ObjectState.Disabled)
             {
                 bc = SystemBrushes.ControlLightLight;
                 bs = SystemBrushes.ControlLight;
