@@ -178,13 +178,13 @@ namespace TalvoNix.UserInterface
 					btnCustom.Location = new Point(popup.ClearButton.Right + space / 2, popup.CloseButton.Top);
 					popup.Controls.Add(btnCustom);
 					btnCustom.Click += HandleCustomFilterButtonClick;
+
+					// Clear the filter for the newly showing column
+					popup.ClearButton.Click += (o, e) => (btnCustom.Tag as GridColumn)?.ClearFilter();
                 }
 
 				// Send the column to the button so we can show the correct filter editor for this column
 				btnCustom.Tag = column;
-
-				// Clear the filter for the newly showing column
-				popup.ClearButton.Click += (o, e) => column.ClearFilter();
 			}
 		}
 
