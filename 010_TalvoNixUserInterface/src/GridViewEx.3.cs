@@ -502,10 +502,9 @@ namespace TalvoNix.UserInterface
                     case "IsSameDay":
                         for (int i = 0; i < filterValues.Count; i++)
                         {
-                            // Every pass uses the first value whenever it is a DateTime, so with
-                            // several values the same day is added repeatedly. Only when the first
-                            // is not a DateTime are the later entries parsed.
-                            DateTime dateValue = firstFilterValue is DateTime ? (DateTime)firstFilterValue : DateTime.Parse(filterValues[i].ToString());
+                            // Each pass uses its own value, parsing it when it is not already a
+                            // DateTime.
+                            DateTime dateValue = filterValues[i] is DateTime ? (DateTime)filterValues[i] : DateTime.Parse(filterValues[i].ToString());
                             if (notOperator)
                             {
                                 // The negated day is the range before midnight Or from the next
@@ -625,8 +624,8 @@ namespace TalvoNix.UserInterface
         }
 
         /// <summary>
-        /// Nested Filter entries recurse and are wrapped in parentheses. indexOfLastAnd is shared
-        /// across the recursion through ref.
+        /// Nested Filter entries recurse and are wrapped in parentheses. Each nested filter tracks
+        /// its own last And position.
         /// </summary>
         private static string ConvertFilterToCriteriaString(bool oldFilter, Filter filter, ref int indexOfLastAnd)
         {
@@ -646,7 +645,8 @@ namespace TalvoNix.UserInterface
                         sb.Append(condition.BooleanOp == Condition.BooleanType.And ? mAnd : mOr);
                     }
                     sb.Append("(");
-                    sb.Append(ConvertFilterToCriteriaString(oldFilter, condition as Filter, ref indexOfLastAnd));
+                    int nestedIndexOfLastAnd = 0;
+                    sb.Append(ConvertFilterToCriteriaString(oldFilter, condition as Filter, ref nestedIndexOfLastAnd));
                     sb.Append(")");
                 }
                 else
