@@ -33,6 +33,7 @@ namespace TalvoNix.UserInterface
 			if (filterValue is string)
 			{
 				type = "'";
+				filterValue = ((string)filterValue).Replace("'", "''");
 			}
 			else if (filterValue is DateTime)
 			{
@@ -78,8 +79,8 @@ namespace TalvoNix.UserInterface
 				case Condition.OperatorType.IsNotNull:
 					return string.Format("Not IsNullOrEmpty([{0}])", columnName);
 				case Condition.OperatorType.Like:
-					// The value is put between quotes as it is, so a quote inside it ends the
-					// literal early.
+					// The value is put between quotes; a quote inside a string was doubled above,
+					// so it stays within the literal.
 					return string.Format("[{0}] Like '{1}'", columnName, filterValue);
 				case Condition.OperatorType.NotLike:
 					return string.Format("[{0}] NOT Like '{1}'", columnName, filterValue);
@@ -849,12 +850,12 @@ namespace TalvoNix.UserInterface
 			}
 
 			Dictionary<object, GridViewExpansionState> rowExpansionStates = new Dictionary<object, GridViewExpansionState>();
-			for (int visibleRowIndex = 0; visibleRowIndex < visibleRows.Length; ++visibleRowIndex)
+			for (int visibleRowIndex = 0; visibleRowIndex < RowCount; ++visibleRowIndex)
 			{
 				int visibleRowHandle = GetVisibleRowHandle(visibleRowIndex);
 				if (GetMasterRowExpanded(visibleRowHandle))
 				{
-					var result = RaiseDomainSpecificRowIdentifierRequest(visibleRows[visibleRowIndex]);
+					var result = RaiseDomainSpecificRowIdentifierRequest(GetRow(visibleRowHandle));
 					if (result != null)
 					{
 						var childExpansionState = (GetDetailView(visibleRowHandle, 0) as GridViewEx)?.GetExpandedRowState();
@@ -895,12 +896,12 @@ namespace TalvoNix.UserInterface
 				return false;
 			}
 
-			for (int visibleRowIndex = 0; visibleRowIndex < visibleRows.Length; ++visibleRowIndex)
+			for (int visibleRowIndex = 0; visibleRowIndex < RowCount; ++visibleRowIndex)
 			{
-				var result = RaiseDomainSpecificRowIdentifierRequest(visibleRows[visibleRowIndex]);
+				int visibleRowHandle = GetVisibleRowHandle(visibleRowIndex);
+				var result = visibleRowHandle >= 0 ? RaiseDomainSpecificRowIdentifierRequest(GetRow(visibleRowHandle)) : null;
 				if (result != null && savedExpansionState.RowExpansionStates.ContainsKey(result.DomainSpecificRowIdentifier))
 				{
-					int visibleRowHandle = GetVisibleRowHandle(visibleRowIndex);
 					// The row is expanded before recursing so that its detail view exists when
 					// GetDetailView is called.
 					SetMasterRowExpanded(visibleRowHandle, true);
