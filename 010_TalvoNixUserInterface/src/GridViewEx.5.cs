@@ -318,7 +318,7 @@ public partial class GridViewEx : GridView, ICaptionProvider
     {
         if (mGetDetailInfoMethodInfo == null)
         {
-            mGetDetailInfoMethodInfo = this.GetType().GetMethod("GetDetailInfo",
+            mGetDetailInfoMethodInfo = typeof(GridView).GetMethod("GetDetailInfo",
                 BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(int),
