@@ -608,13 +608,13 @@ namespace TalvoNix.UserInterface
 			if (type == typeof(DateTime))
 			{
 				// TimeSpans are trimmed to seconds in PopulateViewInfoColumns. Match that here.
-				values = values.Select(ob => ob is DateTime dt ? dt.TrimToSeconds() : ob).Distinct().OrderBy(val => val).ToArray();
+				values = values?.Select(ob => ob is DateTime dt ? dt.TrimToSeconds() : ob).Distinct().OrderBy(val => val).ToArray();
 			}
 			else if (Condition.IsNumericType(type) || type.IsAssignableFrom(typeof(bool)))
 			{
 				// For numeric and bool columns a null value is removed from the popup list. Date
 				// and other columns keep their null.
-				if (values.Contains(null))
+				if (values != null && values.Contains(null))
 				{
 					values = values.Where(ob => ob != null).ToArray();
 				}
