@@ -165,7 +165,7 @@ namespace TalvoNix.UserInterface
 					string exTxt = 
 						"Unhandled exception in GetToolTipObjectInfoCore:" + Environment.NewLine +
 						$" The parent form is {GridControlEx.FindForm()}" + Environment.NewLine +
-						$" The mouse is hovering over {hitInfo.HitTest} at {hitInfo.HitPoint}" + Environment.NewLine +
+						$" The mouse is hovering over {hitInfo?.HitTest} at {hitInfo?.HitPoint}" + Environment.NewLine +
 						" The column and tooltip are " + tooltipVisual;
 					LogManager.Log(ex, exTxt);
 				}
