@@ -547,7 +547,7 @@ namespace TalvoNix.UserInterface
             /// </summary>
             string IConvertible.ToString(IFormatProvider provider)
             {
-                return string.Format(provider, null, this);
+                return string.Format(provider, "{0}", this);
             }
 
             /// <summary>
