@@ -157,7 +157,7 @@ namespace TalvoNix.UserInterface
 					break;
 
 				case ConfirmationCode.Cancel:
-					if (okOnly || okCancel) ActiveControl = btnCancel;
+					if (!okOnly) ActiveControl = btnCancel;
 					break;
 
 				// Outside the three-button layout and OK/Cancel, the No caption sits on btnCancel,
