@@ -236,7 +236,7 @@ namespace TalvoNix.UserInterface
         /// Any quick-access toolbar change by the user is persisted immediately, except during
         /// merge or after disposal.
         /// </summary>
-        private void HandleToolbarLinksChanged(CollectionChangeEventArgs e)
+        private void HandleToolbarLinksChanged(object sender, CollectionChangeEventArgs e)
         {
             if (!this.ChangesInProgress && !this.IsDisposed)
             {

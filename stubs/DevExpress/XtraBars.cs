@@ -294,7 +294,7 @@ namespace DevExpress.XtraBars
 		}
 	}
 
-	public delegate void LinksChangedEventHandler(CollectionChangeEventArgs e);
+	public delegate void LinksChangedEventHandler(object sender, CollectionChangeEventArgs e);
 }
 
 namespace DevExpress.XtraBars.Ribbon
@@ -426,7 +426,7 @@ namespace DevExpress.XtraBars.Ribbon
 		internal RibbonQuickAccessToolbar(RibbonControl ribbon)
 		{
 			Ribbon = ribbon;
-			ItemLinks.CollectionChanged += (s, e) => LinksChanged?.Invoke(e);
+			ItemLinks.CollectionChanged += (s, e) => LinksChanged?.Invoke(this, e);
 		}
 
 		public event LinksChangedEventHandler LinksChanged;
