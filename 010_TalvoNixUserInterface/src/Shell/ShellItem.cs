@@ -95,9 +95,9 @@ namespace TalvoNix.UserInterface.Shell
 		/// <returns>The path of the shell item.</returns>
 		public string GetPath()
 		{
-			// SHGetPathFromIDList writes into a fixed buffer of 256 characters; items outside the
+			// SHGetPathFromIDList writes into a fixed buffer of 260 characters; items outside the
 			// file system give an empty string.
-			System.Text.StringBuilder sbPath = new System.Text.StringBuilder( 256 );
+			System.Text.StringBuilder sbPath = new System.Text.StringBuilder( 260 );
 			ShellAPI.SHGetPathFromIDList( this.mPIDL, sbPath );
 			return sbPath.ToString();
 		}
