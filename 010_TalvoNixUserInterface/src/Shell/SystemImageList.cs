@@ -53,13 +53,10 @@ namespace TalvoNix.UserInterface.Shell
 			InitImageList();
 
 			// Set TreeView image list to system image list handle
-			int hr = ShellAPI.SendMessage( tvwHandle, TVM_SETIMAGELIST,
+			// TVM_SETIMAGELIST returns the previous image list handle, not an error code, so the
+			// result is not checked.
+			ShellAPI.SendMessage( tvwHandle, TVM_SETIMAGELIST,
 				TVSIL_NORMAL, m_pImgHandle );
-			
-			// TVM_SETIMAGELIST returns the previous image list handle, so any tree view that
-			// already had a list makes this non-zero.
-			if( hr != 0 )
-				Marshal.ThrowExceptionForHR( hr );
 		}
 
 		/// <summary>
