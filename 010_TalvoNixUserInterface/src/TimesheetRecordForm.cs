@@ -363,9 +363,10 @@ namespace TalvoNix.UserInterface
                 else if (!mShowExpenses && HasExpenseControls)
                 {
                     tabControl1.TabPages.Remove(tabPageExpenses);
-                    // The expense totals grid sits in the shared totals panel outside the tab, so
-                    // it has to be hidden here when its tab is removed.
+                    // The expense grids sit in the shared details and totals panels outside the
+                    // tab, so they have to be hidden here when its tab is removed.
                     gridExpenseTotals.Visible = false;
+                    gridExpenseDetails.Visible = false;
                 }
 
                 tabControl1.ResumeLayout(false);
