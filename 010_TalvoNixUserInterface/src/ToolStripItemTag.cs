@@ -86,7 +86,7 @@ namespace TalvoNix.UserInterface
                 {
                     // The current visibility is captured. Any Tag that is not a ToolStripItemTag
                     // is overwritten.
-                    c.Tag = new ToolStripItemTag(c.Visible, value);
+                    c.Tag = new ToolStripItemTag(c.Available, value);
                 }
             }
         }
