@@ -261,8 +261,8 @@ namespace TalvoNix.UserInterface
 			// Picks the larger of the pipe diameter and the top width, so a pipe wider than the
 			// trench still fits in the horizontal extent.
 			float displayHeight = (mPipeDiameter > displayWidth ? mPipeDiameter : displayWidth);
-			float elevationRange = ((mPipeDiameter / 2) + this.mLeftTop.Y + this.mPipeDepth) > trenchBottom.Y ?
-				(mPipeDiameter / 2) + this.mLeftTop.Y + this.mPipeDepth : trenchBottom.Y;
+			float elevationRange = ((mPipeDiameter / 2) + this.mPipeElevation) > trenchBottom.Y ?
+				(mPipeDiameter / 2) + this.mPipeElevation : trenchBottom.Y;
 
 			// A zero extent gives a scale of 0 instead of dividing by zero, and everything then
 			// collapses onto the left edge or the bottom edge.
@@ -593,6 +593,7 @@ namespace TalvoNix.UserInterface
 						this.mDisplayPipeHeight);
 				}
 
+				g.Dispose();
 				e.Graphics.DrawImage(this.bmp, this.ClientRectangle);
 			}
 			catch (Exception ex)
