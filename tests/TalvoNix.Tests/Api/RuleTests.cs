@@ -153,6 +153,25 @@ namespace TalvoNix.Tests.Api
         }
 
         [Fact]
+        public void UidKeyThatIsNoGuidFindsNothingToDelete()
+        {
+            string code = TestDatabase.Unique("UK");
+            ApiRequests.Send("<Job Code='" + code + "' Create='true'><Insert><Account><Code>300</Code><Description>Paving</Description></Account></Insert></Job>");
+            XElement job = ApiRequests.JobResult(ApiRequests.Send("<Job Code='" + code + "'><Delete><Account><ObjectRef><Key Name='UID' Value='300'/></ObjectRef></Account></Delete></Job>"), code);
+            Assert.NotNull((string)job.Element("Delete").Element("Record").Attribute("Error"));
+
+            Job loaded = ApiRequests.LoadJob(code);
+            try
+            {
+                Assert.Equal("300", AccountFactory.GetFactory().GetBusinessObjects(loaded).Cast<Account>().Single().Code);
+            }
+            finally
+            {
+                loaded.Close();
+            }
+        }
+
+        [Fact]
         public void TimesheetWithoutForemanIsReportedAsMissingIt()
         {
             XElement library = ApiRequests.JobResult(ApiRequests.Send("<Job Code='HDLibrary'><Insert><Timesheet><PreparedBy>Nobody</PreparedBy></Timesheet></Insert></Job>"), "HDLibrary");
