@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
@@ -70,6 +72,15 @@ namespace TalvoNix.Tests.Web
             Assert.Equal(new[] { "Walls" }, data.CostItems.Select(i => i.Description));
             data = getter.GetContractObjects(source, Key("Code", "100", "AccountRef"), null);
             Assert.Equal(new[] { "Footings" }, data.CostItems.Select(i => i.Description));
+        }
+
+        [Fact]
+        public void ScopeOnAJobThatCannotBeOpenedLeavesTheJobFree()
+        {
+            string code = TestDatabase.Unique("W5");
+            Assert.ThrowsAny<Exception>(() => new JobScope(code));
+            // Another thread asking for the same job is not kept waiting for its lock.
+            Assert.True(Task.Run(() => Assert.ThrowsAny<Exception>(() => new JobScope(code))).Wait(TimeSpan.FromSeconds(30)));
         }
 
         [Fact]
