@@ -80,5 +80,27 @@ namespace TalvoNix.Tests.Api
                 loaded.Close();
             }
         }
+
+        [Fact]
+        public void TaxedResourceTakesItsSalesTaxRateWithoutTheStandardTaxFlag()
+        {
+            string code = TestDatabase.Unique("TX");
+            XElement job = ApiRequests.JobResult(ApiRequests.Send(@"
+<Job Code='" + code + @"' Create='true'><Insert>
+  <Resource><Code>RMX</Code><ResourceType>Installed Material</ResourceType><SalesTaxRate>8</SalesTaxRate></Resource>
+</Insert></Job>"), code);
+            Assert.Null(job.Element("Errors"));
+            Job loaded = ApiRequests.LoadJob(code);
+            try
+            {
+                Resource resource = ResourceFactory.GetFactory().GetBusinessObjects(loaded).Cast<Resource>().Single(r => r.Code == "RMX");
+                Assert.Equal(8, resource.SalesTaxRate);
+                Assert.False(resource.IsTaxStandard);
+            }
+            finally
+            {
+                loaded.Close();
+            }
+        }
     }
 }
