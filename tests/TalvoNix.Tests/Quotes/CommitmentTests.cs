@@ -6,6 +6,7 @@ using TalvoNix.JobProgressServices.GUI;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
+using TalvoNix.ResourceServices;
 using TalvoNix.Tests.Business;
 using TalvoNix.UserInterface;
 using Xunit;
@@ -113,6 +114,28 @@ namespace TalvoNix.Tests.Quotes
             footings.CommittedQuantity = new Quantity(footings, 40);
             Assert.Equal(40, footings.CommittedPercent, 6);
             Assert.Equal(400, footings.CommittedCost, 6);
+        }
+
+        [Fact]
+        public void QuoteWithCostItemsAndQuoteWithResourcesMakeNoCommitmentTogether()
+        {
+            QuoteJob scene = new QuoteJob();
+            Quote concrete = scene.QuoteFrom("Acme Concrete");
+            QuoteGroupTag rentals = (QuoteGroupTag)QuoteGroupTagFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
+            rentals.Description = "Rentals";
+            Resource pump = (Resource)ResourceFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
+            pump.QuoteGroupUID = rentals.UID;
+            Quote pumpQuote = QuoteFactory.GetFactory().CreateQuote(scene.Job, new[] { rentals.UID }, false);
+            pumpQuote.ContactUID = concrete.ContactUID;   // the same seller
+            Assert.Equal(1, pumpQuote.QuoteResourceItems.Count);
+            // The refusal is shown in a message box, closed as the user does.
+            using (Timer closeMessage = new Timer { Interval = 100 })
+            {
+                closeMessage.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Modal && form.GetType().DeclaringType == typeof(MessageBox))?.Close();
+                closeMessage.Start();
+
+                Assert.False(CommitmentDetailFactory.ValidateQuoteSelection(new[] { concrete, pumpQuote }));
+            }
         }
     }
 }
