@@ -1378,6 +1378,14 @@ namespace TalvoNix.QuoteServices
 				// The item is created anew and its saved editable values are copied onto it, so it
 				// gets a new UID.
 				dumpster = this.CreateQuoteItem(job, quoteable, quote);
+				if (dumpster == null)
+				{
+					if (UIHelper.IsUserInteractionAllowed)
+					{
+						ErrorHandler.Instance.ShowError(UIContent.QuoteItemFactoryErrorCannotRestoreDeleted, null);
+					}
+					return;
+				}
 					
 				foreach (ColumnInfo info in this.ColumnInfos)
 				{
