@@ -1037,6 +1037,7 @@ namespace TalvoNix.QuoteServices
 
 		protected override void Dispose()
 		{
+			RemoveContactUpdatedHandler(Contact);
 			mContactUpdatedHandler = null;
 
 			base.Dispose();
