@@ -183,6 +183,11 @@ namespace TalvoNix.QuoteServices
 
         protected override void Dispose()
         {
+            IQuoteable quoteable = this.QuoteableObject;
+            if (quoteable != null)
+            {
+                quoteable.BusinessObjectUpdated -= this.QuoteableObjectUpdatedHandler;
+            }
             this.mRFQ = null;
             this.mQuoteable = null;
             this.mQuoteableObjectUpdatedHandler = null;
