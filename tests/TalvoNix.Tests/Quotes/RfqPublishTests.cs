@@ -56,5 +56,20 @@ namespace TalvoNix.Tests.Quotes
 			Assert.False(scene.Rfq.IsStatusPublished);
 			Assert.Equal(RFQ.StatusNew, seller.Status);
 		}
+
+		[Fact]
+		public void PublishedRfqLineKeepsItsPublishedDescriptionWhenTheJobIsLoadedAgain()
+		{
+			QuoteJob scene = new QuoteJob();
+			ArrayList sellers = new ArrayList { scene.AddSeller("Acme Concrete") };
+			BusinessObjectFactory.RequestWork(new[] { scene.Job }, scene.Rfq, "Publish", true, false, "Published RFQ", null, sellers, DateTime.Now);
+			scene.Footings.Description = "Deep footings";
+			scene.Job.Save();
+			scene.Job.Close();
+
+			scene.Job.Load(true, false);
+			RFQ rfq = RFQFactory.GetFactory().GetRFQ(scene.Job, scene.Rfq.UID);
+			Assert.Equal("Footings", rfq.RFQCostItems.Single(line => line.ItemUID == scene.Footings.UID).Description);
+		}
 	}
 }
