@@ -1127,14 +1127,20 @@ namespace TalvoNix.UserInterface {
         #endregion
 
         /// <summary>
-        /// Hooks the handler onto this control and its direct children only. Here that means the
-        /// panel itself and pnlMain. Controls nested inside pnlMain or its group boxes do not raise
-        /// it. Calling this twice attaches the handler twice, so it then fires twice per enter.
+        /// Hooks the handler onto this control and every control inside it, including those nested
+        /// in pnlMain and its group boxes. Calling this twice attaches the handler twice, so it
+        /// then fires twice per enter.
         /// </summary>
         public void AddUberEnterHandler(EventHandler e) {
             MouseEnter += e;
             foreach (Control c in Controls)
-                c.MouseEnter += e;
+                AddEnterHandlerToChildren(c, e);
+        }
+
+        private static void AddEnterHandlerToChildren(Control control, EventHandler e) {
+            control.MouseEnter += e;
+            foreach (Control c in control.Controls)
+                AddEnterHandlerToChildren(c, e);
         }
         /// <summary>
         /// Disposes the designer component container if one was created, then lets the base class
