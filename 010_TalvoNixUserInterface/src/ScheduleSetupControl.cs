@@ -356,15 +356,22 @@ namespace TalvoNix.UserInterface
         #endregion
         #region Public Methods
         /// <summary>
-        /// Hooks MouseEnter on this control and its direct children only. Here that is just
-        /// pnlMain, so the group boxes and editors inside it do not raise the handler. Each call
-        /// adds the handler again, so calling this twice runs it twice per entry.
+        /// Hooks MouseEnter on this control and every control inside it, including the group
+        /// boxes and editors inside pnlMain. Each call adds the handler again, so calling this
+        /// twice runs it twice per entry.
         /// </summary>
         public void AddUberEnterHandler(EventHandler e)
         {
             this.MouseEnter += e;
             foreach (Control c in this.Controls)
-                c.MouseEnter += e;
+                AddEnterHandlerToChildren(c, e);
+        }
+
+        private static void AddEnterHandlerToChildren(Control control, EventHandler e)
+        {
+            control.MouseEnter += e;
+            foreach (Control c in control.Controls)
+                AddEnterHandlerToChildren(c, e);
         }
         #endregion
     }
