@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using TalvoNix.DataAccess;
 using TalvoNix.UserInterface;
 using TalvoNix.UtilityServices.Configuration;
@@ -33,6 +34,22 @@ namespace TalvoNix.Tests.UserInterface
             // Without a currency the amount is a plain fixed-point number.
             info = new DecimalPrecisionController.FormatInfo(DecimalPrecision.PennyPrecision, FieldFormat.FixedPointFormat);
             Assert.Equal("F2", info.FormatString);
+        }
+
+        [Fact]
+        public void CurrencyColumnSummaryIsWrittenAsCurrency()
+        {
+            using (var form = new Form())
+            {
+                GridControlEx grid = null;
+                Utility.AddGridControl("Costs", form, ref grid);
+                var column = grid.PrimaryView.Columns.AddField("Cost");
+                column.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+
+                new DecimalPrecisionController().AddGridColumn(column, DecimalPrecision.PennyPrecision, FieldFormat.CurrencyFormat);
+
+                Assert.Equal("{0:C2}", column.SummaryItem.DisplayFormat);
+            }
         }
 
         [Fact]
