@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -83,6 +84,16 @@ namespace TalvoNix.Tests.Shell
 				DataAccessManager.Initialize("Data Source=" + ShellWindow.Server);
 				main.Close();
 			}
+		}
+
+		[Fact]
+		public void ConnectionBackAtOnceEndsTheLostConnectionDialogsThread()
+		{
+			ConnectionStatusForm.ShowStatus(0, out bool retry);
+			ConnectionStatusForm.HideStatus();
+			var thread = (Thread)typeof(ConnectionStatusForm).GetField("mThread", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+			Assert.True(thread.Join(30000), "The lost-connection dialog's thread kept running.");
+			Assert.False(StatusForms().Any());
 		}
 
 		/// <summary>Clicks Cancel Reconnect (on the lost-connection dialog's thread) and returns the question it asks.</summary>
