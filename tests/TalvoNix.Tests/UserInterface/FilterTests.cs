@@ -46,5 +46,29 @@ namespace TalvoNix.Tests.UserInterface
             Assert.Equal(CriteriaOperator.Parse("[Trade] = 'Concrete' Or ([Trade] = 'Steel' And [Quantity] > 10)"),
                 GridViewEx.ConvertFilterToCriteriaOperator(OrThenAnd(Filter.CustomFilterVersion.V2)));
         }
+
+        [Fact]
+        public void OldFilterKeepsTheGroupingOfANestedFilter()
+        {
+            var nested = new Filter { BooleanOp = Condition.BooleanType.And };
+            nested.AddCondition("Cost", Condition.OperatorType.Greater, Condition.BooleanType.And, 5);
+            nested.AddCondition("Cost", Condition.OperatorType.Less, Condition.BooleanType.And, 50);
+            Filter filter = OrThenAnd(Filter.CustomFilterVersion.V1);
+            filter.AddFilter(nested);
+
+            Assert.Equal(CriteriaOperator.Parse("([Trade] = 'Concrete' Or [Trade] = 'Steel') And ([Quantity] > 10 And ([Cost] > 5 And [Cost] < 50))"),
+                GridViewEx.ConvertFilterToCriteriaOperator(filter));
+        }
+
+        [Fact]
+        public void FilterValueWithAnApostropheStaysOneValue()
+        {
+            var filter = new Filter();
+            filter.AddCondition("Vendor", Condition.OperatorType.Contains, "O'Neil");
+            filter.AddCondition("Vendor", Condition.OperatorType.NotEqual, "O'Brien");
+
+            Assert.Equal(CriteriaOperator.Parse("Contains([Vendor], 'O''Neil') And [Vendor] <> 'O''Brien'"),
+                GridViewEx.ConvertFilterToCriteriaOperator(filter));
+        }
     }
 }
