@@ -498,7 +498,7 @@ namespace TalvoNix.UserInterface
                 return;
 
             var comboBox = new RepositoryItemComboBox();
-            var items = GetFilterPopupValues(e.PropertyName, false);
+            var items = GetFilterPopupValues(e.PropertyName, false) ?? new object[0];
 
             // Popup values are shown in local time so they match the converted criteria.
             if (IsColumnFilterUniversalTime(mCustomFilterEditorColumn))
