@@ -386,7 +386,7 @@ namespace TalvoNix.UserInterface
 		/// <returns>
 		/// True if the column edits with the multi-line text editor, otherwise - false.
 		/// </returns>
-		private bool bf(GridColumn col)
+		private bool IsMultiLineTextColumn(GridColumn col)
 		{
 			return col.ColumnEdit == GridControlEx.MultiLineTextEditor;
 		}
