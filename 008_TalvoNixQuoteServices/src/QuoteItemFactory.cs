@@ -115,18 +115,18 @@ namespace TalvoNix.QuoteServices
 
 				foreach (Quote quote in quoteFactory.GetBusinessObjects(job))
 				{
-					double quableQtyTtl;
-					double quableQtyRtng;
-					double quableQtyCmmt;
+					double quoteableQuantitySellerTaxRate;
+					double quoteableQuantityBondCostPer1000;
+					double quoteableQuantityQuoteConditions;
 					// The three quoteable quantity rates are computed once per quote and shared by
 					// all of its items.
-					quote.GetQuoteableQuantityRates(out quableQtyTtl, out quableQtyRtng, out quableQtyCmmt);
+					quote.GetQuoteableQuantityRates(out quoteableQuantitySellerTaxRate, out quoteableQuantityBondCostPer1000, out quoteableQuantityQuoteConditions);
 
 					bool quoteHasAwards = quote.HasAwardedItems;
 
 					foreach (QuoteItem qi in quote.QuoteItems)
 					{
-						qi.CalculateLoadedUnitCost(quableQtyTtl, quableQtyRtng, quableQtyCmmt, quoteHasAwards);
+						qi.CalculateLoadedUnitCost(quoteableQuantitySellerTaxRate, quoteableQuantityBondCostPer1000, quoteableQuantityQuoteConditions, quoteHasAwards);
 					}
 				}
 			}
