@@ -742,10 +742,10 @@ namespace TalvoNix.QuoteServices
         /// <returns>Dictionary of quote items</returns>
         public Dictionary<Guid, QuoteItem> GetQuoteItemsByQuoteableUID(Job job, Quote quote)
         {
-            var quteUidTable = this.FastQuoteUIDInstancesByJob[job] as Hashtable;
-            if(quteUidTable != null)
+            var quoteUidTable = this.FastQuoteUIDInstancesByJob[job] as Hashtable;
+            if(quoteUidTable != null)
             {
-                var qiList = quteUidTable[quote.UID] as ArrayList;
+                var qiList = quoteUidTable[quote.UID] as ArrayList;
                 if(qiList != null)
                 {
                     Dictionary<Guid, QuoteItem> result;
