@@ -203,13 +203,13 @@ namespace TalvoNix.QuoteServices
 		/// </summary>
 		internal void Recalculate ( )
 		{
-			QuoteResourceItemFactory qRifactory = QuoteResourceItemFactory.GetFactory ( ) ;
-			QuoteCostItemFactory qCifactory = QuoteCostItemFactory.GetFactory ( ) ;
-			double resourcesSubtotal = qRifactory.GetItemsTotal ( mJob , this ) ;
-			double costItemsSubtotal = qCifactory.GetItemsTotal ( mJob , this ) ;
+			QuoteResourceItemFactory quoteResourceItemFactory = QuoteResourceItemFactory.GetFactory ( ) ;
+			QuoteCostItemFactory quoteCostItemFactory = QuoteCostItemFactory.GetFactory ( ) ;
+			double resourcesSubtotal = quoteResourceItemFactory.GetItemsTotal ( mJob , this ) ;
+			double costItemsSubtotal = quoteCostItemFactory.GetItemsTotal ( mJob , this ) ;
 			ItemsTotal = resourcesSubtotal + costItemsSubtotal ;
-			PackageCalculationType resourcesCalculationType = qRifactory.GetPackageCalculationType ( mJob , this ) ;
-			PackageCalculationType costItemsCalculationType = qCifactory.GetPackageCalculationType ( mJob , this ) ;
+			PackageCalculationType resourcesCalculationType = quoteResourceItemFactory.GetPackageCalculationType ( mJob , this ) ;
+			PackageCalculationType costItemsCalculationType = quoteCostItemFactory.GetPackageCalculationType ( mJob , this ) ;
 			// Order matters here. When both item kinds report the same type, the resources type is
 			// used even if both subtotals are zero, so PackageIncludesAll is only a fallback for
 			// mismatched types with zero totals. A nonzero resources subtotal always wins over
