@@ -146,10 +146,10 @@ namespace TalvoNix.QuoteServices
                 // ToDictionary throws and the sync stops before anything changes.
                 Dictionary<Guid, QuoteScopeItem> scopeItemsDict = GetScopeItemsForQuote(quote).Cast<QuoteScopeItem>().ToDictionary(x => x.QuoteGroupScopeItemUID);
                 // Perform the sync
-                List<QuoteGroupScopeItem> qgsis = quote.QuoteItems.Select(i => i.QuoteGroup).Where(g => g != null).Distinct()
+                List<QuoteGroupScopeItem> quoteGroupScopeItems = quote.QuoteItems.Select(i => i.QuoteGroup).Where(g => g != null).Distinct()
                     .ToList().SelectMany(qg => qg.GetScopeItems()).ToList();
                 double? specialConditionsBase = null;
-                foreach (QuoteGroupScopeItem source in qgsis)
+                foreach (QuoteGroupScopeItem source in quoteGroupScopeItems)
                 {
                     bool isNew;
                     QuoteScopeItem target;
