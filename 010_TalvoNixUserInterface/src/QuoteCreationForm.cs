@@ -23,11 +23,11 @@ namespace TalvoNix.UserInterface
 		{
 			if (filterListViewControl != null)
 			{
-				System.Windows.Forms.ListView fltrlvw = filterListViewControl.ListView;
-				fltrlvw.AutoResizeColumns(System.Windows.Forms.ColumnHeaderAutoResizeStyle.HeaderSize);
+				System.Windows.Forms.ListView filterListView = filterListViewControl.ListView;
+				filterListView.AutoResizeColumns(System.Windows.Forms.ColumnHeaderAutoResizeStyle.HeaderSize);
 				// Sizing to headers first, then pinning the first column to 25 pixels so it stays
 				// narrow whatever its header text.
-				fltrlvw.Columns[0].Width = 25;
+				filterListView.Columns[0].Width = 25;
 			}
 		}
 		#endregion
