@@ -49,7 +49,7 @@ namespace TalvoNix.UserInterface
             // gets its own customization event.
             string caption = mControlledForm.MdiParent == null ? this.FormCaption : this.TabCaption;
 
-            // The log statement below is for support per bug #9661
+            // The log statement below is for support.
             // A missing caption leaves the title the form set itself.
             if (string.IsNullOrEmpty(caption))
             {

@@ -470,7 +470,7 @@ public partial class GridViewEx : GridView, ICaptionProvider
         // horizontal offset to set.
         if (column.VisibleIndex < 0 || OptionsView.ColumnAutoWidth)
         {
-            //EL-5219: Added to avoid a bug when ColumnAutoWidth is false and VisibleIndex is -1 and viewInfo.ColumnsInfo is null
+            // Added to avoid a bug when ColumnAutoWidth is false and VisibleIndex is -1 and viewInfo.ColumnsInfo is null
             return;
         }
 

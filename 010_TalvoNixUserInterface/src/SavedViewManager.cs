@@ -275,7 +275,7 @@ namespace TalvoNix.UserInterface
 					this.mHandlingChange = true;
 					this.DeleteCurrentView();
 
-					// On some odd cases Up-key may be pressed as well, see Issue 5275.
+					// On some odd cases Up-key may be pressed as well.
 					this.RemoveOurButtons();
 					// F4 toggles the dropdown closed after the action, with the buttons already
 					// removed.
@@ -290,7 +290,7 @@ namespace TalvoNix.UserInterface
 						this.mHandlingChange = true;
 						this.SaveCurrentView();
 
-						// On some odd cases Up-key may be pressed as well, see Issue 5275.
+						// On some odd cases Up-key may be pressed as well.
 						this.RemoveOurButtons();
 						this.cbViews.SendKey(new KeyEventArgs(Keys.F4));
 						this.mHandlingChange = false;
@@ -301,7 +301,6 @@ namespace TalvoNix.UserInterface
 
 		private void LookUpEdit_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Issue 2244 code
 			// We need to grab the Tab key before the control handling the key can respond
 			if( e.KeyCode == System.Windows.Forms.Keys.Tab )
 			{
@@ -428,7 +427,7 @@ namespace TalvoNix.UserInterface
 			// With no requested view, the previous view wins over the standard view if it exists.
 			if (selectedView == null)
 			{
-				// If grid has previous selected we'll go there (See Issue 8285)
+				// If grid has previous selected we'll go there
 				if (toSelectPreviousView)
 				{
 					selectedView = PreDefinedSpecialView.Instance.PreviousView;
@@ -544,7 +543,6 @@ namespace TalvoNix.UserInterface
 							{
 								// Apply the layout asynchronously, instead of synchronously, so that the "edit-value" will close the editor.
 								// If we run it synchronously, there can be issues e.g. if there's big data-amoounts, which called a progress-dialog, the dropdown would still be visible
-								// See Issue 5256
 								GuiThreadInvoker.BeginInvoke( new ApplyViewToGridHandler( this.ApplyViewToGrid ), new object[] { selectedView } );
 							}
 						}
