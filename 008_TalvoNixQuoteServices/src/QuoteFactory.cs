@@ -270,8 +270,7 @@ namespace TalvoNix.QuoteServices
 
         public Quote CreateQuote(Job job, int order)
         {
-            Quote quote = (Quote)CreateBusinessObject(job, new CreateCommand(job, order), new GetCommand(order));
-            return quote;
+            return (Quote)CreateBusinessObject(job, new CreateCommand(job, order), new GetCommand(order));
         }
 
         /// <summary>
@@ -966,8 +965,7 @@ namespace TalvoNix.QuoteServices
 
         public Quote GetQuote(Job job, int order)
         {
-            Quote quote = (Quote)GetBusinessObject(job, new GetCommand(order));
-            return quote;
+            return (Quote)GetBusinessObject(job, new GetCommand(order));
         }
 
         public Quote GetQuote(Job job, Guid UID)

@@ -201,9 +201,7 @@ namespace TalvoNix.QuoteServices
         {
             // The item is captured before deletion and handed to PostDelete, so the same object
             // can be unsubscribed afterwards.
-            IQuoteable quoteable = this.QuoteableObject;
-            object[] args = { quoteable };
-            return args;
+            return new object[] { this.QuoteableObject };
         }
 
         /// <summary>

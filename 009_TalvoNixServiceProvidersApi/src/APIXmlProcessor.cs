@@ -144,8 +144,7 @@ namespace TalvoNix.ServiceProviders.Api
                 catch (Exception ex)
                 {
                     LogManager.Log(ex);
-                    string ResponseXml = ResponseXmlBuilder.ToUTF8(new List<string>() { GetValidationMessageFromException(ex, apiRequestXml) }, null);
-                    return ResponseXml;
+                    return ResponseXmlBuilder.ToUTF8(new List<string>() { GetValidationMessageFromException(ex, apiRequestXml) }, null);
                 }
                 
 				if (!document.Validate())

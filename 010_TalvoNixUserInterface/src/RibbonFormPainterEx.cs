@@ -47,8 +47,7 @@ namespace TalvoNix.UserInterface
         {
             // Delegates to the protected base calculation so code outside the painter can place an
             // icon over the skin.
-            var dr = this.CalcIcon(contentBounds);
-            return dr;
+            return this.CalcIcon(contentBounds);
         }
     }
 }

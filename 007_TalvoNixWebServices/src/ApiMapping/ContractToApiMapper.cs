@@ -229,10 +229,9 @@ namespace TalvoNix.WebServices.ApiMapping
 		{
 			// Each referenced object is mapped by its runtime type to the API type that
 			// TypeMappings gives for it. A null list becomes an empty list.
-			var apiRefedData = referencedData != null
+			return referencedData != null
 				? referencedData.Select(src => Mapper.Map(src, src.GetType(), TypeMappings.GetApiObjectType(src.GetType())) as BusinessObjectData).ToList()
 				: new List<BusinessObjectData>();
-			return apiRefedData;
 		}
 
 		private static void CreateRefTypeMaps()

@@ -128,8 +128,7 @@ public static class Extensions
                 };
                 using (var reader = XmlReader.Create(memoryStream, settings))
                 {
-                    var result = serializer.Deserialize(reader) as T;
-                    return result;
+                    return serializer.Deserialize(reader) as T;
                 }
             }
         }
