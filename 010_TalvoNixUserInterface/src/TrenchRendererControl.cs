@@ -12,7 +12,7 @@ namespace TalvoNix.UserInterface
 	{
 		private System.ComponentModel.Container components;
 		private const float FeetToInches = 12;
-		private const float InchesToFeet = (1.0f / 12.0f);
+		private const float InchesToFeet = (1.0f / FeetToInches);
 
 		// center the trench on the horizontal origin
 		// at the same elevation as the pipe

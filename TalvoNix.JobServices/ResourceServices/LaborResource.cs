@@ -12,7 +12,7 @@ namespace TalvoNix.ResourceServices
 
 		public override int NumberOfScales
 		{
-			get { return 3; }
+			get { return SCALE3; }
 		}
 
 		protected internal LaborResource(Job job, ResourceFactory factory)

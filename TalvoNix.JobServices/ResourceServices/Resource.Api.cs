@@ -529,7 +529,7 @@ namespace TalvoNix.ResourceServices
 
 		private double[] GetScaleCosts(int scale)
 		{
-			if (scale < 1 || scale > 3)
+			if (scale < 1 || scale > LaborResource.SCALE3)
 			{
 				throw new ArgumentOutOfRangeException("scale");
 			}
