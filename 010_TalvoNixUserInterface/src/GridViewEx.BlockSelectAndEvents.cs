@@ -336,7 +336,7 @@ namespace TalvoNix.UserInterface
 				// menu.
 				if (null != DataSource && GridControlEx.UseRegularContextMenuInColumn)
 				{
-					if (((Control)GridControlEx).ContextMenuStrip.Items.OfType<ToolStripItem>().Any(i => ToolStripItemExtensions.IsVisible(i)))
+					if (GridControlEx.ContextMenuStrip.Items.OfType<ToolStripItem>().Any(i => ToolStripItemExtensions.IsVisible(i)))
 					{
 						e.Allow = false; return;
 					}

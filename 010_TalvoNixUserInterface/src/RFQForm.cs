@@ -30,7 +30,7 @@ public class RFQForm : SelectionRegister
         this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
         this.panelGrid = new System.Windows.Forms.Panel();
         this.pnlButtons.SuspendLayout();
-        ((System.Windows.Forms.Control)this).SuspendLayout();
+        this.SuspendLayout();
         componentResourceManager.ApplyResources(this.btnCancel, "btnCancel");
         componentResourceManager.ApplyResources(this.btnOk, "btnOk");
         componentResourceManager.ApplyResources(this.pnlButtons, "pnlButtons");
@@ -38,13 +38,13 @@ public class RFQForm : SelectionRegister
         componentResourceManager.ApplyResources(this.panelGrid, "panelGrid");
         this.panelGrid.Name = "panelGrid";
         componentResourceManager.ApplyResources(this, "$this");
-        ((System.Windows.Forms.Control)this).Controls.Add(this.panelGrid);
-        ((System.Windows.Forms.Control)this).Name = "RFQForm";
-        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.panelGrid, 0);
-        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.pnlButtons, 0);
+        this.Controls.Add(this.panelGrid);
+        this.Name = "RFQForm";
+        this.Controls.SetChildIndex(this.panelGrid, 0);
+        this.Controls.SetChildIndex(this.pnlButtons, 0);
         this.pnlButtons.ResumeLayout(false);
-        ((System.Windows.Forms.Control)this).ResumeLayout(false);
-        ((System.Windows.Forms.Control)this).PerformLayout();
+        this.ResumeLayout(false);
+        this.PerformLayout();
     }
 
     public RFQForm()
@@ -53,8 +53,8 @@ public class RFQForm : SelectionRegister
         // gridRFQs is never created in InitializeComponent. It gets its value through ref here and
         // is used on the lines below.
         Utility.AddGridControl("RFQs", this.panelGrid, ref this.gridRFQs);
-        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.pnlButtons, 0);
-        this.panelGrid.Controls.SetChildIndex((System.Windows.Forms.Control)this.gridRFQs, 0);
+        this.Controls.SetChildIndex(this.pnlButtons, 0);
+        this.panelGrid.Controls.SetChildIndex(this.gridRFQs, 0);
         // Sets the icon once at construction, before the form is shown.
         this.HandleVisualStyleChanged();
     }

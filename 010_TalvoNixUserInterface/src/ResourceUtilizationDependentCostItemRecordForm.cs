@@ -192,15 +192,15 @@ public class ResourceUtilizationDependentCostItemRecordForm : HDBaseForm, IDocki
         this.lblDependencyUtilizationAsterisk = new System.Windows.Forms.Label();
         this.pnlSourceItems.SuspendLayout();
         this.tlpFilterOptions.SuspendLayout();
-        ((System.Windows.Forms.Control)this).SuspendLayout();
+        this.SuspendLayout();
         componentResourceManager.ApplyResources(this.pnlWorkspace, "pnlWorkspace");
-        ((System.Windows.Forms.Control)this.pnlWorkspace).Name = "pnlWorkspace";
+        this.pnlWorkspace.Name = "pnlWorkspace";
         componentResourceManager.ApplyResources(this.pnlDetails, "pnlDetails");
-        ((System.Windows.Forms.Control)this.pnlDetails).Name = "pnlDetails";
+        this.pnlDetails.Name = "pnlDetails";
         this.pnlSourceItems.Controls.Add(this.pnlShow);
         this.pnlSourceItems.Controls.Add(this.tlpFilterOptions);
         componentResourceManager.ApplyResources(this.pnlSourceItems, "pnlSourceItems");
-        ((System.Windows.Forms.Control)this.pnlSourceItems).Name = "pnlSourceItems";
+        this.pnlSourceItems.Name = "pnlSourceItems";
         componentResourceManager.ApplyResources(this.rbShowAssemblies, "rbShowAssemblies");
         this.rbShowAssemblies.Name = "rbShowAssemblies";
         this.rbShowAssemblies.UseVisualStyleBackColor = false;
@@ -215,7 +215,7 @@ public class ResourceUtilizationDependentCostItemRecordForm : HDBaseForm, IDocki
         this.tlpFilterOptions.Controls.Add(this.btnToggleIncludeAll, 2, 0);
         this.tlpFilterOptions.Controls.Add(this.lblDependencyUtilizationAsterisk, 0, 2);
         this.tlpFilterOptions.Controls.Add(this.lblDependencyUtilizationAsteriskExplanation, 1, 2);
-        ((System.Windows.Forms.Control)this.tlpFilterOptions).Name = "tlpFilterOptions";
+        this.tlpFilterOptions.Name = "tlpFilterOptions";
         componentResourceManager.ApplyResources(this.rbUseInclude, "rbUseInclude");
         this.rbUseInclude.Name = "rbUseInclude";
         this.rbUseInclude.TabStop = true;
@@ -225,13 +225,13 @@ public class ResourceUtilizationDependentCostItemRecordForm : HDBaseForm, IDocki
         componentResourceManager.ApplyResources(this.btnToggleIncludeAll, "btnToggleIncludeAll");
         this.btnToggleIncludeAll.Name = "btnToggleIncludeAll";
         componentResourceManager.ApplyResources(this.pnlCostSummary, "pnlCostSummary");
-        ((System.Windows.Forms.Control)this.pnlCostSummary).Name = "pnlCostSummary";
+        this.pnlCostSummary.Name = "pnlCostSummary";
         this.imageListTabs.ImageStream = (System.Windows.Forms.ImageListStreamer)componentResourceManager.GetObject("imageListTabs.ImageStream");
         this.imageListTabs.TransparentColor = System.Drawing.Color.White;
         this.imageListToolWindows.ImageStream = (System.Windows.Forms.ImageListStreamer)componentResourceManager.GetObject("imageListToolWindows.ImageStream");
         this.imageListToolWindows.TransparentColor = System.Drawing.Color.White;
         componentResourceManager.ApplyResources(this.mHeaderControl, "mHeaderControl");
-        ((System.Windows.Forms.Control)this.mHeaderControl).Name = "mHeaderControl";
+        this.mHeaderControl.Name = "mHeaderControl";
         componentResourceManager.ApplyResources(this.lblDependencyUtilizationAsteriskExplanation, "lblDependencyUtilizationAsteriskExplanation");
         this.lblDependencyUtilizationAsteriskExplanation.Name = "lblDependencyUtilizationAsteriskExplanation";
         componentResourceManager.ApplyResources(this.lblDependencyUtilizationAsterisk, "lblDependencyUtilizationAsterisk");
@@ -242,14 +242,14 @@ public class ResourceUtilizationDependentCostItemRecordForm : HDBaseForm, IDocki
         componentResourceManager.ApplyResources(this.pnlShow, "pnlShow");
         this.pnlShow.Name = "pnlShow";
         componentResourceManager.ApplyResources(this, "$this");
-        ((System.Windows.Forms.Control)this).Controls.Add(this.pnlWorkspace);
-        ((System.Windows.Forms.Control)this).Controls.Add(this.mHeaderControl);
-        ((System.Windows.Forms.Control)this).Name = "ResourceUtilizationDependentCostItemRecordForm";
+        this.Controls.Add(this.pnlWorkspace);
+        this.Controls.Add(this.mHeaderControl);
+        this.Name = "ResourceUtilizationDependentCostItemRecordForm";
         this.pnlSourceItems.ResumeLayout(false);
         this.pnlSourceItems.PerformLayout();
         this.tlpFilterOptions.ResumeLayout(false);
         this.tlpFilterOptions.PerformLayout();
-        ((System.Windows.Forms.Control)this).ResumeLayout(false);
+        this.ResumeLayout(false);
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ public class ResourceUtilizationRegisterForm : SelectionRegister
         this.gridResources = new TalvoNix.UserInterface.GridControlEx();
         this.pnlButtons.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)this.gridResources).BeginInit();
-        ((System.Windows.Forms.Control)this).SuspendLayout();
+        this.SuspendLayout();
         componentResourceManager.ApplyResources(this.btnCancel, "btnCancel");
         componentResourceManager.ApplyResources(this.btnOk, "btnOk");
         componentResourceManager.ApplyResources(this.pnlButtons, "pnlButtons");
@@ -45,14 +45,14 @@ public class ResourceUtilizationRegisterForm : SelectionRegister
         componentResourceManager.ApplyResources(this.gridResources, "gridResources");
         this.gridResources.Name = "gridResources";
         componentResourceManager.ApplyResources(this, "$this");
-        ((System.Windows.Forms.Control)this).Controls.Add(this.gridResources);
-        ((System.Windows.Forms.Control)this).Name = "ResourceUtilizationRegisterForm";
-        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.gridResources, 0);
-        ((System.Windows.Forms.Control)this).Controls.SetChildIndex((System.Windows.Forms.Control)this.pnlButtons, 0);
+        this.Controls.Add(this.gridResources);
+        this.Name = "ResourceUtilizationRegisterForm";
+        this.Controls.SetChildIndex(this.gridResources, 0);
+        this.Controls.SetChildIndex(this.pnlButtons, 0);
         this.pnlButtons.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)this.gridResources).EndInit();
-        ((System.Windows.Forms.Control)this).ResumeLayout(false);
-        ((System.Windows.Forms.Control)this).PerformLayout();
+        this.ResumeLayout(false);
+        this.PerformLayout();
     }
 
     public ResourceUtilizationRegisterForm()

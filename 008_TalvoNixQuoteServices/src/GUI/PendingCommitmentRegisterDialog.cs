@@ -29,7 +29,7 @@ namespace TalvoNix.QuoteServices.GUI
 		public void Init(Job job)
 		{
 			mJob = job;
-			((Control)gridControl).Name = "gridPendingCommitments";
+			gridControl.Name = "gridPendingCommitments";
 			mSelectionModeCaption = UIContent.PendingCommitmentRegisterSelectionCaption;
 
 			mRegisterController = new RegisterController(mJob, this, QuoteFactory.GetFactory(), gridControl);
