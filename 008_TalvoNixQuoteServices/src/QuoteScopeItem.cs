@@ -100,8 +100,8 @@ namespace TalvoNix.QuoteServices
         [DatabaseColumn("QuoteUID", SqlDbType.UniqueIdentifier, 16, FactoryName = "TalvoNix.QuoteServices.QuoteFactory", IsMainRelation = true)]
         public Guid QuoteUID
         {
-            get { return (Guid)GetColumnGuid("QuoteUID"); }
-            set { SetSafeDbGuidDirect("QuoteUID", (Guid)value); }
+            get { return GetColumnGuid("QuoteUID"); }
+            set { SetSafeDbGuidDirect("QuoteUID", value); }
         }
 
         [DatabaseColumn("RowNumber", SqlDbType.Int, sizeof(int), HumanReadableIndex = 0, IsDatabaseColumn = false, IsReadOnly = true)]
@@ -125,8 +125,8 @@ namespace TalvoNix.QuoteServices
         [DatabaseColumn("QuoteGroupScopeItemUID", SqlDbType.UniqueIdentifier, 16, HumanReadableIndex = 1, IsReadOnly = true, IsCloneable = false, FactoryName = "TalvoNix.JobServices.QuoteGroupScopeItemFactory", IsOwner = true)]
         public Guid QuoteGroupScopeItemUID
         {
-            get { return (Guid)GetColumnGuid("QuoteGroupScopeItemUID"); }
-            set { SetSafeDbGuidDirect("QuoteGroupScopeItemUID", (Guid)value); }
+            get { return GetColumnGuid("QuoteGroupScopeItemUID"); }
+            set { SetSafeDbGuidDirect("QuoteGroupScopeItemUID", value); }
         }
 
         public QuoteGroupTag QuoteGroup
@@ -140,15 +140,15 @@ namespace TalvoNix.QuoteServices
         [DatabaseColumn("QuoteGroupUID", SqlDbType.UniqueIdentifier, 16, HumanReadableIndex = 2, IsReadOnly = true, FactoryName = "TalvoNix.JobServices.QuoteGroupTagFactory")]
         public Guid QuoteGroupUID
         {
-            get { return (Guid)GetColumnGuid("QuoteGroupUID"); }
-            set { SetSafeDbGuidDirect("QuoteGroupUID", (Guid)value); }
+            get { return GetColumnGuid("QuoteGroupUID"); }
+            set { SetSafeDbGuidDirect("QuoteGroupUID", value); }
         }
 
         [DatabaseColumn("IsInclusion", SqlDbType.Bit, sizeof(bool), HumanReadableIndex = 5)]
         public bool IsInclusion
         {
             get { return GetColumnBool("IsInclusion"); }
-            set { SetColumnValueDirect("IsInclusion", (bool)value); }
+            set { SetColumnValueDirect("IsInclusion", value); }
         }
 
         [DatabaseColumn("ConditionAmount", SqlDbType.Float, sizeof(double), HumanReadableIndex = 10, DecimalPrecision = DecimalPrecision.Grand, FieldFormat = FieldFormat.Currency, SummaryFormat = "{0:C}")]
@@ -188,7 +188,7 @@ namespace TalvoNix.QuoteServices
         public bool IsPercent
         {
             get { return GetColumnBool("IsPercent"); }
-            set { SetColumnValueDirect("IsPercent", (bool)value); }
+            set { SetColumnValueDirect("IsPercent", value); }
         }
 
         [DatabaseColumn("Note", SqlDbType.NVarChar, 200, HumanReadableIndex = 15)]
@@ -202,7 +202,7 @@ namespace TalvoNix.QuoteServices
         public override bool IsDelta
         {
             get { return GetColumnBool("IsDelta"); }
-            set { base.SetColumnValueDirect("IsDelta", (bool)value); }
+            set { base.SetColumnValueDirect("IsDelta", value); }
         }
 
         internal void CalculateIsDelta()

@@ -513,7 +513,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (string)this.GetColumnString("Code");
+                return this.GetColumnString("Code");
             }
 
             set
@@ -531,7 +531,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (string)this.GetColumnString("Description");
+                return this.GetColumnString("Description");
             }
 
             set
@@ -549,7 +549,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("QuoteGroupUID");
+                return this.GetColumnGuid("QuoteGroupUID");
             }
 
             set
@@ -567,7 +567,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("UserTag1UID");
+                return this.GetColumnGuid("UserTag1UID");
             }
 
             set
@@ -585,7 +585,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("UserTag2UID");
+                return this.GetColumnGuid("UserTag2UID");
             }
 
             set
@@ -603,7 +603,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("UserTag3UID");
+                return this.GetColumnGuid("UserTag3UID");
             }
 
             set
@@ -621,7 +621,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("UnitOfMeasureUID");
+                return this.GetColumnGuid("UnitOfMeasureUID");
             }
 
             set
@@ -662,7 +662,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("AlternateUnitOfMeasureUID");
+                return this.GetColumnGuid("AlternateUnitOfMeasureUID");
             }
 
             set
@@ -701,7 +701,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (int)this.GetColumnInt("ItemOrder");
+                return this.GetColumnInt("ItemOrder");
             }
 
             set
@@ -758,7 +758,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (string)this.GetColumnString("Note");
+                return this.GetColumnString("Note");
             }
 
             set
@@ -777,7 +777,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Quantity)this.GetColumnQuantity("Quantity");
+                return this.GetColumnQuantity("Quantity");
             }
 
             set
@@ -795,7 +795,7 @@ namespace TalvoNix.QuoteServices
         {
             get
             {
-                return (Guid)this.GetColumnGuid("RFQUID");
+                return this.GetColumnGuid("RFQUID");
             }
 
             set
