@@ -79,7 +79,7 @@ namespace TalvoNix.QuoteServices
                 BeforeListChanged(this, EventArgs.Empty);
             }
 
-            if (e is ListChangedEventArgs && ((ListChangedEventArgs)e).ListChangedType == ListChangedType.ItemChanged)
+            if (e is ListChangedEventArgs && e.ListChangedType == ListChangedType.ItemChanged)
             {
                 // Do nothing on this event as it doesn't change the list in any way
             }

@@ -37,7 +37,7 @@ namespace TalvoNix.UserInterface
           layout = (byte[])DataAccessManager.RequestDatabaseWork(typeof(RibbonLayoutSettings), "GetRibbonLayoutWork", new object[] { name, userName });
           // A null result from the database is cached too, so later calls for this name return
           // null without querying again.
-          mRibbonLayoutsCache[name] = (byte[])layout;
+          mRibbonLayoutsCache[name] = layout;
         }
         catch (Exception ex)
         {

@@ -2311,7 +2311,7 @@ namespace TalvoNix.UserInterface
 				bytes = new byte[byteString.Length/2];
 				for(int i=0; i<bytes.Length; i++)
 				{
-					bytes[i] = (byte)byte.Parse(byteString.Substring(i*2,2), System.Globalization.NumberStyles.HexNumber);
+					bytes[i] = byte.Parse(byteString.Substring(i*2,2), System.Globalization.NumberStyles.HexNumber);
 				}
 			}
 			return bytes;

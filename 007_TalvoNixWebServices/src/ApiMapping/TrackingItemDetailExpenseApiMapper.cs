@@ -47,7 +47,7 @@ namespace TalvoNix.WebServices.ApiMapping
             {
                 foreach (CostData costData in costs.CostValues)
                 {
-                    costList.Add(Mapper.Map<CostData, ServiceProviders.Api.CostData>((CostData)costData));
+                    costList.Add(Mapper.Map<CostData, ServiceProviders.Api.CostData>(costData));
                 }
             }
 

@@ -842,7 +842,7 @@ namespace TalvoNix.QuoteServices.GUI
 				if ( item?.Package != null )
 				{
 					using ( var g = e.View.GridControl.CreateGraphics() )
-						e.IndentPoints = (int) g.MeasureString( item.Package.Code, e.Cell.Appearance.Font, int.MaxValue).ToSize().Width - 1;
+						e.IndentPoints = g.MeasureString( item.Package.Code, e.Cell.Appearance.Font, int.MaxValue).ToSize().Width - 1;
 				}
 			}
 		}
