@@ -50,6 +50,21 @@ namespace TalvoNix.Tests.UserInterface
             return dir;
         }
 
+        // The folders whose sources are searched for the calls: those of the projects that came as the numbered parts.
+        static readonly string[] PartFolders =
+        {
+            "001_TalvoNixServiceProvidersCostItem",
+            "002_JALRINIX",
+            "003_TalvoNixHDSuiteIntegrationCommon",
+            "004_ElraLiaCore",
+            "005_TalvoNixZipUtils",
+            "006_TalvoNixNetworkServicesTcp",
+            "007_TalvoNixWebServices",
+            "008_TalvoNixQuoteServices",
+            "009_TalvoNixServiceProvidersApi",
+            "010_TalvoNixUserInterface",
+        };
+
         // A message key that is missing, or whose text has other placeholders than its call fills,
         // throws in the path that shows the message (ErrorHandler's static initializer among them).
         [Fact]
@@ -58,9 +73,9 @@ namespace TalvoNix.Tests.UserInterface
             var faults = new List<string>();
             int calls = 0;
             var call = new Regex(@"Format\(\s*(?:CultureInfo\.\w+\s*,\s*)?(?:[\w.]+\.)?UIContent\.(\w+)");
-            foreach (string part in Directory.GetDirectories(FindRoot(), "0*"))
+            foreach (string part in PartFolders)
             {
-                foreach (string file in Directory.GetFiles(part, "*.cs", SearchOption.AllDirectories))
+                foreach (string file in Directory.GetFiles(Path.Combine(FindRoot(), part), "*.cs", SearchOption.AllDirectories))
                 {
                     string text = File.ReadAllText(file);
                     foreach (Match m in call.Matches(text))
