@@ -53,7 +53,7 @@ namespace TalvoNix.Tests.UserInterface
         // The folders whose sources are searched for the calls: those of the projects that came as the numbered parts.
         static readonly string[] PartFolders =
         {
-            "001_TalvoNixServiceProvidersCostItem",
+            "TalvoNix.ServiceProviders.CostItems",
             "002_JALRINIX",
             "003_TalvoNixHDSuiteIntegrationCommon",
             "004_ElraLiaCore",
