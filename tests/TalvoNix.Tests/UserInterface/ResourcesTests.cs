@@ -54,7 +54,8 @@ namespace TalvoNix.Tests.UserInterface
         static readonly string[] PartFolders =
         {
             "TalvoNix.ServiceProviders.CostItems",
-            "002_JALRINIX",
+            "JALRINIX.Lasso",
+            "TalvoNix.HDDataProvider.Tester",
             "003_TalvoNixHDSuiteIntegrationCommon",
             "004_ElraLiaCore",
             "005_TalvoNixZipUtils",
