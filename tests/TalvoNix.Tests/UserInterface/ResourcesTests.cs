@@ -56,7 +56,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.ServiceProviders.CostItems",
             "JALRINIX.Lasso",
             "TalvoNix.HDDataProvider.Tester",
-            "003_TalvoNixHDSuiteIntegrationCommon",
+            "TalvoNix.HDSuiteIntegration.Common",
             "004_ElraLiaCore",
             "005_TalvoNixZipUtils",
             "006_TalvoNixNetworkServicesTcp",
