@@ -57,7 +57,7 @@ namespace TalvoNix.Tests.UserInterface
             "JALRINIX.Lasso",
             "TalvoNix.HDDataProvider.Tester",
             "TalvoNix.HDSuiteIntegration.Common",
-            "004_ElraLiaCore",
+            "ElraLia.Core",
             "005_TalvoNixZipUtils",
             "006_TalvoNixNetworkServicesTcp",
             "007_TalvoNixWebServices",
