@@ -58,7 +58,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.HDDataProvider.Tester",
             "TalvoNix.HDSuiteIntegration.Common",
             "ElraLia.Core",
-            "005_TalvoNixZipUtils",
+            "TalvoNix.ZipUtils",
             "006_TalvoNixNetworkServicesTcp",
             "007_TalvoNixWebServices",
             "008_TalvoNixQuoteServices",
