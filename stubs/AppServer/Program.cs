@@ -1,5 +1,5 @@
 // Stand-in for the program's application server (the TalvoNix Server), another program that can't be had. It listens with
-// part 006's TCP listener and answers each request that the program's server proxy (TcpServerProxy) sends: a Request
+// TalvoNix.NetworkServices.Tcp's TCP listener and answers each request that the program's server proxy (TcpServerProxy) sends: a Request
 // serialized with the BinaryFormatter, whose WorkRequest names a method. Its answer is a Request marked as the response,
 // sent to the request's recipients; its Data is the answer, or the Exception the request failed with.
 // - server requests: CheckForConnectedConsumers(request type) gives the count of consumers (server plugins, services) of

@@ -1,5 +1,5 @@
 // Stand-in for a service provider of the program (a data source of cost items, such as a price book), another program that
-// can't be had. It listens with part 006's TCP listener and answers the requests of the program's HDServiceProvider (each a
+// can't be had. It listens with TalvoNix.NetworkServices.Tcp's TCP listener and answers the requests of the program's HDServiceProvider (each a
 // Request serialized with the BinaryFormatter, answered with a Request marked as the response to it):
 // - server requests: GetHumanReadableName gives the name it was started with; GetServiceTypes gives the service types it
 //   offers, AddLevelOneCostItems and AddSubordinateCostItems;

@@ -7,7 +7,7 @@ using TalvoNix.UserInterface;
 namespace TalvoNix.ServiceProviders.BidBuild
 {
 	/// <summary>
-	/// A service provider, another program, which the program reaches over part 006's TCP client connection as it reaches the
+	/// A service provider, another program, which the program reaches over TalvoNix.NetworkServices.Tcp's TCP client connection as it reaches the
 	/// application server (<see cref="TcpServerProxy"/>). Asked at once for its name and its service types (the server requests
 	/// GetHumanReadableName and GetServiceTypes), it answers a request of a service type (with the request's Data) with XML.
 	/// A request it sends of its own (ImportApiXml, with the XML to import) is run through HDServiceManager on the program's

@@ -59,7 +59,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.HDSuiteIntegration.Common",
             "ElraLia.Core",
             "TalvoNix.ZipUtils",
-            "006_TalvoNixNetworkServicesTcp",
+            "TalvoNix.NetworkServices.Tcp",
             "007_TalvoNixWebServices",
             "008_TalvoNixQuoteServices",
             "009_TalvoNixServiceProvidersApi",
