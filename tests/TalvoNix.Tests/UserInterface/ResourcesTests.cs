@@ -60,7 +60,7 @@ namespace TalvoNix.Tests.UserInterface
             "ElraLia.Core",
             "TalvoNix.ZipUtils",
             "TalvoNix.NetworkServices.Tcp",
-            "007_TalvoNixWebServices",
+            "TalvoNix.WebServices",
             "008_TalvoNixQuoteServices",
             "009_TalvoNixServiceProvidersApi",
             "010_TalvoNixUserInterface",
