@@ -70,7 +70,7 @@ namespace TalvoNix.UserInterface
 		Precision4=23,
 		/// <summary>Decimal Floating 8, Floating 4.</summary>
 		Precision5=24,
-		// The names part 008 gives the same precisions: Format0..3 and Zero/One/Two follow the
+		// The names TalvoNix.QuoteServices gives the same precisions: Format0..3 and Zero/One/Two follow the
 		// numbering above, the others name what the column holds.
 		Format0=CostSummaryPrecision, Zero=CostSummaryPrecision, Cost=CostSummaryPrecision, Grand=CostSummaryPrecision,
 		AsBuiltCost=CostSummaryPrecision, CommittedCost=CostSummaryPrecision, ForecastCost=CostSummaryPrecision,
@@ -94,7 +94,7 @@ namespace TalvoNix.UserInterface
 		PercentFormat,
 		///<summary>Indicates fixed formatting.</summary>
 		FixedPointFormat,
-		// The names part 008 gives the same formats.
+		// The names TalvoNix.QuoteServices gives the same formats.
 		Format0=StandardFormat, Generic=StandardFormat, Normal=StandardFormat, None=StandardFormat, FormatNone=StandardFormat, Quantity=StandardFormat,
 		Format1=CurrencyFormat, Currency=CurrencyFormat, Money=CurrencyFormat, Cost=CurrencyFormat,
 		Format2=PercentFormat, Percent=PercentFormat, Percentage=PercentFormat, FormatPercent=PercentFormat,

@@ -61,7 +61,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.ZipUtils",
             "TalvoNix.NetworkServices.Tcp",
             "TalvoNix.WebServices",
-            "008_TalvoNixQuoteServices",
+            "TalvoNix.QuoteServices",
             "009_TalvoNixServiceProvidersApi",
             "010_TalvoNixUserInterface",
         };
