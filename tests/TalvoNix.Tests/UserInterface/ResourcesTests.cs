@@ -62,7 +62,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.NetworkServices.Tcp",
             "TalvoNix.WebServices",
             "TalvoNix.QuoteServices",
-            "009_TalvoNixServiceProvidersApi",
+            "TalvoNix.ServiceProviders.Api",
             "010_TalvoNixUserInterface",
         };
 
