@@ -63,7 +63,7 @@ namespace TalvoNix.Tests.UserInterface
             "TalvoNix.WebServices",
             "TalvoNix.QuoteServices",
             "TalvoNix.ServiceProviders.Api",
-            "010_TalvoNixUserInterface",
+            "TalvoNix.UserInterface",
         };
 
         // A message key that is missing, or whose text has other placeholders than its call fills,
