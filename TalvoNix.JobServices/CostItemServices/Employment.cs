@@ -37,6 +37,14 @@ namespace TalvoNix.CostItemServices
 			set { SetColumnValueDirect("ResourceUID", value); }
 		}
 
+		/// <summary>Whether the employment differs from its source (compare and award asks before awarding its resource).</summary>
+		[DatabaseColumn("IsDelta", SqlDbType.Bit, sizeof(bool))]
+		public override bool IsDelta
+		{
+			get { return GetColumnBool("IsDelta"); }
+			set { SetColumnValueDirect("IsDelta", value); }
+		}
+
 		[DatabaseColumn("Quantity", SqlDbType.Float, 8)]
 		public Quantity Quantity
 		{

@@ -11,7 +11,7 @@ namespace TalvoNix.CostItemServices
 
 		public static void Initialize()
 		{
-			mInstance.Init(new Employment(), "Employments");
+			mInstance.Init(new Employment(), "ResourceEmployments");
 		}
 
 		private EmploymentFactory()

@@ -202,7 +202,10 @@ namespace TalvoNix.JobServices
 			mColumnValueIndices.Clear();
 			mColumnInfosByName.Clear();
 			PropertyInfo[] properties = prototype.GetType().GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-			IEnumerable<PropertyInfo> ordered = properties.OrderBy(p => p.Name == ColNameUID ? 0 : 1);
+			// A column declared in a base class keeps one place in every subclass's factory (base classes' columns first, each in
+			// declaration order), as the quote item factories' shared column positions need.
+			IEnumerable<PropertyInfo> ordered = properties.OrderBy(p => p.Name == ColNameUID ? 0 : 1)
+				.ThenBy(p => InheritanceDepth(FirstDeclaration(p).DeclaringType)).ThenBy(p => FirstDeclaration(p).MetadataToken);
 			foreach (PropertyInfo property in ordered)
 			{
 				DatabaseColumnAttribute attribute = (DatabaseColumnAttribute)Attribute.GetCustomAttribute(property, typeof(DatabaseColumnAttribute), true);
@@ -224,6 +227,25 @@ namespace TalvoNix.JobServices
 			BusinessObjectManager.Instance.Register(this);
 			CacheColumnIndices();
 			PostInit();
+		}
+
+		/// <summary>The property as the class that first declares it has it (an override gives way to its base declaration).</summary>
+		private static PropertyInfo FirstDeclaration(PropertyInfo property)
+		{
+			MethodInfo accessor = property.GetGetMethod(true) ?? property.GetSetMethod(true);
+			Type declaringType = accessor.GetBaseDefinition().DeclaringType;
+			return declaringType.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+				.FirstOrDefault(declared => declared.Name == property.Name) ?? property;
+		}
+
+		private static int InheritanceDepth(Type type)
+		{
+			int depth = 0;
+			for (; type != null; type = type.BaseType)
+			{
+				depth++;
+			}
+			return depth;
 		}
 
 		protected virtual void PostInit()

@@ -1,7 +1,10 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
+using TalvoNix.ResourceServices;
 using TalvoNix.Tests.Business;
 using Xunit;
 
@@ -19,6 +22,34 @@ namespace TalvoNix.Tests.Quotes
             return new CompareAwardDataController(scene.Job, QuoteCostItemFactory.GetFactory(), new QuoteableColumnDescriptor[0], QuoteItemVisibility.All,
                 false, showZeros, true, false, false, new[] { SubstituteType.LowestSplittableQuote, SubstituteType.Detail, SubstituteType.Plug },
                 new CompareAwardTotalSetting[0], true, null, null);
+        }
+
+        [Fact]
+        public void ResourceQuoteBesideACostItemQuoteKeepsItsItemSavesAndIsAwarded()
+        {
+            QuoteJob scene = new QuoteJob();
+            scene.QuoteFrom("Acme Concrete");
+            QuoteGroupTag rentals = (QuoteGroupTag)QuoteGroupTagFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
+            rentals.Description = "Rentals";
+            Resource pump = (Resource)ResourceFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
+            pump.QuoteGroupUID = rentals.UID;
+            Quote pumpQuote = QuoteFactory.GetFactory().CreateQuote(scene.Job, new[] { rentals.UID }, false);
+
+            QuoteResourceItem item = pumpQuote.QuoteResourceItems.Cast<QuoteResourceItem>().Single();
+            Assert.Equal(pumpQuote.UID, item.QuoteUID);
+            Assert.Equal(pump.UID, item.ItemUID);
+            scene.Job.Save();
+            item.UnitPrice = 250;
+
+            // Compare and award for resources awards the resource to the quote; its questions (the resource's quantity and
+            // currency are not the quote's) are answered Yes, as the user does.
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (sender, e) => (Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Modal)?.ActiveControl as Button)?.PerformClick();
+                answer.Start();
+                new CompareAwardWindow(scene, true).Award(pumpQuote, pump);
+            }
+            Assert.Equal(pumpQuote.UID, pump.AwardeeUID);
         }
 
         [Fact]
