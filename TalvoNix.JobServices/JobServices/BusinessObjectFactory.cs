@@ -204,8 +204,9 @@ namespace TalvoNix.JobServices
 			PropertyInfo[] properties = prototype.GetType().GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 			// A column declared in a base class keeps one place in every subclass's factory (base classes' columns first, each in
 			// declaration order), as the quote item factories' shared column positions need.
-			IEnumerable<PropertyInfo> ordered = properties.OrderBy(p => p.Name == ColNameUID ? 0 : 1)
-				.ThenBy(p => InheritanceDepth(FirstDeclaration(p).DeclaringType)).ThenBy(p => FirstDeclaration(p).MetadataToken);
+			IEnumerable<PropertyInfo> ordered = properties.Select(p => new { Property = p, First = FirstDeclaration(p) })
+				.OrderBy(p => p.Property.Name == ColNameUID ? 0 : 1).ThenBy(p => InheritanceDepth(p.First.DeclaringType)).ThenBy(p => p.First.MetadataToken)
+				.Select(p => p.Property);
 			foreach (PropertyInfo property in ordered)
 			{
 				DatabaseColumnAttribute attribute = (DatabaseColumnAttribute)Attribute.GetCustomAttribute(property, typeof(DatabaseColumnAttribute), true);
