@@ -6,8 +6,8 @@ using TalvoNix.JobProgressServices.GUI;
 using TalvoNix.JobServices;
 using TalvoNix.QuoteServices;
 using TalvoNix.QuoteServices.GUI;
-using TalvoNix.ResourceServices;
 using TalvoNix.Tests.Business;
+using TalvoNix.Tests.Shell;
 using TalvoNix.UserInterface;
 using Xunit;
 
@@ -121,21 +121,11 @@ namespace TalvoNix.Tests.Quotes
         {
             QuoteJob scene = new QuoteJob();
             Quote concrete = scene.QuoteFrom("Acme Concrete");
-            QuoteGroupTag rentals = (QuoteGroupTag)QuoteGroupTagFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
-            rentals.Description = "Rentals";
-            Resource pump = (Resource)ResourceFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
-            pump.QuoteGroupUID = rentals.UID;
-            Quote pumpQuote = QuoteFactory.GetFactory().CreateQuote(scene.Job, new[] { rentals.UID }, false);
+            Quote pumpQuote = scene.PumpQuote(out _);
             pumpQuote.ContactUID = concrete.ContactUID;   // the same seller
             Assert.Equal(1, pumpQuote.QuoteResourceItems.Count);
             // The refusal is shown in a message box, closed as the user does.
-            using (Timer closeMessage = new Timer { Interval = 100 })
-            {
-                closeMessage.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Modal && form.GetType().DeclaringType == typeof(MessageBox))?.Close();
-                closeMessage.Start();
-
-                Assert.False(CommitmentDetailFactory.ValidateQuoteSelection(new[] { concrete, pumpQuote }));
-            }
+            ShellWindow.OnDialog<Form>(() => Assert.False(CommitmentDetailFactory.ValidateQuoteSelection(new[] { concrete, pumpQuote })), dialog => dialog.Close());
         }
     }
 }

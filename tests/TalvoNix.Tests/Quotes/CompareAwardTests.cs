@@ -29,11 +29,7 @@ namespace TalvoNix.Tests.Quotes
         {
             QuoteJob scene = new QuoteJob();
             scene.QuoteFrom("Acme Concrete");
-            QuoteGroupTag rentals = (QuoteGroupTag)QuoteGroupTagFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
-            rentals.Description = "Rentals";
-            Resource pump = (Resource)ResourceFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
-            pump.QuoteGroupUID = rentals.UID;
-            Quote pumpQuote = QuoteFactory.GetFactory().CreateQuote(scene.Job, new[] { rentals.UID }, false);
+            Quote pumpQuote = scene.PumpQuote(out Resource pump);
 
             QuoteResourceItem item = pumpQuote.QuoteResourceItems.Cast<QuoteResourceItem>().Single();
             Assert.Equal(pumpQuote.UID, item.QuoteUID);

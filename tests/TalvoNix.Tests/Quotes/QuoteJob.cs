@@ -77,6 +77,16 @@ namespace TalvoNix.Tests.Quotes
             return CreateQuotes(AddSeller(companyName))[0];
         }
 
+        /// <summary>A quote, made from its quote group as the quote creation does, for a concrete pump in the quote group "Rentals".</summary>
+        public Quote PumpQuote(out Resource pump)
+        {
+            QuoteGroupTag rentals = (QuoteGroupTag)QuoteGroupTagFactory.GetFactory().CreateDefaultBusinessObject(Job, null);
+            rentals.Description = "Rentals";
+            pump = (Resource)ResourceFactory.GetFactory().CreateDefaultBusinessObject(Job, null);
+            pump.QuoteGroupUID = rentals.UID;
+            return QuoteFactory.GetFactory().CreateQuote(Job, new[] { rentals.UID }, false);
+        }
+
         public QuoteItem Item(Quote quote, CostItem costItem)
         {
             return QuoteCostItemFactory.GetFactory().GetQuoteItem(Job, costItem, quote);
