@@ -82,6 +82,11 @@ namespace TalvoNix.ServiceProviders.Api
                 busObject.Type = apiObject.Type;
             }
 
+            if (apiObject.CurrencyRef != null)
+            {
+                busObject.CurrencyUID = apiObject.CurrencyRef.UID;
+            }
+
             if (apiObject.Cost.HasValue)
             {
                 // Cost is converted from the record currency into the stored value before it is
@@ -93,11 +98,6 @@ namespace TalvoNix.ServiceProviders.Api
             if (apiObject.UnitOfMeasureRef != null)
             {
                 base.SetUnitOfMeasure(busObject, apiObject.UnitOfMeasureRef, null);
-            }
-
-            if (apiObject.CurrencyRef != null)
-            {
-                busObject.CurrencyUID = apiObject.CurrencyRef.UID;
             }
 
             if (apiObject.AccountRef != null)

@@ -102,5 +102,26 @@ namespace TalvoNix.Tests.Api
                 loaded.Close();
             }
         }
+
+        [Fact]
+        public void FuelCostIsTakenInTheCurrencyItIsSentIn()
+        {
+            string code = TestDatabase.Unique("FU");
+            XElement job = ApiRequests.JobResult(ApiRequests.Send(@"
+<Job Code='" + code + @"' Create='true'><Insert>
+  <Currency XmlID='eur'><Name>Euro</Name><Code>EUR</Code><ConversionRate>2</ConversionRate></Currency>
+  <Fuel><Type>Diesel</Type><Cost>10</Cost><CurrencyRef XmlID='eur'/></Fuel>
+</Insert></Job>"), code);
+            Assert.Null(job.Element("Errors"));
+            Job loaded = ApiRequests.LoadJob(code);
+            try
+            {
+                Assert.Equal(5, FuelCostFactory.GetFactory().GetFuelCost(loaded, "Diesel").Cost.StoredValue);
+            }
+            finally
+            {
+                loaded.Close();
+            }
+        }
     }
 }
