@@ -34,13 +34,13 @@ namespace TalvoNix.ServiceProviders.Api
         public string CommittedPercentage { get; set; }
 
         [XmlPropertyMapping]
-        public Guid UserTag1UID { get; set; }
+        public Guid? UserTag1UID { get; set; }
 
         [XmlPropertyMapping]
-        public Guid UserTag2UID { get; set; }
+        public Guid? UserTag2UID { get; set; }
 
         [XmlPropertyMapping]
-        public Guid UserTag3UID { get; set; }
+        public Guid? UserTag3UID { get; set; }
 
         [XmlPropertyMapping]
         public string UserDefined1 { get; set; }

@@ -20,8 +20,8 @@ namespace TalvoNix.ServiceProviders.Api
 
         protected override void UpdateObjectInternal(CommitmentData apiObject, QuoteServices.Commitment busObject, bool wasCreated)
         {
-            // A null string means the field was not supplied, so the stored value is left as it
-            // is; an empty string does clear it.
+            // A null string or tag means the field was not supplied, so the stored value is left
+            // as it is; an empty string or an empty tag UID does clear it.
             if (apiObject.Code != null)
             {
                 busObject.Code = apiObject.Code;
@@ -48,11 +48,20 @@ namespace TalvoNix.ServiceProviders.Api
                 busObject.UserDefined3 = apiObject.UserDefined3;
             }
 
-            // Tag UIDs are always copied, so a request that omits them writes Guid.Empty and
-            // clears any stored tag.
-            busObject.UserTag1UID = apiObject.UserTag1UID;
-            busObject.UserTag2UID = apiObject.UserTag2UID;
-            busObject.UserTag3UID = apiObject.UserTag3UID;        
+            if (apiObject.UserTag1UID.HasValue)
+            {
+                busObject.UserTag1UID = apiObject.UserTag1UID.Value;
+            }
+
+            if (apiObject.UserTag2UID.HasValue)
+            {
+                busObject.UserTag2UID = apiObject.UserTag2UID.Value;
+            }
+
+            if (apiObject.UserTag3UID.HasValue)
+            {
+                busObject.UserTag3UID = apiObject.UserTag3UID.Value;
+            }
         }
         #endregion
     }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 using TalvoNix.CostItemServices;
 using TalvoNix.JobServices;
+using TalvoNix.QuoteServices;
 using TalvoNix.ResourceServices;
 using TalvoNix.Tests.Data;
 using TalvoNix.UnitConversionServices;
@@ -117,6 +118,30 @@ namespace TalvoNix.Tests.Api
             try
             {
                 Assert.Equal(5, FuelCostFactory.GetFactory().GetFuelCost(loaded, "Diesel").Cost.StoredValue);
+            }
+            finally
+            {
+                loaded.Close();
+            }
+        }
+
+        [Fact]
+        public void CommitmentUpdateWithoutItsTagsKeepsThem()
+        {
+            string code = TestDatabase.Unique("CT");
+            Guid tag = Guid.NewGuid();
+            ApiRequests.Send("<Job Code='" + code + "' Create='true'><Insert><Commitment><Code>C1</Code><UserTag1UID>" + tag + "</UserTag1UID></Commitment></Insert></Job>");
+            XElement job = ApiRequests.JobResult(ApiRequests.Send(@"
+<Job Code='" + code + @"'><Update>
+  <Commitment><ObjectRef><Key Name='Code' Value='C1'/></ObjectRef><Description>Steel</Description></Commitment>
+</Update></Job>"), code);
+            Assert.Null(job.Element("Errors"));
+            Job loaded = ApiRequests.LoadJob(code);
+            try
+            {
+                Commitment commitment = CommitmentFactory.GetFactory().GetBusinessObjects(loaded).Cast<Commitment>().Single();
+                Assert.Equal("Steel", commitment.Description);
+                Assert.Equal(tag, commitment.UserTag1UID);
             }
             finally
             {
