@@ -1592,7 +1592,14 @@ namespace TalvoNix.UserInterface
 				{
 					return typeof(Condition.BooleanType);
 				}
-				return Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+				// Any other type binds only as a part of saved column filters (their collections, the enums and Guids of conditions); the rest is refused.
+				Type type = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+				if(type == typeof(Dictionary<string, Filter>) || type == typeof(KeyValuePair<string, Filter>) || type == EqualityComparer<string>.Default.GetType()
+					|| type == typeof(Hashtable) || type == typeof(OldColumnFilterInfo) || type == typeof(ArrayList) || type == typeof(Guid) || (type != null && type.IsEnum))
+				{
+					return type;
+				}
+				throw new SerializationException("Unexpected type in saved column filters: " + typeName);
 			}
 		}
 

@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using DevExpress.Data.Filtering;
 using TalvoNix.DataAccess;
 using TalvoNix.Tests.Data;
@@ -34,6 +39,24 @@ namespace TalvoNix.Tests.UserInterface
             Assert.True(Filter.SameFilter(saved, loaded));
             Assert.Equal(Filter.CustomFilterVersion.V2, loaded.Version);
             Assert.Null(Utility.LoadFilter(name, "Other"));
+        }
+
+        private static object ReadColumnFilters(object graph)
+        {
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, graph);
+            stream.Position = 0;
+            return new BinaryFormatter { Binder = new Utility.FilterSerializationBinder() }.Deserialize(stream);
+        }
+
+        [Fact]
+        public void SavedColumnFilterBytesReadBackOnlyFilters()
+        {
+            Filter filter = OrThenAnd(Filter.CustomFilterVersion.V2);
+            filter.AddCondition("Uid", Condition.OperatorType.Equal, Guid.NewGuid());
+            Assert.IsType<Dictionary<string, Filter>>(ReadColumnFilters(new Dictionary<string, Filter> { { "Trade", filter } }));
+            // Bytes of an imported saved view holding any other type are not read.
+            Assert.Throws<SerializationException>(() => ReadColumnFilters(new List<string> { "Concrete" }));
         }
 
         [Fact]
