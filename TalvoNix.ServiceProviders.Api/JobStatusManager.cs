@@ -24,8 +24,8 @@ namespace TalvoNix.ServiceProviders.Api
   public static class JobStatusManager
   {
     /// <summary>
-    /// Keyed by job code, so each job's messages collect separately. The dictionary is static and
-    /// unlocked, so it lives for the process and is shared by every caller.
+    /// Keyed by job code, so each job's messages collect separately. The dictionary is static, so
+    /// it lives for the process and is shared by every caller; it is read and changed under its lock.
     /// </summary>
     static private SortedDictionary<string, CompleteJobStatus> mCompleteJobStatusesByJobCode = new SortedDictionary<string, CompleteJobStatus>();
 
@@ -78,11 +78,14 @@ namespace TalvoNix.ServiceProviders.Api
     public static void MergeJobStatusInto(string jobCode, CompleteJobStatus destination)
     {
       CompleteJobStatus jobStatus = null;
-      if (mCompleteJobStatusesByJobCode.TryGetValue(jobCode, out jobStatus) && jobStatus != null)
+      lock (mCompleteJobStatusesByJobCode)
       {
-        if (destination != null)
-          destination.Merge(jobStatus);
-        mCompleteJobStatusesByJobCode.Remove(jobCode);
+        if (mCompleteJobStatusesByJobCode.TryGetValue(jobCode, out jobStatus) && jobStatus != null)
+        {
+          if (destination != null)
+            destination.Merge(jobStatus);
+          mCompleteJobStatusesByJobCode.Remove(jobCode);
+        }
       }
     }
 
@@ -94,10 +97,13 @@ namespace TalvoNix.ServiceProviders.Api
       //Get the one for the current job code if it is there.
       //If its not there create a new one and add it.
       CompleteJobStatus jobStatus = null;
-      if (!mCompleteJobStatusesByJobCode.TryGetValue(jobCode, out jobStatus) || jobStatus == null)
+      lock (mCompleteJobStatusesByJobCode)
       {
-        jobStatus = new CompleteJobStatus();
-        mCompleteJobStatusesByJobCode[jobCode] = jobStatus;
+        if (!mCompleteJobStatusesByJobCode.TryGetValue(jobCode, out jobStatus) || jobStatus == null)
+        {
+          jobStatus = new CompleteJobStatus();
+          mCompleteJobStatusesByJobCode[jobCode] = jobStatus;
+        }
       }
       return jobStatus;
     }
