@@ -37,7 +37,7 @@ namespace TalvoNix.UserInterface
             base.OnResize(e);
             if (btnRefresh != null && treeListEx1 != null && IsHandleCreated)
             {
-                btnRefresh.Visible = btnRefresh.Left > treeListEx1.Right;
+                btnRefresh.Visible = btnRefresh.Parent.PointToScreen(btnRefresh.Location).X > treeListEx1.Parent.PointToScreen(new Point(treeListEx1.Right, 0)).X;
             }
         }
 
