@@ -198,7 +198,7 @@ namespace TalvoNix.UserInterface.Drawing
 				// Same corner order as the rounded stroke: top right, bottom right, bottom left,
 				// top left, with at least four entries required.
 				path.AddLine(
-					new PointF((float)(currentpoint.X + radiuses[0]), currentpoint.Y),
+					new PointF((float)(currentpoint.X + radiuses[3]), currentpoint.Y),
 					new PointF((float)(currentpoint.X + size.Width - radiuses[0] * 2), currentpoint.Y));
 				if (radiuses[0] > 0)
 					path.AddArc(
@@ -206,7 +206,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[0] * 2), (float)(radiuses[0] * 2)),
 						270, 90);
 				path.AddLine(
-					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + radiuses[1])),
+					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + radiuses[0])),
 					new PointF(currentpoint.X + size.Width, (float)(currentpoint.Y + size.Height - radiuses[1] * 2)));
 				if (radiuses[1] > 0)
 					path.AddArc(
@@ -215,7 +215,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[1] * 2), (float)(radiuses[1] * 2)),
 						0, 90);
 				path.AddLine(
-					new PointF((float)(currentpoint.X + size.Width - radiuses[2] * 2), currentpoint.Y + size.Height),
+					new PointF((float)(currentpoint.X + size.Width - radiuses[1]), currentpoint.Y + size.Height),
 					new PointF((float)(currentpoint.X + radiuses[2]), currentpoint.Y + size.Height));
 				if (radiuses[2] > 0)
 					path.AddArc(
@@ -224,7 +224,7 @@ namespace TalvoNix.UserInterface.Drawing
 							(float)(radiuses[2] * 2), (float)(radiuses[2] * 2)),
 						90, 90);
 				path.AddLine(
-					new PointF(currentpoint.X, (float)(currentpoint.Y + size.Height - radiuses[3] * 2)),
+					new PointF(currentpoint.X, (float)(currentpoint.Y + size.Height - radiuses[2])),
 					new PointF(currentpoint.X, (float)(currentpoint.Y + radiuses[3])));
 				if (radiuses[3] > 0)
 					path.AddArc(
