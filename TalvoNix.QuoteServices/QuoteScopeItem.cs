@@ -207,11 +207,13 @@ namespace TalvoNix.QuoteServices
 
         internal void CalculateIsDelta()
         {
-            // qgsi is dereferenced without a check, so the source group scope item must exist.
+            // Without the source group scope item (not found, or its UID not yet set) there is
+            // nothing to compare against, and IsDelta is left as it is.
             QuoteGroupScopeItem qgsi = (QuoteGroupScopeItem)QuoteGroupScopeItemFactory.GetFactory().GetBusinessObject(mJob, QuoteGroupScopeItemUID);
             // Only the active field is compared. For example, the item at 10% and the group item
             // at 10% gives false, but switching the item to an amount gives true.
-            IsDelta = (IsPercent != qgsi.IsPercent) || (!IsPercent && ConditionAmount != qgsi.ConditionAmount) || (IsPercent && ConditionPercent != qgsi.ConditionPercent);
+            if (qgsi != null)
+                IsDelta = (IsPercent != qgsi.IsPercent) || (!IsPercent && ConditionAmount != qgsi.ConditionAmount) || (IsPercent && ConditionPercent != qgsi.ConditionPercent);
         }
 
         internal bool HasValues
