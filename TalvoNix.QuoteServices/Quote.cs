@@ -1091,7 +1091,8 @@ namespace TalvoNix.QuoteServices
 
                         if (job == mJob)
 						{
-                            quoteScopeItem.CloneTo(job, isMove, out resetDefaults, "QuoteUID", res);
+                            QuoteScopeItem copy = (QuoteScopeItem)quoteScopeItem.CloneTo(job, isMove, out resetDefaults, "QuoteUID", res);
+                            copy.QuoteGroupScopeItemUID = quoteScopeItem.QuoteGroupScopeItemUID;
                         }
 						else
 						{

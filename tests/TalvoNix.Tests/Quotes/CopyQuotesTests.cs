@@ -66,6 +66,28 @@ namespace TalvoNix.Tests.Quotes
             Assert.Equal("Granite Masonry Ltd", copy.Seller);
         }
 
+        [Fact]
+        public void QuoteDuplicatedInItsOwnJobKeepsItsScopeItemsAndTheValueEnteredOnIt()
+        {
+            QuoteJob scene = new QuoteJob();
+            foreach (string description in new[] { "Pumping", "Winter heat" })
+            {
+                QuoteGroupScopeItem groupItem = (QuoteGroupScopeItem)QuoteGroupScopeItemFactory.GetFactory().CreateDefaultBusinessObject(scene.Job, null);
+                groupItem.QuoteGroupUID = scene.Concrete.UID;
+                groupItem.Description = description;
+                groupItem.ConditionAmount = 100;
+            }
+            Quote quote = scene.QuoteFrom("Acme Concrete");
+            Func<Quote, IEnumerable<QuoteScopeItem>> scope = q => q.QuoteScopeItems.Cast<QuoteScopeItem>().OrderBy(s => s.QuoteGroupScopeItem?.Description);
+            // A value entered on the quote's first scope item, as its grid cell enters it.
+            QuoteScopeItem entered = scope(quote).First();
+            entered.Factory.ProcessDataColumnEvent(entered, "ConditionAmount", 250.0, InputSource.UI, out bool processed);
+
+            // Copied in its own job as Compare & Award's Duplicate Quote copies it.
+            Quote copy = (Quote)BusinessObjectFactory.RequestWork(new[] { scene.Job }, quote, "CloneTo", true, scene.Job, false, false);
+            Assert.Equal(new[] { "Pumping 250", "Winter heat 100" }, scope(copy).Select(s => s.QuoteGroupScopeItem?.Description + " " + s.ConditionAmount));
+        }
+
         /// <summary>Copies the quotes as the copy dialog sends them, with the map of each source quote item to the other job's cost items.</summary>
         static Quote Copy(Job source, Job destination, Dictionary<Guid, Dictionary<Guid, List<Guid>>> costItems)
         {
